@@ -1,0 +1,194 @@
+namespace DevelopmentDesktop
+{
+    partial class Selftest_BMA255
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Selftest_BMA255));
+            this.btnSelfTest0 = new System.Windows.Forms.Button();
+            this.btnSelfTest1 = new System.Windows.Forms.Button();
+            this.lblSelfTest0Result = new System.Windows.Forms.Label();
+            this.lblSelftestNote = new System.Windows.Forms.Label();
+            this.lblSelfTest1Result = new System.Windows.Forms.Label();
+            this.tmrLEDTimeOut = new System.Windows.Forms.Timer(this.components);
+            this.LED_SelfTest1Result = new DevelopmentDesktop.Led();
+            this.LED_SelfTest0Result = new DevelopmentDesktop.Led();
+            this.label11 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnSelfTest0
+            // 
+            this.btnSelfTest0.BackgroundImage = global::DevelopmentDesktop.Properties.Resources.button_bg0210;
+            this.btnSelfTest0.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSelfTest0.Location = new System.Drawing.Point(15, 115);
+            this.btnSelfTest0.Name = "btnSelfTest0";
+            this.btnSelfTest0.Size = new System.Drawing.Size(94, 31);
+            this.btnSelfTest0.TabIndex = 0;
+            this.btnSelfTest0.Text = "Self Test 0";
+            this.btnSelfTest0.UseVisualStyleBackColor = true;
+            this.btnSelfTest0.Click += new System.EventHandler(this.btnSelfTest0_Click);
+            // 
+            // btnSelfTest1
+            // 
+            this.btnSelfTest1.BackgroundImage = global::DevelopmentDesktop.Properties.Resources.button_bg0210;
+            this.btnSelfTest1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSelfTest1.Location = new System.Drawing.Point(317, 115);
+            this.btnSelfTest1.Name = "btnSelfTest1";
+            this.btnSelfTest1.Size = new System.Drawing.Size(94, 31);
+            this.btnSelfTest1.TabIndex = 1;
+            this.btnSelfTest1.Text = "Self Test 1";
+            this.btnSelfTest1.UseVisualStyleBackColor = true;
+            this.btnSelfTest1.Click += new System.EventHandler(this.btnSelfTest1_Click);
+            // 
+            // lblSelfTest0Result
+            // 
+            this.lblSelfTest0Result.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSelfTest0Result.Location = new System.Drawing.Point(12, 163);
+            this.lblSelfTest0Result.Name = "lblSelfTest0Result";
+            this.lblSelfTest0Result.Size = new System.Drawing.Size(122, 23);
+            this.lblSelfTest0Result.TabIndex = 31;
+            this.lblSelfTest0Result.Text = "Self Test 0 Result";
+            // 
+            // lblSelftestNote
+            // 
+            this.lblSelftestNote.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblSelftestNote.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSelftestNote.Location = new System.Drawing.Point(9, 65);
+            this.lblSelftestNote.Name = "lblSelftestNote";
+            this.lblSelftestNote.Size = new System.Drawing.Size(412, 37);
+            this.lblSelftestNote.TabIndex = 32;
+            this.lblSelftestNote.Text = "Click the buttons below to perform  Self Test 0 and Self Test1";
+            // 
+            // lblSelfTest1Result
+            // 
+            this.lblSelfTest1Result.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSelfTest1Result.Location = new System.Drawing.Point(269, 163);
+            this.lblSelfTest1Result.Name = "lblSelfTest1Result";
+            this.lblSelfTest1Result.Size = new System.Drawing.Size(122, 23);
+            this.lblSelfTest1Result.TabIndex = 34;
+            this.lblSelfTest1Result.Text = "Self Test 1 Result";
+            // 
+            // tmrLEDTimeOut
+            // 
+            this.tmrLEDTimeOut.Interval = 2000;
+            this.tmrLEDTimeOut.Tick += new System.EventHandler(this.tmrLEDTimeOut_Tick);
+            // 
+            // LED_SelfTest1Result
+            // 
+            this.LED_SelfTest1Result.Active = false;
+            this.LED_SelfTest1Result.BackColor = System.Drawing.Color.Transparent;
+            this.LED_SelfTest1Result.ColorOff = System.Drawing.Color.Red;
+            this.LED_SelfTest1Result.ColorOn = System.Drawing.Color.Lime;
+            this.LED_SelfTest1Result.Location = new System.Drawing.Point(390, 162);
+            this.LED_SelfTest1Result.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.LED_SelfTest1Result.Name = "LED_SelfTest1Result";
+            this.LED_SelfTest1Result.Size = new System.Drawing.Size(19, 19);
+            this.LED_SelfTest1Result.TabIndex = 33;
+            this.LED_SelfTest1Result.Text = "led1";
+            // 
+            // LED_SelfTest0Result
+            // 
+            this.LED_SelfTest0Result.Active = false;
+            this.LED_SelfTest0Result.BackColor = System.Drawing.Color.Transparent;
+            this.LED_SelfTest0Result.ColorOff = System.Drawing.Color.Red;
+            this.LED_SelfTest0Result.ColorOn = System.Drawing.Color.Lime;
+            this.LED_SelfTest0Result.Location = new System.Drawing.Point(134, 162);
+            this.LED_SelfTest0Result.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.LED_SelfTest0Result.Name = "LED_SelfTest0Result";
+            this.LED_SelfTest0Result.Size = new System.Drawing.Size(19, 19);
+            this.LED_SelfTest0Result.TabIndex = 30;
+            this.LED_SelfTest0Result.Text = "led1";
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
+            this.label11.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(59)))), ((int)(((byte)(106)))));
+            this.label11.Location = new System.Drawing.Point(14, 15);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(147, 16);
+            this.label11.TabIndex = 2;
+            this.label11.Text = "VDD / VDDIO  Settings";
+            // 
+            // panel1
+            // 
+            this.panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel1.BackgroundImage")));
+            this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.panel1.Controls.Add(this.label11);
+            this.panel1.Location = new System.Drawing.Point(9, 12);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(412, 47);
+            this.panel1.TabIndex = 321;
+            // 
+            // Selftest_BMA255
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(423, 214);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.lblSelfTest1Result);
+            this.Controls.Add(this.LED_SelfTest1Result);
+            this.Controls.Add(this.lblSelftestNote);
+            this.Controls.Add(this.lblSelfTest0Result);
+            this.Controls.Add(this.LED_SelfTest0Result);
+            this.Controls.Add(this.btnSelfTest1);
+            this.Controls.Add(this.btnSelfTest0);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Selftest_BMA255";
+            this.ShowInTaskbar = false;
+            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Self Test - BMA255";
+            this.Load += new System.EventHandler(this.cSelftest_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button btnSelfTest0;
+        private System.Windows.Forms.Button btnSelfTest1;
+        private Led LED_SelfTest0Result;
+        private System.Windows.Forms.Label lblSelfTest0Result;
+        private System.Windows.Forms.Label lblSelftestNote;
+        private System.Windows.Forms.Label lblSelfTest1Result;
+        private Led LED_SelfTest1Result;
+        private System.Windows.Forms.Timer tmrLEDTimeOut;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Panel panel1;
+    }
+}
