@@ -1443,6 +1443,17 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
+        /// The BMA14x has one supply, so VDDIO reads the same as VDD
+        /// </summary>
+        public override ts_VddVddIO M_GetVDDVDDIO()
+        {
+            ts_VddVddIO S_VddVddIO = M_GetVDD();
+            S_VddVddIO.g_usVddIO = S_VddVddIO.g_usVdd;
+            S_VddVddIO.g_byVddIOState = S_VddVddIO.g_byVddState;
+            return S_VddVddIO;
+        }
+
+        /// <summary>
         /// This function provides the current Vdd value
         /// </summary>
         public ushort M_ReadVdd()

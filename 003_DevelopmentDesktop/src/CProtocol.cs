@@ -204,7 +204,7 @@ namespace DevelopmentDesktop
         /// passes the streaming length check.
         /// </summary>
         private static int StreamingDataLength = 0;
-        private static bool st_bDataStreamingStatus = false;
+        internal static bool st_bDataStreamingStatus = false;
 
         /* Connection Status Update time interval */
         public static int iConnStatusCheck = 0;

@@ -8,7 +8,7 @@ namespace DevelopmentDesktop
 	/// Base for a sensor board driver. Derived classes decode USB and serial traffic and handle the
 	/// two supply voltages; this class holds no decoding logic itself.
 	/// </summary>
-	public abstract class CSensor : CCommonDefinition
+	public abstract class CSensor : CCommonDefinition, IVdd
 	{
 	    // Implement these functions in the derived class and never try to call
         // them in this class.
