@@ -748,7 +748,7 @@ namespace DevelopmentDesktop
             btnStart.Enabled = true;
             btnStop.Enabled = false;
             DataExportDlg.bFirstTime = true;
-            BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.V;
+            BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.Volts;
             ledConnStatus.Active = false;
             bgwUpdateData.RunWorkerAsync();
             DataExportDlg.ThreadSleepTime = 20;
@@ -1015,7 +1015,7 @@ namespace DevelopmentDesktop
                 default:
                 case 0://Volts selected
                     ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.Volts);
-                    BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.V;
+                    BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.Volts;
                     BMA14x_Plotter.GraduationsY = 30;
                     break;
                 case 1://g selected
@@ -2670,7 +2670,7 @@ namespace DevelopmentDesktop
             this.BMA14x_Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.BMA14x_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.BMA14x_Plotter.e_GRange = GraphComponents_BMA14x.Plotter.te_GRange.G_2;
-            this.BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.V;
+            this.BMA14x_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.Volts;
             this.BMA14x_Plotter.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA14x_Plotter.GraduationsX = 10;
             this.BMA14x_Plotter.GraduationsY = 33;
