@@ -1,0 +1,344 @@
+// Stand-in for the sensor development board behind the USB HID driver (a simulated device, not firmware).
+// The sensor it carries is the decimal sensor ID in the environment variable DD_BOARD_SID; unset or empty
+// means no board is attached. It answers the program's ASCII commands and streams frames (BoardStreams.cs),
+// sending everything as 65-byte reports: [1] packet id (0..127 lower region, 128..255 upper region),
+// [2..63] payload, [64] block id (0..31). Each region is padded to 128 reports with filler ([2] = 255),
+// because the program parses a region only once all 128 reports of it have arrived.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.Text;
+using System.Threading;
+
+namespace USBHIDDRIVER.USB
+{
+    internal static class DevelopmentBoard
+    {
+        private const int PayloadSize = 62;
+        private const int ReportsPerRegion = 128;
+        private const double FramePeriodMs = 2.0;   // one streaming frame every 2 ms
+        private const int StreamFlushMs = 50;       // streaming data is sent at least every 50 ms
+
+        private static readonly object sync = new object();
+        private static byte sid;
+        private static int connectedHandles;
+        private static volatile int readingHandles;
+        private static Thread thread;
+
+        private static readonly byte[] registers = new byte[256];
+        private static readonly Dictionary<string, string> settings = new Dictionary<string, string>
+        {
+            { "BOARD_VDD", "3300,1" },
+            { "BOARD_VDDIO", "1800,1" },
+        };
+
+        // Region being filled, and where it goes.
+        private static readonly List<byte[]> regionPayloads = new List<byte[]>();
+        private static byte blockId;
+        private static bool upperRegion;
+        private static readonly Stopwatch sinceFlush = Stopwatch.StartNew();
+
+        // Streaming state.
+        private static BoardStreams.Entry stream;
+        private static readonly Stopwatch streamClock = new Stopwatch();
+        private static long framesMade;
+        private static byte[] openPayload;
+        private static int openPayloadUsed;
+
+        // Event hand-over state (board thread only).
+        private static bool closedSeen;
+        private static long readsAtRaise;
+        private static readonly Stopwatch sinceRaise = new Stopwatch();
+
+        internal static bool IsConnected
+        {
+            get { lock (sync) return connectedHandles > 0; }
+        }
+
+        internal static bool Attach()
+        {
+            byte id;
+            string env = Environment.GetEnvironmentVariable("DD_BOARD_SID");
+            if (string.IsNullOrEmpty(env) || !byte.TryParse(env.Trim(), out id))
+                return false;
+            lock (sync)
+            {
+                if (connectedHandles == 0)
+                {
+                    // New session: nothing left over from an earlier one.
+                    sid = id;
+                    stream = null;
+                    openPayload = null;
+                    regionPayloads.Clear();
+                    blockId = 0;
+                    upperRegion = false;
+                    HIDUSBDevice.objUSBRingBuffer.Clear();
+                    HIDUSBDevice.Is_PreviousEvent_Closed = true;
+                }
+                connectedHandles++;
+                if (thread == null)
+                {
+                    thread = new Thread(Run);
+                    thread.IsBackground = true;
+                    thread.Name = "DevelopmentBoard";
+                    thread.Start();
+                }
+            }
+            return true;
+        }
+
+        internal static void Detach()
+        {
+            lock (sync)
+            {
+                if (--connectedHandles == 0)
+                    stream = null;
+            }
+        }
+
+        internal static void StartReading()
+        {
+            lock (sync) readingHandles++;
+        }
+
+        internal static void StopReading()
+        {
+            lock (sync) readingHandles--;
+        }
+
+        // One or more commands, each "NAME(args)" ending in "\r\n" (or "\n", or nothing).
+        internal static bool Write(byte[] data)
+        {
+            string text = Encoding.ASCII.GetString(data);
+            lock (sync)
+            {
+                if (connectedHandles == 0)
+                    return false;
+                foreach (string line in text.Split('\n'))
+                {
+                    if (line.Trim().Length > 0)
+                        Execute(line.Trim());
+                }
+            }
+            return true;
+        }
+
+        private static void Execute(string line)
+        {
+            int open = line.IndexOf('(');
+            int close = line.LastIndexOf(')');
+            if (open <= 0 || close < open)
+                return;
+            string name = line.Substring(0, open).Trim();
+            string[] args = line.Substring(open + 1, close - open - 1).Split(',');
+            for (int i = 0; i < args.Length; i++)
+                args[i] = args[i].Trim();
+
+            BoardStreams.Entry entry = BoardStreams.Find(sid, name);
+            if (entry != null)
+            {
+                if (entry.IsStart(args))
+                {
+                    stream = entry;
+                    framesMade = 0;
+                    streamClock.Restart();
+                }
+                else if (stream != null)
+                {
+                    ClosePayload();
+                    FlushRegion();
+                    stream = null;
+                }
+                return;
+            }
+
+            int sep = name.IndexOf('_');
+            if (sep <= 0 || name.Length < sep + 5)
+                return;
+            string dev = name.Substring(0, sep);
+            string op = name.Substring(sep + 1, 4);
+            string key = name.Substring(sep + 5);
+            bool set = op == "SET_";
+            if (!set && op != "GET_")
+                return;
+
+            if (dev == "BOARD" && key == "SID")
+            {
+                Reply("BOARD_SID(" + sid + ")");
+            }
+            else if (key == "REG")
+            {
+                byte address = Hex(args[0]);
+                if (set)
+                    registers[address] = args.Length > 1 ? Hex(args[1]) : (byte)0;
+                else
+                    Reply(string.Format("{0}_REG({1:X2},{2:X2})", dev, address, registers[address]));
+            }
+            else if (key.StartsWith("IMAGE") && key.Length > 5 && char.IsDigit(key[5]))
+            {
+                int start = ImageStart(int.Parse(key.Substring(5)));
+                if (set)
+                {
+                    string hex = args[0];
+                    for (int i = 0; i + 1 < hex.Length && start + i / 2 < registers.Length; i += 2)
+                        registers[start + i / 2] = Hex(hex.Substring(i, 2));
+                }
+                else
+                {
+                    // As many bytes as fit in one report; each program parser reads the first few it needs.
+                    StringBuilder reply = new StringBuilder(dev + "_" + key + "(");
+                    int count = Math.Min((PayloadSize - reply.Length - 1) / 2, registers.Length - start);
+                    for (int i = 0; i < count; i++)
+                        reply.Append(registers[start + i].ToString("X2"));
+                    Reply(reply.Append(')').ToString());
+                }
+            }
+            else
+            {
+                string setting = dev + "_" + key;
+                string value;
+                if (set)
+                    settings[setting] = string.Join(",", args);
+                else
+                    Reply(setting + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
+            }
+        }
+
+        // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
+        // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
+        private static int ImageStart(int n)
+        {
+            int[] first = { 0, 13, 33, 53 };
+            return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
+        }
+
+        private static byte Hex(string text)
+        {
+            byte value;
+            byte.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value);
+            return value;
+        }
+
+        // A text reply goes out at once, in a region of its own (with anything already queued).
+        private static void Reply(string text)
+        {
+            byte[] payload = new byte[PayloadSize];
+            byte[] bytes = Encoding.ASCII.GetBytes(text);
+            Buffer.BlockCopy(bytes, 0, payload, 0, Math.Min(bytes.Length, PayloadSize));
+            ClosePayload();
+            AddPayload(payload);
+            FlushRegion();
+        }
+
+        private static void AddPayload(byte[] payload)
+        {
+            regionPayloads.Add(payload);
+            if (regionPayloads.Count == ReportsPerRegion)
+                FlushRegion();
+        }
+
+        // Streaming frames are packed into one payload until the next frame would not fit.
+        private static void AddFrame(byte[] frame)
+        {
+            if (openPayload != null && openPayloadUsed + frame.Length > PayloadSize)
+                ClosePayload();
+            if (openPayload == null)
+            {
+                openPayload = new byte[PayloadSize];
+                openPayloadUsed = 0;
+            }
+            Buffer.BlockCopy(frame, 0, openPayload, openPayloadUsed, frame.Length);
+            openPayloadUsed += frame.Length;
+        }
+
+        private static void ClosePayload()
+        {
+            if (openPayload != null)
+            {
+                AddPayload(openPayload);
+                openPayload = null;
+            }
+        }
+
+        // Writes the region as 128 reports (payloads, then filler) and moves on: lower -> upper of the
+        // same block, upper -> lower of the next block, block id wrapping 31 -> 0.
+        private static void FlushRegion()
+        {
+            sinceFlush.Restart();
+            if (regionPayloads.Count == 0)
+                return;
+            int firstPacket = upperRegion ? 128 : 0;
+            for (int k = 0; k < ReportsPerRegion; k++)
+            {
+                byte[] report = new byte[65];
+                report[1] = (byte)(firstPacket + k);
+                report[64] = blockId;
+                if (k < regionPayloads.Count)
+                    Buffer.BlockCopy(regionPayloads[k], 0, report, 2, PayloadSize);
+                else
+                    report[2] = 255;
+                HIDUSBDevice.objUSBRingBuffer.M_WriteOneSample(report);
+            }
+            regionPayloads.Clear();
+            if (upperRegion)
+                blockId = (byte)((blockId + 1) % 32);
+            upperRegion = !upperRegion;
+        }
+
+        private static void Run()
+        {
+            while (true)
+            {
+                Thread.Sleep(1);
+                lock (sync)
+                {
+                    if (stream != null && readingHandles > 0)
+                    {
+                        long due = (long)(streamClock.Elapsed.TotalMilliseconds / FramePeriodMs);
+                        for (; framesMade < due; framesMade++)
+                            AddFrame(stream.BuildFrame(framesMade * FramePeriodMs / 1000.0));
+                        if (sinceFlush.ElapsedMilliseconds >= StreamFlushMs)
+                        {
+                            ClosePayload();
+                            FlushRegion();
+                        }
+                    }
+                }
+                Announce();
+            }
+        }
+
+        // Raises USB_Event for the regions waiting in the ring buffer, one batch at a time.
+        private static void Announce()
+        {
+            HIDReportFifo fifo = HIDUSBDevice.objUSBRingBuffer;
+            int regions = fifo.Count / ReportsPerRegion;
+            if (readingHandles == 0 || regions == 0)
+            {
+                closedSeen = false;
+                return;
+            }
+            if (!HIDUSBDevice.Is_PreviousEvent_Closed)
+            {
+                // A batch is being drained. If nothing was read for a while, the event was lost
+                // (BlockManager resets its event after marking the batch closed): announce again.
+                if (sinceRaise.ElapsedMilliseconds > 500 && fifo.Reads == readsAtRaise)
+                    HIDUSBDevice.Is_PreviousEvent_Closed = true;
+                closedSeen = false;
+                return;
+            }
+            // Wait one more round after the flag turns true, so BlockManager has reset its event.
+            if (!closedSeen)
+            {
+                closedSeen = true;
+                return;
+            }
+            closedSeen = false;
+            HIDUSBDevice.Is_PreviousEvent_Closed = false;
+            readsAtRaise = fifo.Reads;
+            sinceRaise.Restart();
+            HIDUSBDevice.RaiseUSBEvent((byte)Math.Min(regions, 255));
+        }
+    }
+}
