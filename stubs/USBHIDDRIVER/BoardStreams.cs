@@ -14,6 +14,8 @@ namespace USBHIDDRIVER.USB
             public Func<double, byte[]> BuildFrame; // frame for time t (seconds since start)
             // Start unless the first argument is 0, e.g. (-1,3) starts and (0,0) stops.
             public Func<string[], bool> IsStart = args => args.Length > 0 && args[0] != "0";
+            // Time between frames in ms, from the start command's arguments.
+            public Func<string[], double> PeriodMs = args => 2.0;
         }
 
         // One entry per sensor. Add a line here to stream another sensor.
@@ -21,7 +23,8 @@ namespace USBHIDDRIVER.USB
         {
             // BMA14x (SID 10), CBMA14x.M_ProcessData_USB: 0x0A 0x0F, then X, Y, Z, AMUX as 16-bit big-endian.
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
-                        BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)) },
+                        BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)

@@ -17,7 +17,7 @@ namespace USBHIDDRIVER.USB
     {
         private const int PayloadSize = 62;
         private const int ReportsPerRegion = 128;
-        private const double FramePeriodMs = 2.0;   // one streaming frame every 2 ms
+        private static double FramePeriodMs = 2.0;  // time between streaming frames, set by the start command
         private const int StreamFlushMs = 50;       // streaming data is sent at least every 50 ms
 
         private static readonly object sync = new object();
@@ -141,6 +141,7 @@ namespace USBHIDDRIVER.USB
                 if (entry.IsStart(args))
                 {
                     stream = entry;
+                    FramePeriodMs = entry.PeriodMs(args);
                     framesMade = 0;
                     streamClock.Restart();
                 }
