@@ -99,17 +99,17 @@ namespace GraphComponents_BMA250
 
         /// <summary>
         /// Converts one reading using the sensor ids held in Plotter's statics and eYUnit. Cases
-        /// are tested in order and the first match wins; if none matches the result is 0. With LSB
+        /// are tested in order and the first match wins; if none matches the result is 0. With g
         /// the reading is divided by half the code range and scaled by GRange: with 512 and GRange
         /// 2, a reading of 256 gives 1.0. MeterPerSec2 also multiplies by 9.80665, so the same
-        /// reading gives 9.80665. Any other unit returns the reading unchanged.
+        /// reading gives 9.80665. LSB returns the reading unchanged.
         /// </summary>
-        float ConvertYAxisValue(float v_fInputAcc)
+        internal float ConvertYAxisValue(float v_fInputAcc)
         {
             float v_fRetVal = 0;
             if (Plotter.BMC050E_SID == 46 || Plotter.BMC022E_SID == 14) //BMC050, BMC022
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 512) * (float)GRange);
                 }
@@ -126,7 +126,7 @@ namespace GraphComponents_BMA250
             }
             else if (Plotter.BMA222_250SID == 21 || Plotter.BMA_222_255_CHID == 5)//BMA300
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 512)* (float)GRange); // "512" = 2^10 / 2
                 }
@@ -143,7 +143,7 @@ namespace GraphComponents_BMA250
             }
             else if (Plotter.BMA222_250SID == 20 || Plotter.BMA_222_255_CHID == 4) //All BMA150-like
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 128) * (float)GRange);// "128" = 2^7 / 2 ( 7->Bitwidth, 2->How many +- )
                 }
@@ -160,7 +160,7 @@ namespace GraphComponents_BMA250
             }
             else if ((Plotter.BMA222_250SID == 22 || Plotter.BMA_222_255_CHID == 6) || Plotter.BMA222_250SID == 65 || Plotter.BMI055SID == 6 || Plotter.BMC056_SID == 78)
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 2048) * (float)GRange);// "2048" = ( 2^11 / 2 )
                 }
@@ -177,7 +177,7 @@ namespace GraphComponents_BMA250
             }
             else if (Plotter.BMA222_250SID == 23)
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 8192) * (float)GRange);// "8192" = ( 2^13 / 2 )
                 }
@@ -194,7 +194,7 @@ namespace GraphComponents_BMA250
             }
             else if (Plotter.BMA222_250SID ==1 )
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 128) * (float)GRange);
                 }
@@ -211,7 +211,7 @@ namespace GraphComponents_BMA250
             }
             else if (Plotter.BMA222_250SID == 33)
             {
-                if (eYUnit == Plotter.te_YAxisUnits.LSB)
+                if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
                     v_fRetVal = (((float)v_fInputAcc / 512) * (float)GRange);
                 }
