@@ -1099,9 +1099,8 @@ namespace DevelopmentDesktop
         {
             bool bReturnValue = true;
             string strCommand = ts_BMA222SetAnyInterrupt;
-            // The {1:D} format on a bool has no numeric meaning for the argument. String.Format
-            // throws FormatException here because Boolean does not accept the "D" format.
-            strCommand += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled);
+            // The enable state goes out as 1 or 0.
+            strCommand += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled ? 1 : 0);
             byte[] byteProtocolCommand = ConvertStringToByteArray(strCommand);
             bReturnValue = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand);
             return bReturnValue;

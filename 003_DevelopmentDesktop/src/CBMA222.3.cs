@@ -91,9 +91,8 @@ namespace DevelopmentDesktop
         public bool BMA222_WriteImage(byte[] A_ImageRegister_U8R)
         {
             bool writestatus = true;
-            // The 65-byte image is sent in four commands of 13, 21, 21 and 12 bytes, taken from
-            // offsets 0, 13, 33 and 53. The caller must pass at least 65 bytes. The second and
-            // third chunks overlap by one byte, at index 33.
+            // The 64-byte image is sent in four commands of 13, 20, 20 and 11 bytes, taken from
+            // offsets 0, 13, 33 and 53, the same chunks the image read returns.
             string BMA222Command = ts_BMA222SetImage0;
 
             for (int i = 0; i < 13; i++)
@@ -108,7 +107,7 @@ namespace DevelopmentDesktop
                 // stops the chain and the method returns false.
                 System.Threading.Thread.Sleep(200);
                 BMA222Command = ts_BMA222SetImage1;
-                for (int i = 0; i < 21; i++)
+                for (int i = 0; i < 20; i++)
                 {
                     BMA222Command += string.Format("{0:X2}", A_ImageRegister_U8R[i + 13]);
                 }
@@ -118,7 +117,7 @@ namespace DevelopmentDesktop
                 {
                     System.Threading.Thread.Sleep(200);
                     BMA222Command = ts_BMA222SetImage2;
-                    for (int i = 0; i < 21; i++)
+                    for (int i = 0; i < 20; i++)
                     {
                         BMA222Command += string.Format("{0:X2}", A_ImageRegister_U8R[i + 33]);
                     }
@@ -128,7 +127,7 @@ namespace DevelopmentDesktop
                     {
                         System.Threading.Thread.Sleep(200);
                         BMA222Command = ts_BMA222SetImage3;
-                        for (int i = 0; i < 12; i++)
+                        for (int i = 0; i < 11; i++)
                         {
                             BMA222Command += string.Format("{0:X2}", A_ImageRegister_U8R[i + 53]);
                         }
@@ -868,7 +867,7 @@ namespace DevelopmentDesktop
         {
             if (CopyrightsDlg == null)
             {
-                CopyrightsDlg = new Forms.Native.cCopyrights();
+                CopyrightsDlg = new cCopyrights();
             }
             CopyrightsDlg.ShowDialog();
             this.Refresh();

@@ -176,8 +176,7 @@ namespace DevelopmentDesktop
                     return;
 
 
-                // Only the flag is set here. The same command code 0 is sent for the low-g and the
-                // high-g box, with the state of the box that changed.
+                // Only the flag is set here. Code 0 is the low-g interrupt.
                 if (chkLowGIntr.Checked == true)
                 {
                     byLGIntrEnabled = 1;
@@ -211,9 +210,8 @@ namespace DevelopmentDesktop
                 }
 
                   if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM) CheckForDataAcquisition(sender, e);
-                  // Uses code 0 as the low-g handler does. The last box to change decides the
-                  // state sent.
-                  if (BMA222_SetAnyInterrupt(0, chkHighGIntr.Checked) == false)
+                  // Code 1 is high-g X; the Y and Z boxes send 2 and 3.
+                  if (BMA222_SetAnyInterrupt(1, chkHighGIntr.Checked) == false)
                     MessageBox.Show("Enable/Disable High-g-Interrupt Command failed \nPlease Retry", "Error");
 
             }

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using USB;
-using UsbLibrary;
 
 namespace DevelopmentDesktop
 {
@@ -256,6 +254,21 @@ namespace DevelopmentDesktop
             BMA222 = 20
 
         }
+        /// <summary>
+        /// Byte counts of the image and EEPROM replies, as the register model writes them
+        /// (cRegisterVariable_BMA222.WriteRegisterToArray and WriteEERegisterToArray).
+        /// </summary>
+        private enum ResponseSize
+        {
+            s_GetBMA222ImageRegister = 78,
+            s_GetBMA222EEPROM = 22
+        }
+        /// <summary>
+        /// Zero, and the base wait in ms for the board reads (timeouts count in its fractions).
+        /// </summary>
+        private const int mc_dev_0 = 0;
+        private const int mc_dev_100 = 100;
+        private const int mc_dev_200 = 200;
         /// <summary>
         /// Shared lock object for work done on the background worker; all holders must lock this
         /// same instance.

@@ -674,7 +674,13 @@ namespace DevelopmentDesktop {
 
         #region Manipulative Functions
 
+        /// <summary>
+        /// Takes the interrupt enables that InitializeParameters shows (low-g, high-g X) from the
+        /// register image last read.
+        /// </summary>
         private void ConvertRegData2Interpreted() {
+            byLowInt = RegVariable.GetParamValue(cRegisterVariable_BMA222.Int_Enable_2, RegVariable.P_EnLow);
+            byHighInt = RegVariable.GetParamValue(cRegisterVariable_BMA222.Int_Enable_2, RegVariable.P_EnHighX);
         }
 
         #endregion

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using System.Globalization;
-using USB_Protocol;
 
 namespace DevelopmentDesktop
 {

@@ -8,12 +8,6 @@ namespace DevelopmentDesktop
 
         #region Register Variables
 
-        //variables
-        public cRegisterVariable_BMA222 RegVariable;
-
-        // interpreted data
-        private CBMA222.ts_BMA222ImageRegister s_BMA222ImageRegister;
-
         /// <summary>
         /// Signed 16-bit results assembled from the raw LSB and MSB bytes below.
         /// </summary>

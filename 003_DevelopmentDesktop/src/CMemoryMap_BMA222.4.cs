@@ -616,7 +616,9 @@ namespace DevelopmentDesktop
             bManuallyChanged = false; // Issue events.
         } // UpdateUI_InterpretedView
 
-        // Fields
-        public static bool prevCalTriggerFailedStatus;
+        /// <summary>
+        /// Static, so the flag is shared across all form instances; starts false.
+        /// </summary>
+        public static bool prevCalTriggerFailedStatus = false;
     }
 }

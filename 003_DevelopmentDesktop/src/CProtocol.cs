@@ -173,6 +173,12 @@ namespace DevelopmentDesktop
             BMG160_FIFO_A    = 212,  
             BMG160_FIFO_XYZ  = 636,
         }
+        /* Marker byte that starts a streamed sample frame */
+        public enum te_TargetNames
+        {
+            Target_Sensor = 21,
+            Target_Algo = 22
+        }
         /* Structure for BOARD_GET_SID() command*/
         public struct ts_BoardGetSID
         {

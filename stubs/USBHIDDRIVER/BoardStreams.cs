@@ -25,6 +25,12 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMA222E (SID 1), CBMA222.M_ProcessData_USB: 21 0x07, then X, Y, Z each one signed byte
+            // after a spare byte, then the four interrupt status bytes (12 bytes).
+            new Entry { Sid = 1, Command = "BMA222_GET_ACCEL_XYZ",
+                        BuildFrame = t => new byte[] { 21, 0x07, 0, (byte)((Wave(t, 0) - 32768) >> 8), 0, (byte)((Wave(t, 1) - 32768) >> 8),
+                                                       0, (byte)((Wave(t, 2) - 32768) >> 8), 0, 0, 0, 0 },
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)
