@@ -35,7 +35,7 @@ namespace GraphComponents_BMA14x
         private Rectangle graphArea;
         public Plotter.te_YAxisUnits eYUnit;
         public Plotter.te_GRange e_GRange;
-        public byte GRange = 2;
+        public double GRange = 2;
         /// <summary>
         /// Plotter.VDD overwrites this on every channel.
         /// </summary>
@@ -326,6 +326,14 @@ namespace GraphComponents_BMA14x
                 }
                 
                 return local_value;
+            }
+            else if (this.eYUnit == Plotter.te_YAxisUnits.YUnit_g || this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2)
+            {
+                // Digital 14-bit output: 8192 counts are GRange g, e.g. 4096 at GRange 2 gives 1 g.
+                float fInG = (float)(v_fAccInLSB / 8192f * this.GRange);
+                if (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2)
+                    return fInG * 9.80665f;
+                return fInG;
             }
             else
             {

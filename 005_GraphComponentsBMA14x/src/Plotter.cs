@@ -63,7 +63,7 @@ namespace GraphComponents_BMA14x
         /// per paint.
         /// </summary>
         int SweeplineatChannel = 0;
-        public byte GRange = 2;
+        public double GRange = 2;
         public bool bMinEnabled = true;
         int WritePointerPos_X = 0;
 
@@ -89,7 +89,11 @@ namespace GraphComponents_BMA14x
         /// <exclude/>
         public enum te_GRange { G_2, G_4 };
         /// <exclude/>
-        public enum te_YAxisUnits { Volts, g, LSB };
+        /// <summary>
+        /// Volts and g convert the analog output by VDD; YUnit_g and MeterPerSec2 scale a digital
+        /// output by GRange.
+        /// </summary>
+        public enum te_YAxisUnits { Volts, g, LSB, YUnit_g, MeterPerSec2 };
         #endregion Non-Public Events
 
         #region Plotter properties and definitions
@@ -538,7 +542,9 @@ namespace GraphComponents_BMA14x
                         // channel is drawn.
                         if (V_bUpdateYAxis && this.CurrentState == Plotter.PlotterState.Stopped)
                             this.RecalculateAndUpdate(true);
-                        if (channel.Enabled == true)
+                        // A channel no sample reaches (the fourth under a three-axis sensor) has
+                        // no outline to draw.
+                        if (channel.Enabled == true && channel.MinMaxPointsList.Length > 1)
                         {
                             GraphicsPath objGp = new GraphicsPath();
                             // With bMinEnabled the list holds maxima left to right, then minima
@@ -669,6 +675,14 @@ namespace GraphComponents_BMA14x
                 }
                 
                 return local_value;
+            }
+            else if (this.eYUnit == te_YAxisUnits.YUnit_g || this.eYUnit == te_YAxisUnits.MeterPerSec2)
+            {
+                // Digital 14-bit output: 8192 counts are GRange g, e.g. 4096 at GRange 2 gives 1 g.
+                float fInG = (float)(v_fAccInLSB / 8192f * this.GRange);
+                if (this.eYUnit == te_YAxisUnits.MeterPerSec2)
+                    return fInG * 9.80665f;
+                return fInG;
             }
             else
             {
@@ -818,7 +832,7 @@ namespace GraphComponents_BMA14x
                     // decimals, g two and raw counts none.
                     if (this.eYUnit == te_YAxisUnits.Volts)
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", currentvalue_g);
-                    else if (this.eYUnit == te_YAxisUnits.g)
+                    else if (this.eYUnit != te_YAxisUnits.LSB)
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", currentvalue_g);
                     else
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F0}", currentvalue_g);
