@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Timers;
-using GraphComponents_BMA190;
+using GraphComponents_BMA14x;
 
 #endregion
 
@@ -339,16 +339,16 @@ namespace DevelopmentDesktop
             cbYAxisUnits.SelectedIndex = 0;
             eYAxisUnits = te_YAxisUnits.g;
 
-            BMA190_Plotter.eYUnit = (GraphComponents_BMA190.Plotter.te_YAxisUnits)((int)te_YAxisUnits.g);
-            BMA190_Plotter_Intr.eYUnit = (GraphComponents_BMA190.Plotter.te_YAxisUnits)((int)te_YAxisUnits.Counts);
+            BMA190_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.YUnit_g;
+            BMA190_Plotter_Intr.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
 
             // The combo index and TimePerDiv must be changed together so the control and the field
             // agree.
             cbTimePerDiv.SelectedIndex = 6;
             TimePerDiv = 500;
 
-            GraphComponents_BMA190.Plotter.MyXRangeInMs = 5000;   //100 * 10 * 5
-            GraphComponents_BMA190.Plotter_Interrupt.MyXRangeInMs = 5000;
+            GraphComponents_BMA14x.Plotter.MyXRangeInMs = 5000;   //100 * 10 * 5
+            GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = 5000;
             RefreshRateInMs = 100;
             // The gridline refresh rate is copied from the field set just above, so the two start
             // out equal.
@@ -370,13 +370,13 @@ namespace DevelopmentDesktop
             DataExportDlg.StartFileBGWorker();
 
             // Each channel is pointed at its plotter's drawing area before any data is drawn.
-            foreach (GraphComponents_BMA190.Channel TempChannel in BMA190_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel TempChannel in BMA190_Plotter.Channels)
             {
-                TempChannel.GraphArea = ((GraphComponents_BMA190.Graph)BMA190_Plotter).GraphArea;
+                TempChannel.GraphArea = ((GraphComponents_BMA14x.Graph)BMA190_Plotter).GraphArea;
             }
 
             // The interrupt plotter uses only its first channel.
-            BMA190_Plotter_Intr.Channels[0].GraphArea = ((GraphComponents_BMA190.Graph)BMA190_Plotter_Intr).GraphArea;
+            BMA190_Plotter_Intr.Channels[0].GraphArea = ((GraphComponents_BMA14x.Graph)BMA190_Plotter_Intr).GraphArea;
             // Register fields must be decoded before InitializeParameters reads them.
             ConvertRegData2Interpreted();
             InitializeParameters();
@@ -508,7 +508,7 @@ namespace DevelopmentDesktop
             BMA190_Plotter.MinimumValue = (float)(Convert.ToSingle(nYMin.Value));
             BMA190_Plotter.MaximumValue = (float)(Convert.ToSingle(nYMax.Value));
             BMA190_Plotter.GRange = GRange;
-            foreach (GraphComponents_BMA190.Channel TempChannel in BMA190_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel TempChannel in BMA190_Plotter.Channels)
                 TempChannel.GRange = GRange;
             BMA190_Plotter.V_bUpdateYAxis = true;
             BMA190_Plotter.UpdateDisplay();
@@ -740,9 +740,9 @@ namespace DevelopmentDesktop
         {
             // All three values come from one table cell picked by the bandwidth and timebase pair.
             // Both enums must stay within the table's first two dimensions.
-            RefreshRateInMs = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_BMA190GraphParams.REQUIRED];
-            NoOfSamplesToWaitFor = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_BMA190GraphParams.AVAILABLE];
-            NoOfSamplesToPlot = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_BMA190GraphParams.WHOLE];
+            RefreshRateInMs = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_RefreshRateInMs];
+            NoOfSamplesToWaitFor = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToWaitFor];
+            NoOfSamplesToPlot = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToPlot];
 
             // The float cast avoids integer division and gives milliseconds per plotted sample.
             // For example, 100 ms / 10 samples = 10 ms. If the table holds 0 samples, float

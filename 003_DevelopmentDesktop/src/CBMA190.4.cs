@@ -5,16 +5,9 @@ using System.Collections.Generic;
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using DataIO;
 using System.Timers;
 
-using C_Protocol;
-using USBInterface;
-
-using GraphComponents_BMA190;
-using GraphComponents;
-using GraphComponentsExt;
-using GraphComponents_CMA3000;
+using GraphComponents_BMA14x;
 
 using DevelopmentDesktop.Properties;
 using System.Drawing;
@@ -219,7 +212,7 @@ namespace DevelopmentDesktop
         private void btnStart_Click(object sender, EventArgs e)
         {
             // Clean up transmit and receive buffers
-            if (CProtocol.e_CommInterface == C_Protocol.CProtocol.te_CommInterface.E_COM)
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
                 // The serial buffers and the ring buffer are emptied before the start command, so
                 // samples left from a previous run are not plotted as new data.
@@ -318,10 +311,10 @@ namespace DevelopmentDesktop
             
             // Gridline state is static and shared. It is reset here so each run starts scrolling
             // from a zero offset.
-            GraphComponents_BMA190.Gridline.bFirstTime = true;
+            GraphComponents_BMA14x.Gridline.bFirstTime = true;
 
             BMA190_Plotter.Reset();
-            GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMA190_Plotter.Start();
             BMA190_Plotter_Intr.Reset();
             BMA190_Plotter_Intr.Start();
@@ -349,7 +342,7 @@ namespace DevelopmentDesktop
             memoryMapToolStripMenuItem.Enabled = false;
 
             // Self-test and register access are locked only on the serial interface.
-            if (CProtocol.e_CommInterface == C_Protocol.CProtocol.te_CommInterface.E_COM)
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
                 SelfTestlStripMenuItem.Enabled = false;
                 RegisterAccessStripMenuItem.Enabled = false;
@@ -433,10 +426,10 @@ namespace DevelopmentDesktop
 
             // Continuous scrolling is halted so the gridline offset does not keep moving after the
             // stop.
-            if (GraphComponents_BMA190.Gridline.ContinuousScroll)
-                if (GraphComponents_BMA190.Gridline.bStartScrolling == true)
-                    GraphComponents_BMA190.Gridline.bStartScrolling = false;
-            GraphComponents_BMA190.Gridline.bFirstTime = false;
+            if (GraphComponents_BMA14x.Gridline.ContinuousScroll)
+                if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
+                    GraphComponents_BMA14x.Gridline.bStartScrolling = false;
+            GraphComponents_BMA14x.Gridline.bFirstTime = false;
 
             BMA190_Plotter.Stop();
             BMA190_Plotter_Intr.Stop();
@@ -449,7 +442,7 @@ namespace DevelopmentDesktop
             // Stop data Streaming
             BMA190_StopReadingData();
 
-            if (CProtocol.e_CommInterface == C_Protocol.CProtocol.te_CommInterface.E_COM)
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
                 // Fix for FW issue 005
                 M_StopDataAcquisition();
@@ -468,7 +461,7 @@ namespace DevelopmentDesktop
             dataExportToolStripMenuItem.Enabled = true;
             memoryMapToolStripMenuItem.Enabled = true;
 
-            if (CProtocol.e_CommInterface == C_Protocol.CProtocol.te_CommInterface.E_COM)
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
                 SelfTestlStripMenuItem.Enabled = true;
                 RegisterAccessStripMenuItem.Enabled = true;
@@ -620,7 +613,7 @@ namespace DevelopmentDesktop
 
                         ActivateInterrupts(s_BMA190_InterruptStatus);
 
-                        if (GraphComponents_BMA190.Gridline.bStartScrolling)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling)
                         {
                             // The width of one X graduation, from the 683-unit canvas size. With
                             // 10 graduations: 683 / 10 = 68.3.
@@ -631,24 +624,24 @@ namespace DevelopmentDesktop
                             // Advance for one refresh: canvas size / (X range - plot rate) *
                             // refresh period. With a 5000 ms range, a plot rate of 100 and a 50 ms
                             // refresh: 683 / 4900 * 50 ≈ 6.97.
-                            GraphComponents_BMA190.Gridline.V_stInitialOffset
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset
                                 += (Convert.ToSingle(683)//ylim_canvas
-                                / (GraphComponents_BMA190.Plotter.MyXRangeInMs - this.BMA190_Plotter.PlotRate))
+                                / (GraphComponents_BMA14x.Plotter.MyXRangeInMs - this.BMA190_Plotter.PlotRate))
                                 * Convert.ToSingle(RefreshRateInMs);
                             // Ranges of 1000 ms or less get an extra advance on top. With a plot
                             // rate of 100: 683 / 1900 * 100 ≈ 35.9.
-                            if (GraphComponents_BMA190.Plotter.MyXRangeInMs <= 1000)
+                            if (GraphComponents_BMA14x.Plotter.MyXRangeInMs <= 1000)
                             {
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset
                                     += (Convert.ToSingle(683)/*ylim_canvas*/
                                     / (2000f - this.BMA190_Plotter.PlotRate)) * 100f/*X_Range*/;
                             }
                             // The offset is wrapped into one graduation, so the grid pattern
                             // repeats instead of growing without bound. For example, 70.0 % 68.3 =
                             // 1.7.
-                            if (GraphComponents_BMA190.Gridline.V_stInitialOffset >= fCenterLineOffset)
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fCenterLineOffset)
                             {
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset %= fCenterLineOffset;
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset %= fCenterLineOffset;
                             }
                         }
                         
@@ -860,25 +853,25 @@ namespace DevelopmentDesktop
                         // points.
                         ActivateInterrupts(s_BMA190_InterruptStatus);
 
-                        if (GraphComponents_BMA190.Gridline.bStartScrolling)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling)
                         {
                             float fCenterLineOffset
                                 = Convert.ToSingle(Convert.ToSingle(683) //ylim_canvas
                                 / Convert.ToSingle(this.BMA190_Plotter.GraduationsX));
 
-                            GraphComponents_BMA190.Gridline.V_stInitialOffset
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset
                                 += (Convert.ToSingle(683)//ylim_canvas
-                                / (GraphComponents_BMA190.Plotter.MyXRangeInMs - this.BMA190_Plotter.PlotRate))
+                                / (GraphComponents_BMA14x.Plotter.MyXRangeInMs - this.BMA190_Plotter.PlotRate))
                                 * Convert.ToSingle(RefreshRateInMs);
-                            if (GraphComponents_BMA190.Plotter.MyXRangeInMs <= 1000)
+                            if (GraphComponents_BMA14x.Plotter.MyXRangeInMs <= 1000)
                             {
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset
                                     += (Convert.ToSingle(683)/*ylim_canvas*/
                                     / (2000f - this.BMA190_Plotter.PlotRate)) * 100f/*X_Range*/;
                             }
-                            if (GraphComponents_BMA190.Gridline.V_stInitialOffset >= fCenterLineOffset)
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fCenterLineOffset)
                             {
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset %= fCenterLineOffset;
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset %= fCenterLineOffset;
                             }
                         }
                         
@@ -906,7 +899,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph(ts_BMA190Sample s_S_ACCXYZ)
         {
-            GraphComponents_BMA190.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             s_PtMinMax.fMin = 0;
             // The struct is reused for all channels. The assignments copy its current values into
@@ -938,7 +931,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax(ts_BMA190SampleMinMax s_BMA190SampleMinMax)
         {
-            GraphComponents_BMA190.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             s_PtMinMax.fMax = Convert.ToSingle(s_BMA190SampleMinMax.v_sACCX_Max);
             s_PtMinMax.fMin = Convert.ToSingle(s_BMA190SampleMinMax.v_sACCX_Min);
@@ -969,7 +962,7 @@ namespace DevelopmentDesktop
 
         private void UpdateGraph_MinMax_HigherTimePerDiv(ts_BMA190SampleMinMax_HigherTimePerDiv s_BMA190SampleMinMax_HigherTimePerDiv)
         {
-            GraphComponents_BMA190.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax s_PtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             s_PtMinMax.fMax = Convert.ToSingle(s_BMA190SampleMinMax_HigherTimePerDiv.v_sACCX_Max);
             s_PtMinMax.fMin = Convert.ToSingle(s_BMA190SampleMinMax_HigherTimePerDiv.v_sACCX_Min);
@@ -1009,12 +1002,12 @@ namespace DevelopmentDesktop
             if (ProtocolHandler.GetBoardConnStatus() == true)
             {
                 LED_ConnStatus.Active = true;
-                GraphComponents_BMA190.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;
             }
             else
             {
                 LED_ConnStatus.Active = false;
-                GraphComponents_BMA190.Gridline.bConnectionStatus = false;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = false;
             }
         }
 
@@ -1032,10 +1025,10 @@ namespace DevelopmentDesktop
                 case GraphScrollMode.Sweep:
                     this.BMA190_Plotter.SetContinuousScroll(true);
                     this.BMA190_Plotter_Intr.SetContinuousScroll(true);
-                    GraphComponents_BMA190.Gridline.ContinuousScroll = true;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
                     this.tgContinuousSweep.Image = Resources.Joystick_Left;
                     this.BMA190_Plotter.Reset();
-                    GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     this.BMA190_Plotter.Start();
                     this.BMA190_Plotter.UpdateDisplay();
                     this.BMA190_Plotter_Intr.Reset();
@@ -1046,10 +1039,10 @@ namespace DevelopmentDesktop
                 case GraphScrollMode.Continuous:
                     this.BMA190_Plotter.SetContinuousScroll(false);
                     this.BMA190_Plotter_Intr.SetContinuousScroll(false);
-                    GraphComponents_BMA190.Gridline.ContinuousScroll = false;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
                     this.tgContinuousSweep.Image = Resources.Joystick_Right;
                     this.BMA190_Plotter.Reset();
-                    GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     this.BMA190_Plotter.Start();
                     this.BMA190_Plotter.UpdateDisplay();
                     this.BMA190_Plotter_Intr.Reset();
@@ -1068,10 +1061,10 @@ namespace DevelopmentDesktop
         {
             this.BMA190_Plotter.SetContinuousScroll(true);
             this.BMA190_Plotter_Intr.SetContinuousScroll(true);
-            GraphComponents_BMA190.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
             this.tgContinuousSweep.Image = Resources.Joystick_Left;
             this.BMA190_Plotter.Reset();
-            GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             this.BMA190_Plotter.Start();
             this.BMA190_Plotter.UpdateDisplay();
             this.BMA190_Plotter_Intr.Reset();
@@ -1088,10 +1081,10 @@ namespace DevelopmentDesktop
         {
             this.BMA190_Plotter.SetContinuousScroll(false);
             this.BMA190_Plotter_Intr.SetContinuousScroll(false);
-            GraphComponents_BMA190.Gridline.ContinuousScroll = false;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
             this.tgContinuousSweep.Image = Resources.Joystick_Right;
             this.BMA190_Plotter.Reset();
-            GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             this.BMA190_Plotter.Start();
             this.BMA190_Plotter.UpdateDisplay();
             this.BMA190_Plotter_Intr.Reset();

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using USB_HID_DRIVER.USBInterface;
 namespace DevelopmentDesktop
 {
     /// <summary>
@@ -1169,6 +1168,16 @@ namespace DevelopmentDesktop
             SAMPLE3 = 1,
             SAMPLE5 = 2,
             SAMPLE7 = 3
+        }
+
+        /// <summary>
+        /// Each field defaults to false, so an unfilled reply reads as failed.
+        /// </summary>
+        public struct ts_STResponse
+        {
+            public bool bSTResult;
+            public bool bResponseRecd;
+            public bool bTxSuccessful;
         }
 
         public struct ts_BMA190_InterruptStatus

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using System.Threading;
 
-using DevelopmentDesktopIF;
 using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.Win32;
 using IxdeDex;
-using GraphComponents_BMA190;
-
-using cPRG_Parameters;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {
@@ -269,7 +266,6 @@ namespace DevelopmentDesktop
         CSelftest_BMA190 SelfTestDlg;
 
         public static CRingBuffer<ts_BMA190Sample> objRingBuffer;
-        private System.ComponentModel.IContainer components;
 
         /// <summary> 
         /// Clean up any resources being used.

@@ -127,8 +127,8 @@ namespace DevelopmentDesktop
             this.lblSlopeSignY = new System.Windows.Forms.Label();
             this.lblSlopeSignX = new System.Windows.Forms.Label();
             this.pAccPlot = new System.Windows.Forms.Panel();
-            this.BMA190_Plotter_Intr = new GraphComponents_BMA190.Plotter_Interrupt();
-            this.BMA190_Plotter = new GraphComponents_BMA190.Plotter();
+            this.BMA190_Plotter_Intr = new GraphComponents_BMA14x.Plotter_Interrupt();
+            this.BMA190_Plotter = new GraphComponents_BMA14x.Plotter();
             this.pOpModeRange = new System.Windows.Forms.Panel();
             this.cbRange = new System.Windows.Forms.ComboBox();
             this.cbOperationMode = new System.Windows.Forms.ComboBox();
@@ -1569,7 +1569,7 @@ namespace DevelopmentDesktop
             // 
             this.BMA190_Plotter_Intr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.BMA190_Plotter_Intr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.BMA190_Plotter_Intr.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.YUnit_LSB;
+            this.BMA190_Plotter_Intr.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
             this.BMA190_Plotter_Intr.Font = new System.Drawing.Font("Arial", 9.75F);
             this.BMA190_Plotter_Intr.GraduationsX = 10;
             this.BMA190_Plotter_Intr.GraduationsY = 1;
@@ -1580,7 +1580,7 @@ namespace DevelopmentDesktop
             this.BMA190_Plotter_Intr.GraphMarginRight = 10;
             this.BMA190_Plotter_Intr.GraphMarginTop = 8;
             this.BMA190_Plotter_Intr.GridlineColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(102)))));
-            this.BMA190_Plotter_Intr.Gridlines = GraphComponents_BMA190.GridStyles.GS_NONE;
+            this.BMA190_Plotter_Intr.Gridlines = GraphComponents_BMA14x.GridStyles.None;
             this.BMA190_Plotter_Intr.Location = new System.Drawing.Point(2, 449);
             this.BMA190_Plotter_Intr.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMA190_Plotter_Intr.Name = "BMA190_Plotter_Intr";
@@ -1596,7 +1596,7 @@ namespace DevelopmentDesktop
             // 
             this.BMA190_Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.BMA190_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.BMA190_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.YUnit_g;
+            this.BMA190_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.YUnit_g;
             this.BMA190_Plotter.Font = new System.Drawing.Font("Arial", 9.75F);
             this.BMA190_Plotter.GraduationsX = 10;
             this.BMA190_Plotter.GraduationsY = 20;
@@ -1607,7 +1607,7 @@ namespace DevelopmentDesktop
             this.BMA190_Plotter.GraphMarginRight = 10;
             this.BMA190_Plotter.GraphMarginTop = 10;
             this.BMA190_Plotter.GridlineColor = System.Drawing.Color.Gray;
-            this.BMA190_Plotter.Gridlines = GraphComponents_BMA190.GridStyles.GS_BOTH;
+            this.BMA190_Plotter.Gridlines = GraphComponents_BMA14x.GridStyles.Grid;
             this.BMA190_Plotter.Location = new System.Drawing.Point(2, 3);
             this.BMA190_Plotter.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMA190_Plotter.MaximumValue = 0F;

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 
 using System.IO.Ports;
 
-using USBHIDDrv;
 using System.Globalization;
 
-using BST_NumericUpDown;
-using WinFormsGraphicDevice;
 
 
 namespace DevelopmentDesktop

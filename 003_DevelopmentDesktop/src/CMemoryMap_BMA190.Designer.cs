@@ -26,6 +26,12 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label lblMlVersion;
         private System.Windows.Forms.Label lblAlVersion;
         private System.Windows.Forms.Label lblChipID;
+        /// <summary>
+        /// Control names carry the register address in hex. A leading E marks the EEPROM copy. Each
+        /// copy sits 0x20 above its working register; for example, working 3Fh pairs with E5Fh
+        /// (0x3F + 0x20 = 0x5F), and 20h pairs with E40h. 0Dh to 0Fh have no EEPROM control on this
+        /// form.
+        /// </summary>
         private System.Windows.Forms.TextBox txtE43h;
         private System.Windows.Forms.Button btnReadImageBinary;
         private System.Windows.Forms.Button btnWriteImageBinary;
@@ -92,6 +98,10 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label lbl21h;
         private System.Windows.Forms.TextBox txt22h;
         private System.Windows.Forms.Label lbl22h;
+        /// <summary>
+        /// Each txt box has a matching hex spin box with the same address suffix. Both must be
+        /// refreshed together, or the two views of one register disagree.
+        /// </summary>
         private HexNumericUpDown nE44h;
         private HexNumericUpDown nE45h;
         private HexNumericUpDown nE46h;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RENLABEXAccelerometerGUI;
-using GCMath;
 
 namespace DevelopmentDesktop
 {
@@ -138,7 +136,7 @@ namespace DevelopmentDesktop
                             lblCRC.Enabled = false;
                             // The trim-info and trim labels from here down have no matching
                             // n-control in this method. Only their labels are greyed out.
-                            lblBoschTrimInfo.Enabled = false;
+                            lblIxdalinTrimInfo.Enabled = false;
                             lblTrimDAC.Enabled = false;
                             lblTrimEEClkFreq.Enabled = false;
                             lblTrimBias.Enabled = false;
@@ -465,7 +463,7 @@ namespace DevelopmentDesktop
                             lblOffsetZ.Enabled = true;
                             lblOffsetT.Enabled = true;
                             lblCRC.Enabled = true;
-                            lblBoschTrimInfo.Enabled = true;
+                            lblIxdalinTrimInfo.Enabled = true;
                             lblTrimDAC.Enabled = true;
                             lblTrimEEClkFreq.Enabled = true;
                             lblTrimBias.Enabled = true;
@@ -787,7 +785,7 @@ namespace DevelopmentDesktop
                             lblOffsetZ.Enabled = true;
                             lblOffsetT.Enabled = true;
                             lblCRC.Enabled = true;
-                            lblBoschTrimInfo.Enabled = true;
+                            lblIxdalinTrimInfo.Enabled = true;
                             lblTrimDAC.Enabled = true;
                             lblTrimEEClkFreq.Enabled = true;
                             lblTrimBias.Enabled = true;
