@@ -25,6 +25,11 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
+            // the four interrupt status bytes (none set).
+            new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)

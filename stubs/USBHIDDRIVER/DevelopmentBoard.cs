@@ -178,7 +178,7 @@ namespace USBHIDDRIVER.USB
             }
             else if (key.StartsWith("IMAGE") && key.Length > 5 && char.IsDigit(key[5]))
             {
-                int start = ImageStart(int.Parse(key.Substring(5)));
+                int start = ImageStart(dev, int.Parse(key.Substring(5)), set);
                 if (set)
                 {
                     string hex = args[0];
@@ -208,8 +208,11 @@ namespace USBHIDDRIVER.USB
 
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
-        private static int ImageStart(int n)
+        // The BMA190 reads its images from 00h, 20h and 2Eh and writes image 1 (CtrlReg0..2) from 0Dh.
+        private static int ImageStart(string dev, int n, bool set)
         {
+            if (dev == "BMA190" && n >= 1 && n <= 3)
+                return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
         }
