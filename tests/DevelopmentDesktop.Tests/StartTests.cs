@@ -31,6 +31,9 @@ namespace DevelopmentDesktop.Tests
             Assert.Equal(10, CProtocol.SID);
             Assert.True(CDevelopmentDesktop.objCProtocol.M_InitSensorUI());
             Assert.IsType<CBMA14x>(CProtocol.objSensor);
+            // The window is never shown, so its FormClosing does not release the board; a later
+            // start with another sensor ID would still find this one attached.
+            CDevelopmentDesktop.objCProtocol.DisposeProtocolResx();
             Harness.Close(CProtocol.objSensor);
         }
 
