@@ -178,6 +178,14 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMA190:
+                objSensor = new CBMA190();
+                SetStreamingDataLen(te_StreamingDataLength.BMA190);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA222E:
                 objSensor = new CBMA222();
                 SetStreamingDataLen(te_StreamingDataLength.BMA222);

@@ -25,11 +25,15 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
-            // BMA222E (SID 1), CBMA222.M_ProcessData_USB: 21 0x07, then X, Y, Z each one signed byte
-            // after a spare byte, then the four interrupt status bytes (12 bytes).
+            // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
+            // the four interrupt status bytes (none set).
+            new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMA222E (SID 1), CBMA222.M_ProcessData_USB: 21 0x07, then X, Y, Z as 16-bit big-endian of which
+            // the parser takes the low byte (one signed byte per axis), and the four interrupt status bytes.
             new Entry { Sid = 1, Command = "BMA222_GET_ACCEL_XYZ",
-                        BuildFrame = t => new byte[] { 21, 0x07, 0, (byte)((Wave(t, 0) - 32768) >> 8), 0, (byte)((Wave(t, 1) - 32768) >> 8),
-                                                       0, (byte)((Wave(t, 2) - 32768) >> 8), 0, 0, 0, 0 },
+                        BuildFrame = t => Frame(21, 0x07, (Wave(t, 0) - 32768) >> 8, (Wave(t, 1) - 32768) >> 8, (Wave(t, 2) - 32768) >> 8, 0, 0),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
         };
 
