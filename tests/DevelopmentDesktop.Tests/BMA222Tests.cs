@@ -112,6 +112,8 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal("11", Sent("BMA222_BW", () => Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex = 3));
                 Assert.Equal("1", Sent("BMA222_MODE", () => Harness.Find<ComboBox>(window, "cbOperationMode").SelectedIndex = 1));
                 // Interrupt ids: 0 low-g, 1 high-g X (2 and 3 for Y and Z); the state goes as 1/0.
+                foreach (string box in new[] { "chkLowGIntr", "chkHighGIntr", "chkHighGZIntr" })
+                    Harness.Find<CheckBox>(window, box).Checked = false;
                 Assert.Equal("0,1", Sent("BMA222_INT_ENABLE", () => Harness.Find<CheckBox>(window, "chkLowGIntr").Checked = true));
                 Assert.Equal("1,1", Sent("BMA222_INT_ENABLE", () => Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = true));
                 Assert.Equal("3,1", Sent("BMA222_INT_ENABLE", () => Harness.Find<CheckBox>(window, "chkHighGZIntr").Checked = true));
@@ -153,6 +155,7 @@ namespace DevelopmentDesktop.Tests
             try
             {
                 window.BMA222_WriteRegister(0x17, 0x00);   // interrupt enables 2: all off
+                Harness.Find<CheckBox>(window, "chkLowGIntr").Checked = false;
                 window.BMA222_WriteRegister(0x40, 0x5A);   // first register past the image
                 List<string> messages = DismissMessages();
                 Harness.WhenShown<CMemoryMap_BMA222>(map =>
@@ -179,6 +182,7 @@ namespace DevelopmentDesktop.Tests
             try
             {
                 window.BMA222_WriteRegister(0x17, 0x00);
+                Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = false;
                 Harness.Field<ToolStripMenuItem>(window, "RegisterAccessStripMenuItem").PerformClick();
                 CRegisterAccess_BMA222 dialog = Harness.Field<CRegisterAccess_BMA222>(window, "RegisterAccessDlg");
                 Harness.Find<NumericUpDown>(dialog, "nRegAddress").Value = 0x17;
