@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using GraphComponents_BMA220;
+using GraphComponents_BMA14x;
 using System.Drawing.Drawing2D;
 
 namespace DevelopmentDesktop {
@@ -116,7 +116,7 @@ namespace DevelopmentDesktop {
                             localList.Add(objRingBuffer_Digital.M_ReadOneSampleForDisplay());
                         }
                         //Processing the list
-                        if ((e_Opmode_sxr == te_BMA120Modes.STANDBY) || (e_Opmode_sxr == te_BMA120Modes.SLEEP)) {
+                        if ((e_Opmode_sxr == te_BMA120Modes.SUSPEND) || (e_Opmode_sxr == te_BMA120Modes.SLEEP)) {
                             v_u8IntStatus2_u8r = localList[0].v_IntStatus2_u8r;
                             //Following loop will go through all the values in localList and 
                             //a. for every block of samples, it will put the IntStatus2 value in v_IntStatus2Array_u8a array
@@ -264,7 +264,7 @@ namespace DevelopmentDesktop {
         private void UpdateGraph(ts_BMA120Sample s_S_ACCXYZ) {
             // In normal mode each point is drawn with min 0 and max equal to the sample value. The
             // interrupt channel reads 1 when sample-valid (0x80) is set and 0 otherwise.
-            GraphComponents_BMA220.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA220.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsMinMax.fMin = 0;
             tsMinMax.fMax = Convert.ToSingle(s_S_ACCXYZ.v_ACCX_s8r);
             BMA120_Plotter.Channels[0].s_PtMinMax = tsMinMax;
@@ -278,12 +278,12 @@ namespace DevelopmentDesktop {
                 tsMinMax.fMax = 0;
             }
             // fMin is still 0 from above, so the interrupt point runs from 0 to 0 or 1.
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
         }
 
         private void UpdateGraph_MinMax(ts_BMA120SampleMinMax s_BMA120SampleMinMax) {
 
-            GraphComponents_BMA220.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA220.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsMinMax.fMax = Convert.ToSingle(s_BMA120SampleMinMax.v_sbyACCX_Max);
             tsMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax.v_sbyACCX_Min);
             BMA120_Plotter.Channels[0].s_PtMinMax = tsMinMax;
@@ -300,11 +300,11 @@ namespace DevelopmentDesktop {
             }
             // fMin is reset because it still holds the Z minimum from the line before.
             tsMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
         }
 
         private void UpdateGraph_MinMax_HigherTimePerDiv(ts_BMA120SampleMinMax_HigherTimePerDiv s_BMA120SampleMinMax_HigherTimePerDiv) {
-            GraphComponents_BMA220.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA220.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsMinMax.fMax = Convert.ToSingle(s_BMA120SampleMinMax_HigherTimePerDiv.v_sbyACCX_Max);
             tsMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax_HigherTimePerDiv.v_sbyACCX_Min);
             BMA120_Plotter.Channels[0].s_PtMinMax = tsMinMax;
@@ -321,7 +321,7 @@ namespace DevelopmentDesktop {
             }
             // fMin is reset because it still holds the Z minimum.
             tsMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
         }
         /// <summary>
         /// Every LED is set on each call, both on and off, so a bit that has cleared switches its
@@ -715,7 +715,7 @@ namespace DevelopmentDesktop {
                 }
                 // The X range covers 10 divisions. For example, 500 ms/div gives 5000 ms.
                 Plotter.MyXRangeInMs = (int)(TimePerDiv * 10);
-                Plotter_Interrupt.MyXRangeInMs = Plotter.MyXRangeInMs;
+                GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = Plotter.MyXRangeInMs;
                 // When bTimePerDivManuallyChanged is set, only the X range is updated. The refresh
                 // and sample counts, the buffer and the plotters are left unchanged.
                 if (!bTimePerDivManuallyChanged) {

@@ -39,7 +39,7 @@ namespace DevelopmentDesktop
                     {
                         ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g_Digital);
                     }
-                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA220.Plotter.te_YAxisUnits.g_AccAcquired;
+                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
                     this.BMA120_Plotter.GraduationsY = 20;
 
                     bMinMaxModified = false;
@@ -63,7 +63,7 @@ namespace DevelopmentDesktop
                     {
                         ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                     }
-                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA220.Plotter.te_YAxisUnits.MeterPerSec2;
+                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.MeterPerSec2;
                     this.BMA120_Plotter.GraduationsY = 20;
                     bMinMaxModified = false;
                     break;
@@ -72,7 +72,7 @@ namespace DevelopmentDesktop
                     this.eYAxisUnits = te_YAxisUnits.LSB;
                     // Raw LSB limits do not depend on the g range, so G_ALL is passed.
                     ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA220.Plotter.te_YAxisUnits.LSB;
+                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                     this.BMA120_Plotter.GraduationsY = 16;//in LSB
                     bMinMaxModified = false;
                     break;
@@ -80,7 +80,7 @@ namespace DevelopmentDesktop
                 default:
 
                     this.eYAxisUnits = te_YAxisUnits.g_Digital;
-                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA220.Plotter.te_YAxisUnits.g_AccAcquired;
+                    this.BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
                     break;
             }
             // Both limits are copied to the plotter after the switch, so they reflect any changes
@@ -469,13 +469,13 @@ namespace DevelopmentDesktop
             if (this.ProtocolHandler.GetBoardConnStatus() == true)
             {
                 this.LED_ConnStatus.Active = true;
-                GraphComponents_BMA220.Gridline.bConnectionStatus = true;                
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;                
 
             }
             else
             {
                 this.LED_ConnStatus.Active = false;
-                GraphComponents_BMA220.Gridline.bConnectionStatus = false;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = false;
             }
         }
         // Initialize timer for BMA120 specific objects
@@ -507,7 +507,7 @@ namespace DevelopmentDesktop
             // The plots are reset and restarted because the sample period has just changed. The
             // gridline offset is set back to 0 so the time axis starts again.
             this.BMA120_Plotter.Reset();
-            GraphComponents_BMA220.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             this.BMA120_Plotter.Start();
 
             this.BMA120_Plotter_Intr.Reset();

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using GraphComponents_BMA220;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {

@@ -34,12 +34,6 @@ namespace DevelopmentDesktop
             I2C,
             ANALOG
         }
-        public enum te_BMA120Modes
-        {
-            NORMAL,
-            SLEEP,
-            SUSPEND
-        }
         public enum te_BMA120Range
         {
             G2,
@@ -149,16 +143,6 @@ namespace DevelopmentDesktop
             public byte v_IntStatus2_u8r;
         }
 
-
-        public struct ts_BMA120ImageRegister
-        {
-            /// <summary>
-            /// A null array here means no image has been read; test b_readstatus before indexing.
-            /// </summary>
-            public byte[] A_ImageRegister_U8R;
-            public bool b_readstatus;
-
-        }
         // Get Registers
         private struct ts_BMA120GetRegister
         {

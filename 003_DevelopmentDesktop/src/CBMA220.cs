@@ -1,6 +1,6 @@
 using System;
 using IxdeDex;
-using GraphComponents_BMA220;
+using GraphComponents_BMA14x;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -12,53 +12,6 @@ namespace DevelopmentDesktop
     public partial class CBMA220 : DevelopmentDesktop.CSensor
     {
         #region BMA120 RELATED DECLARATIONS
-
-        /// <summary>
-        /// Enumeration of Y axis units
-        /// </summary>
-        public enum te_YAxisUnits
-        {
-            /// <summary>
-            /// Representation of g,acceleration in terms of gravitational constant - Digital units 
-            /// </summary>
-            g_Digital,
-            /// <summary>
-            /// Representation of criss crossings 
-            /// </summary>
-            CrissevelTime,
-            /// <summary>
-            /// Max sample value before criss crossing 
-            /// </summary>
-            PreviousCriss,
-            /// <summary>
-            /// Max sample value after criss crossing 
-            /// </summary>
-            MaxSample,
-            /// <summary>
-            /// Max sample value during one second 
-            /// </summary>
-            Maximumof1s,
-            /// <summary>
-            /// Min sample value during one second 
-            /// </summary>
-            Minimumof1s,
-            /// <summary>
-            /// Max sample value during one acceleration cycle 
-            /// </summary>
-            AccCycle,
-            /// <summary>
-            /// Representation of g,acceleration in terms of gravitational constant - g units 
-            /// </summary>
-            g_Unit,
-            /// <summary>
-            /// Representation of g_unit in milli units 
-            /// </summary>
-            milli_g,
-            /// <summary>
-            /// Representation of acceleration in terms of gravitational constant - binay floating point
-            /// </summary>
-            Milli_G_Float,
-        }
 
         #region OPMODE
 
@@ -96,48 +49,9 @@ namespace DevelopmentDesktop
 
         };
 
-        /// <summary>
-        /// Structure containing measurement mode and response
-        /// </summary>
-        public struct ts_Opmode
-        {
-            /// <summary>
-            /// Represents current operating mode
-            /// </summary>
-            public te_BMA120Modes e_OpMode_sxr;
-            public bool b_readstatus;
-        };
-        /// <summary>
-        /// Structure containing measurement mode and response
-        /// </summary>
-        public struct ts_OpmodeResponse
-        {
-            /// <summary>
-            /// Represents current operating mode
-            /// </summary>
-            public CBMA220.te_BMA120Opmode e_OpMode_u8r;
-            /// <summary>
-            /// Represent success or failure of read transaction
-            /// </summary>
-            public bool b_readstatus;
-        };
         #endregion OPMODE
 
         #region RANGE
-        /// <summary>
-        /// Enumeration of type BMA120 range
-        /// </summary>
-        public enum te_BMA120Range
-        {
-            /// <summary>
-            /// Implicit values 0 to 3 give 2, 4, 8 and 16 g, each step doubling the range.
-            /// </summary>
-            RANGE_2g,
-            RANGE_4g,
-            RANGE_8g,
-            RANGE_16g
-        }
-
         /// <summary>
         /// Structure to store Range index and its corresponding bit values
         /// </summary>
@@ -179,30 +93,6 @@ namespace DevelopmentDesktop
 
         #region WAKE UP
         /// <summary>
-        /// Enumeration of sleep durations
-        /// </summary>
-        public enum te_BMA120SleepDur
-        {
-            /// <summary>
-            /// Implicit values 0 to 11 follow the listed order, so inserting an entry shifts every
-            /// later value.
-            /// </summary>
-            _Sleep_Dur_0P5,
-            _Sleep_Dur_1,
-            _Sleep_Dur_2,
-            _Sleep_Dur_4,
-            _Sleep_Dur_6,
-            _Sleep_Dur_10,
-            _Sleep_Dur_25,
-            _Sleep_Dur_50,
-            _Sleep_Dur_100,
-            _Sleep_Dur_500,
-            _Sleep_Dur_1000,
-            _Sleep_Dur_2000
-
-        }
-
-        /// <summary>
         /// Structure to store Sleep Duration index and its corresponding bit values
         /// </summary>
         public struct ts_wakeup_dur
@@ -233,34 +123,6 @@ namespace DevelopmentDesktop
         };
         #endregion WAKE UP
         #region READOUT RATE
-        /// <summary>
-        /// Enumeration of filter configurations
-        /// </summary>
-        public enum te_BMA120FilterConfig
-        {
-            /// <summary>
-            /// Sixteen entries with implicit values 0 to 15 in ascending bandwidth. btnStart turns
-            /// each one into export text.
-            /// </summary>
-            FC_Point032,
-            FC_Point064,
-            FC_Point125,
-            FC_Point25,
-            FC_Point5,
-            FC_1,
-            FC_2,
-            FC_4,
-            FC_8,
-            FC_16,
-            FC_32,
-            FC_64,
-            FC_125,
-            FC_250,
-            FC_500,
-            FC_1000
-
-        }
-
         /// <summary>
         /// Structure to store Readout Rate index and its corresponding bit values
         /// </summary>
@@ -438,7 +300,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.CheckBox chkZAxis;
         private System.Windows.Forms.CheckBox chkXAxis;
         private System.Windows.Forms.CheckBox chkYAxis;
-        private GraphComponents_BMA220.Plotter_Interrupt BMA120_Plotter_Intr;
+        private GraphComponents_BMA250.Plotter_Interrupt BMA120_Plotter_Intr;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dataExportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
@@ -526,7 +388,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Panel pSelftest;
         private System.Windows.Forms.Label lblSelftestMode;
         private System.Windows.Forms.ComboBox cbSelfTest;
-        private GraphComponents_BMA220.Plotter BMA120_Plotter;
+        private GraphComponents_BMA14x.Plotter BMA120_Plotter;
         private byte GRange = 2;
         private float ReadOutRateInHz = 20f;
         private te_YAxisUnits eYAxisUnits = te_YAxisUnits.g_Digital;
@@ -625,11 +487,10 @@ namespace DevelopmentDesktop
             btnStop.Enabled = false;
             cbYAxisUnits.SelectedIndex = 0;
             eYAxisUnits = te_YAxisUnits.g_Digital;
-            // The cast maps by numeric value, so the member order of te_YAxisUnits must stay in
-            // step with Plotter.te_YAxisUnits. g_Digital is 0, and reordering either enum changes
-            // which unit the plotter shows.
-            BMA120_Plotter.eYUnit = (Plotter.te_YAxisUnits)eYAxisUnits;
-            BMA120_Plotter_Intr.eYUnit = (Plotter.te_YAxisUnits)eYAxisUnits;
+            // The interrupt plotter's cast maps by numeric value, so the member order of
+            // te_YAxisUnits must stay in step with its Plotter.te_YAxisUnits (g_Digital is g).
+            BMA120_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
+            BMA120_Plotter_Intr.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)eYAxisUnits;
 
             chkXAxis.Checked = true;
             chkYAxis.Checked = true;

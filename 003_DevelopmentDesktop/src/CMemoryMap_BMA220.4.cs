@@ -600,7 +600,7 @@ namespace DevelopmentDesktop {
         private void cMemoryMap_BMA220_Load(object sender, EventArgs e) {
             UpdateUI();
             UpdateUI2();
-            if (eOpMode == OpMode.Normal || eOpMode == OpMode.Sleep) {
+            if (eOpMode == OpMode.NormalPower || eOpMode == OpMode.Sleep) {
                 EnableControls();
             } else if (eOpMode == OpMode.Suspend) {
                 DisableControls();

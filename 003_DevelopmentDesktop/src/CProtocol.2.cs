@@ -178,6 +178,15 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMA220:
+                objSensor = new CBMA220();
+                // BMA220 uses the 7-byte BMA120_DIGITAL frame length.
+                SetStreamingDataLen(te_StreamingDataLength.BMA120_DIGITAL);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();

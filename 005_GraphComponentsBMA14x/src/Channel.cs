@@ -40,6 +40,7 @@ namespace GraphComponents_BMA14x
         /// Plotter.VDD overwrites this on every channel.
         /// </summary>
         public int VDD = 3300;
+        public Plotter.te_SensorInterface? eSensorInterface;
         /// <summary>
         /// Raw min and max are kept beside their pixels so the plotter can recompute the pixels
         /// when the unit, range or VDD changes.
@@ -294,6 +295,8 @@ namespace GraphComponents_BMA14x
         /// </summary>
         private float ConvertYAxisValue(float v_fAccInLSB)
         {
+            if (this.eSensorInterface != null)
+                return Plotter.ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
             // Must stay identical to Plotter.ConvertYAxisValue, because new samples use this copy
             // and recalculated ones use the plotter's.
             if (this.eYUnit == Plotter.te_YAxisUnits.Volts)

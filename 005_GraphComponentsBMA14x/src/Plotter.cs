@@ -10,7 +10,7 @@ namespace GraphComponents_BMA14x
     /// <summary>
     /// Plotter class is a time vs values graph.
     /// </summary>
-    public class Plotter : Graph
+    public partial class Plotter : Graph
     {
         #region Private member variables
 
@@ -89,7 +89,7 @@ namespace GraphComponents_BMA14x
         /// <exclude/>
         public enum te_GRange { G_2, G_4 };
         /// <exclude/>
-        public enum te_YAxisUnits { Volts, g, LSB };
+        public enum te_YAxisUnits { Volts, g, LSB, MeterPerSec2 };
         #endregion Non-Public Events
 
         #region Plotter properties and definitions
@@ -636,6 +636,8 @@ namespace GraphComponents_BMA14x
         /// </summary>
         private float ConvertYAxisValue(float v_fAccInLSB)
         {
+            if (this.eSensorInterface != null)
+                return ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
             // Example: 32768 with VDD 3300 gives 32768 * 3300 / 65536000 = 1.65.
             if (this.eYUnit == te_YAxisUnits.Volts)
             {
@@ -712,7 +714,7 @@ namespace GraphComponents_BMA14x
             return YPixel;
         }
 
-        void CalculateGraphArea()
+        public void CalculateGraphArea()
         {
             // Calculate the graph area for this graph, based on margins.
             this.GraphArea = new Rectangle(this.ClientRectangle.Left + graphMarginLeft, this.ClientRectangle.Top + graphMarginTop, this.ClientRectangle.Width - graphMarginRight - graphMarginLeft, this.ClientRectangle.Height - graphMarginBottom - graphMarginTop);
