@@ -1,4 +1,3 @@
-using Pcomm;
 using System;
 using System.Drawing;
 using System.IO;
@@ -226,12 +225,12 @@ namespace DevelopmentDesktop
                 case (GraphScrollMode.Sweep):
                     BMA120_Plotter.SetContinuousScroll(true);
 					BMA120_Plotter_Intr.SetContinuousScroll(true);
-                    GraphComponents_BMA120.Gridline.ContinuousScroll = true;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
                     tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Left;
                     BMA120_Plotter.Reset();
                     // The grid offset is zeroed along with the reset so the grid lines start from
                     // the left edge again.
-                    GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     BMA120_Plotter.Start();
                     BMA120_Plotter.UpdateDisplay();
 					BMA120_Plotter_Intr.Reset();
@@ -242,10 +241,10 @@ namespace DevelopmentDesktop
                 case (GraphScrollMode.Continuous):
                     BMA120_Plotter.SetContinuousScroll(false);
 					BMA120_Plotter_Intr.SetContinuousScroll(false);
-                    GraphComponents_BMA120.Gridline.ContinuousScroll = false;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
                     tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Right;
                     BMA120_Plotter.Reset();
-                    GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     BMA120_Plotter.Start();
                     BMA120_Plotter.UpdateDisplay();
 					BMA120_Plotter_Intr.Reset();
@@ -263,10 +262,10 @@ namespace DevelopmentDesktop
         {
             BMA120_Plotter.SetContinuousScroll(true);
 			BMA120_Plotter_Intr.SetContinuousScroll(true);
-            GraphComponents_BMA120.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
             tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Left;
             BMA120_Plotter.Reset();
-            GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMA120_Plotter.Start();
             BMA120_Plotter.UpdateDisplay();
 			BMA120_Plotter_Intr.Reset();
@@ -282,10 +281,10 @@ namespace DevelopmentDesktop
         {
             BMA120_Plotter.SetContinuousScroll(false);
 			BMA120_Plotter_Intr.SetContinuousScroll(false);
-            GraphComponents_BMA120.Gridline.ContinuousScroll = false;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
             tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Right;
             BMA120_Plotter.Reset();
-            GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMA120_Plotter.Start();
             BMA120_Plotter.UpdateDisplay();
 			BMA120_Plotter_Intr.Reset();
@@ -430,7 +429,7 @@ namespace DevelopmentDesktop
 			// The plots are reset and restarted before the bandwidth is written to the sensor. If
 			// that write fails, only a message is shown and the new plot settings stay in place.
 			BMA120_Plotter.Reset();
-            GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMA120_Plotter.Start();
 
 			BMA120_Plotter_Intr.Reset();
@@ -513,8 +512,8 @@ namespace DevelopmentDesktop
                 e_TimePerDiv = (te_TimePerDiv)cbTimePerDiv.SelectedIndex;
 
                 // The X axis spans 10 divisions. At 500 ms per division the range is 5000 ms.
-                GraphComponents_BMA120.Plotter.MyXRangeInMs = 10 * TimePerDiv;
-                GraphComponents_BMA120.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA120.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter.MyXRangeInMs = 10 * TimePerDiv;
+                GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
                 // Both ring buffers are emptied so the restarted plot starts with no samples from
                 // the previous scale.
@@ -522,7 +521,7 @@ namespace DevelopmentDesktop
                 objRingBuffer_Analog.M_ClearBuffer();
 
 				BMA120_Plotter.Reset();
-                GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMA120_Plotter.Start();
 				
 				BMA120_Plotter_Intr.Reset();
@@ -558,7 +557,7 @@ namespace DevelopmentDesktop
                         ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g_Digital);
                     }
 
-                    BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.g;
+                    BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
                     BMA120_Plotter.GraduationsY = 20;
 
                     bMinMaxModified = false;
@@ -584,7 +583,7 @@ namespace DevelopmentDesktop
                         ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                     }
 
-                    BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.MeterPerSec2;
+                    BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.MeterPerSec2;
                     BMA120_Plotter.GraduationsY = 20;
 
                     bMinMaxModified = false;
@@ -594,14 +593,14 @@ namespace DevelopmentDesktop
                     eYAxisUnits = te_YAxisUnits.LSB;
                     // LSB limits are the same for every range, so G_ALL is passed.
                     ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                    BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.LSB;
+                    BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                     BMA120_Plotter.GraduationsY = 16;
                     bMinMaxModified = false;
                     break;
                 // An unknown index sets the unit without touching the limits or the flag.
                 default:
                     eYAxisUnits = te_YAxisUnits.g_Digital;
-                    BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.g;
+                    BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
                     break;
             }
 

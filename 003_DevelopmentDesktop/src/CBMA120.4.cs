@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using Microsoft.VisualBasic.PowerPacks;
 
 
@@ -67,7 +66,7 @@ namespace DevelopmentDesktop
 
             // These two are set again in the interface block below, which overrides them when the
             // stored interface is analog.
-            BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.SPI;
+            BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.SPI;
 
             DataExportDlg.e_SensorInterface = te_BMA120Interface.SPI;
 
@@ -151,7 +150,7 @@ namespace DevelopmentDesktop
                 // therefore set directly on the next line.
                 cbYAxisUnits.SelectedIndex = 0;
                 eYAxisUnits = te_YAxisUnits.g_Digital;
-                BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.SPI;
+                BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.SPI;
                 DataExportDlg.e_SensorInterface = te_BMA120Interface.SPI;
             }
             else if (e_SensorInterface == te_BMA120Interface.ANALOG)
@@ -161,7 +160,7 @@ namespace DevelopmentDesktop
                 cbYAxisUnits_Analog.Visible = true;
                 cbYAxisUnits_Analog.SelectedIndex = 0;
                 eYAxisUnits = te_YAxisUnits.volts;
-                BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.Analog;
+                BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.Analog;
                 DataExportDlg.e_SensorInterface = te_BMA120Interface.ANALOG;
             }
 
@@ -262,7 +261,7 @@ namespace DevelopmentDesktop
             BMA120_Plotter.MinimumValue = Convert.ToSingle(nYMin.Value);
             BMA120_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
             BMA120_Plotter.GRange = GRange;
-            foreach (GraphComponents_BMA120.Channel c in BMA120_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel c in BMA120_Plotter.Channels)
             {
                 c.GRange = GRange;
             }
@@ -595,7 +594,7 @@ namespace DevelopmentDesktop
             // Both plots restart from a zero gridline offset so the refreshed settings take effect
             // from a clean trace.
             BMA120_Plotter.Reset();
-            GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMA120_Plotter.Start();
             BMA120_Plotter_Intr.Reset();
             BMA120_Plotter_Intr.Start();
@@ -741,7 +740,7 @@ namespace DevelopmentDesktop
                 BMA120_Plotter.MinimumValue = Convert.ToSingle(nYMin.Value);
                 BMA120_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
                 BMA120_Plotter.GRange = GRange;
-                foreach (GraphComponents_BMA120.Channel c in BMA120_Plotter.Channels)
+                foreach (GraphComponents_BMA14x.Channel c in BMA120_Plotter.Channels)
                 {
                     c.GRange = GRange;
                 }
@@ -750,7 +749,7 @@ namespace DevelopmentDesktop
                 BMA120_Plotter_Intr.UpdateDisplay();
 
                 BMA120_Plotter.Reset();
-                GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMA120_Plotter.Start();
                 BMA120_Plotter_Intr.Reset();
                 BMA120_Plotter_Intr.Start();
@@ -817,7 +816,7 @@ namespace DevelopmentDesktop
             else
             {
                 BMA120_Plotter.Reset();
-                GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMA120_Plotter.Start();
                 BMA120_Plotter_Intr.Reset();
                 BMA120_Plotter_Intr.Start();
@@ -844,7 +843,7 @@ namespace DevelopmentDesktop
                 else
                 {
                     e_SensorInterface = te_BMA120Interface.SPI;
-                    BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.SPI;
+                    BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.SPI;
                     DataExportDlg.e_SensorInterface = te_BMA120Interface.SPI;
                     cbYAxisUnits.Visible = true;
                     cbYAxisUnits_Analog.Visible = false;
@@ -870,7 +869,7 @@ namespace DevelopmentDesktop
                     SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
 
                     BMA120_Plotter.Reset();
-                    GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     BMA120_Plotter.Start();
                     BMA120_Plotter_Intr.Reset();
                     BMA120_Plotter_Intr.Start();
@@ -905,7 +904,7 @@ namespace DevelopmentDesktop
                     else
                     {                           
                         e_SensorInterface = te_BMA120Interface.ANALOG;
-                        BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.Analog;
+                        BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.Analog;
                         DataExportDlg.e_SensorInterface = te_BMA120Interface.ANALOG;
                         cbYAxisUnits.Visible = false;
                         cbYAxisUnits_Analog.Visible = true;
@@ -925,7 +924,7 @@ namespace DevelopmentDesktop
                         SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
 
                         BMA120_Plotter.Reset();
-                        GraphComponents_BMA120.Gridline.V_stInitialOffset = 0;
+                        GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                         BMA120_Plotter.Start();
                         BMA120_Plotter_Intr.Reset();
                         BMA120_Plotter_Intr.Start();
@@ -943,7 +942,7 @@ namespace DevelopmentDesktop
                         bMinMaxModified = true;
                         eYAxisUnits = te_YAxisUnits.volts;
                         ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.volts);
-                        BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.volts;
+                        BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.Volts;
                         BMA120_Plotter.GraduationsY = 20;
                         bMinMaxModified = false;
                         break;
@@ -970,7 +969,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g_Analog);
                         }
 
-                        BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.G;
+                        BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
                         BMA120_Plotter.GraduationsY = 20;
                         bMinMaxModified = false;
                         break;
@@ -995,7 +994,7 @@ namespace DevelopmentDesktop
                         {
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                         }
-                        BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.MPS2;
+                        BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.MeterPerSec2;
                         BMA120_Plotter.GraduationsY = 20;
 
                         bMinMaxModified = false;

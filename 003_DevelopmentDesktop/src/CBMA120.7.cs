@@ -98,8 +98,8 @@ namespace DevelopmentDesktop
             this.btnStop = new System.Windows.Forms.Button();
             this.chkDataExport = new System.Windows.Forms.CheckBox();
             this.pAccPlot = new System.Windows.Forms.Panel();
-            this.BMA120_Plotter_Intr = new GraphComponents_BMA120.Plotter_Interrupt();
-            this.BMA120_Plotter = new GraphComponents_BMA120.Plotter();
+            this.BMA120_Plotter_Intr = new GraphComponents_BMA250.Plotter_Interrupt();
+            this.BMA120_Plotter = new GraphComponents_BMA14x.Plotter();
             this.pWakeUpBW = new System.Windows.Forms.Panel();
             this.cbLatchDur = new System.Windows.Forms.ComboBox();
             this.lblLatch = new System.Windows.Forms.Label();
@@ -1228,7 +1228,7 @@ namespace DevelopmentDesktop
             // 
             this.BMA120_Plotter_Intr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.BMA120_Plotter_Intr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.BMA120_Plotter_Intr.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.LSB;
+            this.BMA120_Plotter_Intr.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
             this.BMA120_Plotter_Intr.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA120_Plotter_Intr.GraduationsX = 10;
             this.BMA120_Plotter_Intr.GraduationsY = 1;
@@ -1239,7 +1239,7 @@ namespace DevelopmentDesktop
             this.BMA120_Plotter_Intr.GraphMarginRight = 20;
             this.BMA120_Plotter_Intr.GraphMarginTop = 8;
             this.BMA120_Plotter_Intr.GridlineColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(102)))));
-            this.BMA120_Plotter_Intr.Gridlines = GraphComponents_BMA120.GridStyles.None;
+            this.BMA120_Plotter_Intr.Gridlines = GraphComponents_BMA250.GridStyles.None;
             this.BMA120_Plotter_Intr.Location = new System.Drawing.Point(3, 491);
             this.BMA120_Plotter_Intr.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMA120_Plotter_Intr.Name = "BMA120_Plotter_Intr";
@@ -1255,8 +1255,8 @@ namespace DevelopmentDesktop
             // 
             this.BMA120_Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.BMA120_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.BMA120_Plotter.eSensorInterface = GraphComponents_BMA120.Plotter.te_SensorInterface.eDigital;
-            this.BMA120_Plotter.eYUnit = GraphComponents_BMA120.Plotter.te_YAxisUnits.G;
+            this.BMA120_Plotter.eSensorInterface = GraphComponents_BMA14x.Plotter.te_SensorInterface.SPI;
+            this.BMA120_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.g;
             this.BMA120_Plotter.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA120_Plotter.GraduationsX = 10;
             this.BMA120_Plotter.GraduationsY = 20;
@@ -1267,7 +1267,7 @@ namespace DevelopmentDesktop
             this.BMA120_Plotter.GraphMarginRight = 20;
             this.BMA120_Plotter.GraphMarginTop = 10;
             this.BMA120_Plotter.GridlineColor = System.Drawing.Color.Gray;
-            this.BMA120_Plotter.Gridlines = GraphComponents_BMA120.GridStyles.Both;
+            this.BMA120_Plotter.Gridlines = GraphComponents_BMA14x.GridStyles.Grid;
             this.BMA120_Plotter.Location = new System.Drawing.Point(3, 3);
             this.BMA120_Plotter.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMA120_Plotter.MaximumValue = 0F;

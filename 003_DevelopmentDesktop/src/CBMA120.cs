@@ -52,9 +52,9 @@ namespace DevelopmentDesktop
 
                 #region Interface = I2C
 
-                // DIGITAL and I2C share one path; both read signed 8-bit axis values from
+                // SPI and I2C share one path; both read signed 8-bit axis values from
                 // objRingBuffer_Digital.
-                if (e_SensorInterface == te_BMA120Interface.DIGITAL || e_SensorInterface == te_BMA120Interface.I2C)
+                if (e_SensorInterface == te_BMA120Interface.SPI || e_SensorInterface == te_BMA120Interface.I2C)
                 {
                     // The two longest time bases (600000 and 3600000) use a separate pre-reduced
                     // min/max sample instead of draining the ring buffer here.
@@ -73,7 +73,7 @@ namespace DevelopmentDesktop
                             ActivateInterrupts(ObjSample.v_IntStatus1_u8r, ObjSample.v_IntStatus2_u8r);
 
                             #region grid_timebase
-                            if (GraphComponents_BMA120.Gridline.bStartScrolling == true)
+                            if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                             {
 
                                 // Width in pixels of one grid division: 693 spread over
@@ -82,21 +82,21 @@ namespace DevelopmentDesktop
                                 // Advances the gridline offset in proportion to the refresh
                                 // interval over the visible time span minus PlotRate, so the grid
                                 // scrolls with the data.
-                                GraphComponents_BMA120.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (GraphComponents_BMA120.Plotter.MyXRangeInMs - BMA120_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMA120_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
 
                                 // Spans of 1000 ms or less get an extra fixed step on top of the
                                 // proportional one.
-                                if (GraphComponents_BMA120.Plotter.MyXRangeInMs > 1000) { }
+                                if (GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000) { }
                                 else
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate) * 100;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate) * 100;
                                 }
 
                                 // The offset wraps modulo one division width, so it stays in [0,
                                 // stMyXRange) and the grid pattern repeats.
-                                if (GraphComponents_BMA120.Gridline.V_stInitialOffset >= stMyXRange)
+                                if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= stMyXRange)
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset %= stMyXRange;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset %= stMyXRange;
                                 }
                             }
 
@@ -322,20 +322,20 @@ namespace DevelopmentDesktop
                             // plotted columns.
                             ActivateInterrupts(n, o);
                             #region grid_timebase
-                            if (GraphComponents_BMA120.Gridline.bStartScrolling == true)
+                            if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                             {
 
                                 float stMyXRange = Convert.ToSingle((693 / Convert.ToSingle(BMA120_Plotter.GraduationsX)));
-                                GraphComponents_BMA120.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / ((GraphComponents_BMA120.Plotter.MyXRangeInMs) - (BMA120_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs);
-                                if (GraphComponents_BMA120.Plotter.MyXRangeInMs > 1000) { }
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / ((GraphComponents_BMA14x.Plotter.MyXRangeInMs) - (BMA120_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs);
+                                if (GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000) { }
                                 else
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate)) * 100;                        
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate)) * 100;                        
                                 }
 
-                                if (GraphComponents_BMA120.Gridline.V_stInitialOffset >= stMyXRange)
+                                if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= stMyXRange)
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset %= stMyXRange;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset %= stMyXRange;
                                 }
                             }
 
@@ -376,21 +376,21 @@ namespace DevelopmentDesktop
                             ActivateInterrupts(ObjSample.v_IntStatus1_u8r, ObjSample.v_IntStatus2_u8r);
 
                             #region grid_timebase
-                            if (GraphComponents_BMA120.Gridline.bStartScrolling == true)
+                            if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                             {
 
                                 float stMyXRange = Convert.ToSingle(693 / Convert.ToSingle(BMA120_Plotter.GraduationsX));
-                                GraphComponents_BMA120.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (GraphComponents_BMA120.Plotter.MyXRangeInMs - BMA120_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMA120_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
 
-                                if (GraphComponents_BMA120.Plotter.MyXRangeInMs > 1000) { }
+                                if (GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000) { }
                                 else
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate) * 100;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate) * 100;
                                 }
 
-                                if (GraphComponents_BMA120.Gridline.V_stInitialOffset >= stMyXRange)
+                                if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= stMyXRange)
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset %= stMyXRange;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset %= stMyXRange;
                                 }
                             }
 
@@ -571,20 +571,20 @@ namespace DevelopmentDesktop
                             ActivateInterrupts(n, o);
 
                             #region grid_timebase
-                            if (GraphComponents_BMA120.Gridline.bStartScrolling == true)
+                            if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                             {
 
                                 float stMyXRange = Convert.ToSingle((693 / Convert.ToSingle(BMA120_Plotter.GraduationsX)));
-                                GraphComponents_BMA120.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / ((GraphComponents_BMA120.Plotter.MyXRangeInMs) - (BMA120_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs);
-                                if (GraphComponents_BMA120.Plotter.MyXRangeInMs > 1000) { }
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / ((GraphComponents_BMA14x.Plotter.MyXRangeInMs) - (BMA120_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs);
+                                if (GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000) { }
                                 else
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate)) * 100;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset += (Convert.ToSingle(693) / (2000 - BMA120_Plotter.PlotRate)) * 100;
                                 }
 
-                                if (GraphComponents_BMA120.Gridline.V_stInitialOffset >= stMyXRange)
+                                if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= stMyXRange)
                                 {
-                                    GraphComponents_BMA120.Gridline.V_stInitialOffset %= stMyXRange;
+                                    GraphComponents_BMA14x.Gridline.V_stInitialOffset %= stMyXRange;
                                 }
                             }
 
@@ -627,7 +627,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph(ts_BMA120Sample s_S_ACCXYZ)
         {
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             // The same struct is reused for every channel; each assignment to s_PtMinMax gets the
             // values set at that moment.
             stPtMinMax.fMin = 0;
@@ -652,7 +652,7 @@ namespace DevelopmentDesktop
                 stPtMinMax.fMax = 0;
             }
 
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
 
         }
 
@@ -679,7 +679,7 @@ namespace DevelopmentDesktop
             else if (BuildRadsopverBy10 > 1.3f) BuildRadsopverBy10 = 1.2999f;
             #endregion
 
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             stPtMinMax.fMin = 0;
 
             stPtMinMax.fMax = BuildRadsopverBy8;
@@ -700,7 +700,7 @@ namespace DevelopmentDesktop
                 stPtMinMax.fMax = 0;
             }
 
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
         }
 
         /// <summary>
@@ -709,7 +709,7 @@ namespace DevelopmentDesktop
         private void UpdateGraph_MinMax(ts_BMA120SampleMinMax s_BMA120SampleMinMax)
         {
             #region minmax
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             stPtMinMax.fMax = Convert.ToSingle(s_BMA120SampleMinMax.v_sbyACCX_Max);
             stPtMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax.v_sbyACCX_Min);
             BMA120_Plotter.Channels[0].s_PtMinMax = stPtMinMax;
@@ -734,7 +734,7 @@ namespace DevelopmentDesktop
                 // fMin is reset here because it still holds the Z minimum from the axis channels.
                 stPtMinMax.fMin = 0;
             
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
             #endregion
         }
 
@@ -768,7 +768,7 @@ namespace DevelopmentDesktop
             else if (Calc6 > 1.3f) Calc6 = 1.2999f;
             #endregion
 
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             stPtMinMax.fMax = Calc1;
             stPtMinMax.fMin = Calc4;
@@ -794,7 +794,7 @@ namespace DevelopmentDesktop
             // Clears the Z minimum still in the reused struct before it is used for the interrupt
             // channel.
             stPtMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
         }
 
         /// <summary>
@@ -803,7 +803,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax_HigherTimePerDiv(ts_BMA120SampleMinMax_HigherTimePerDiv s_BMA120SampleMinMax_HigherTimePerDiv)
         {
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             stPtMinMax.fMax = Convert.ToSingle(s_BMA120SampleMinMax_HigherTimePerDiv.v_sbyACCX_Max);
             stPtMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax_HigherTimePerDiv.v_sbyACCX_Min);
             BMA120_Plotter.Channels[0].s_PtMinMax = stPtMinMax;
@@ -828,7 +828,7 @@ namespace DevelopmentDesktop
             // The interrupt channel is drawn from 0, not from the Z minimum left in the struct.
             stPtMinMax.fMin = 0;
             
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
         }
 
         /// <summary>
@@ -861,7 +861,7 @@ namespace DevelopmentDesktop
             else if (Calc6 > 1.3f) Calc6 = 1.2999f;
             #endregion
 
-            GraphComponents_BMA120.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA120.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             stPtMinMax.fMax = Calc1;
             stPtMinMax.fMin = Calc4;
@@ -886,7 +886,7 @@ namespace DevelopmentDesktop
 
             // Clears the Z minimum left in the struct before the interrupt channel is set.
             stPtMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
         }
 
 

@@ -148,6 +148,10 @@ namespace DevelopmentDesktop
 
         private void CheckForDataAcquisition(object sender, EventArgs e)
         {
+            if (btnStart.Enabled == false)
+            {
+                btnStop_Click(sender, e);
+            }
         }
 
         public override bool M_InitUI()

@@ -752,10 +752,10 @@ namespace DevelopmentDesktop
 
         private void m_SetSamplingRate()
         {
-            // The bandwidth code and the RC filter only take effect for the AUTO and I2C
+            // The bandwidth code and the RC filter only take effect for the SPI and I2C
             // interfaces. Every other interface forces 1000 Hz, so the sample period is always 0.5
             // ms.
-            if ((e_SensorInterface == CBMA120.te_BMA120Interface.AUTO) || (e_SensorInterface == CBMA120.te_BMA120Interface.I2C))
+            if ((e_SensorInterface == CBMA120.te_BMA120Interface.SPI) || (e_SensorInterface == CBMA120.te_BMA120Interface.I2C))
             {
                 // With the RC filter on, the bandwidth code decides, and only BW_AUTO falls back
                 // to the SC filter frequency. With it off, the SC filter frequency is used no
@@ -865,7 +865,7 @@ namespace DevelopmentDesktop
             UpdateUI2();
 
             // Setup controls based on mode currently in.
-            if ((eOpMode == OpMode.Normal) || (eOpMode == OpMode.Sleep))
+            if ((eOpMode == OpMode.NormalPower) || (eOpMode == OpMode.Sleep))
             {
                 EnableControls();
             }

@@ -178,6 +178,14 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMA120:
+                objSensor = new CBMA120();
+                SetStreamingDataLen(te_StreamingDataLength.BMA120_DIGITAL);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA220:
                 objSensor = new CBMA220();
                 // BMA220 uses the 7-byte BMA120_DIGITAL frame length.

@@ -25,6 +25,17 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMA120 (SID 13) and BMA220 (SID 16), CBMA120/CBMA220.M_ProcessData_USB: SID 0x07, then X, Y, Z
+            // (6-bit signed, a byte each) and the two interrupt status bytes; the BMA120 on its analog
+            // interface sends X, Y, Z as 16-bit big-endian counts of 3.3 V / 65536 around 0.8 V instead.
+            new Entry { Sid = 13, Command = "BMA120_GET_ACCEL_XYZ",
+                        BuildFrame = t => DevelopmentBoard.Setting("BMA120_INTERFACE") == "ANALOG"
+                            ? Frame(13, 0x07, Volts(t, 0), Volts(t, 1), Volts(t, 2), 0)
+                            : new byte[] { 13, 0x07, Axis6(t, 0), Axis6(t, 1), Axis6(t, 2), 0, 0 },
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 16, Command = "BMA220_GET_ACCEL_XYZ",
+                        BuildFrame = t => new byte[] { 16, 0x07, Axis6(t, 0), Axis6(t, 1), Axis6(t, 2), 0, 0 },
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -53,6 +64,18 @@ namespace USBHIDDRIVER.USB
         internal static int Wave(double t, int channel)
         {
             return 32768 + (int)(8000 * Math.Sin(2 * Math.PI * (0.5 * t + channel / 4.0)));
+        }
+
+        // The same wave as a 6-bit two's complement count (-25..25).
+        internal static byte Axis6(double t, int channel)
+        {
+            return (byte)(((Wave(t, channel) - 32768) / 320) & 0x3F);
+        }
+
+        // The same wave around 0.8 V (15888 counts of 3.3 V / 65536).
+        internal static int Volts(double t, int channel)
+        {
+            return Wave(t, channel) - 32768 + 15888;
         }
     }
 }

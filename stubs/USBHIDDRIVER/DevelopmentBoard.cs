@@ -178,7 +178,7 @@ namespace USBHIDDRIVER.USB
             }
             else if (key.StartsWith("IMAGE") && key.Length > 5 && char.IsDigit(key[5]))
             {
-                int start = ImageStart(int.Parse(key.Substring(5)));
+                int start = ImageStart(dev, int.Parse(key.Substring(5)), set);
                 if (set)
                 {
                     string hex = args[0];
@@ -208,10 +208,20 @@ namespace USBHIDDRIVER.USB
 
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
-        private static int ImageStart(int n)
+        private static int ImageStart(string dev, int n, bool set)
         {
+            // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
+            if (dev == "BMA120" || dev == "BMA220")
+                return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
+        }
+
+        // A stored setting (e.g. "BMA120_INTERFACE"), or null; called with the board's lock held.
+        internal static string Setting(string name)
+        {
+            string value;
+            return settings.TryGetValue(name, out value) ? value : null;
         }
 
         private static byte Hex(string text)
