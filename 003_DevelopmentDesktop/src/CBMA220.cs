@@ -511,6 +511,8 @@ namespace DevelopmentDesktop
             {
                 ch.GraphArea = BMA120_Plotter.GraphArea;
             }
+            // The plotter's fourth channel (the BMA14x AMUX) gets no samples from this sensor.
+            BMA120_Plotter.Channels[3].Enabled = false;
             // The interrupt plotter gets only channel 0. Any further channel would keep its own
             // area.
             BMA120_Plotter_Intr.Channels[0].GraphArea = BMA120_Plotter_Intr.GraphArea;
