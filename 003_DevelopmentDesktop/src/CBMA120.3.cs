@@ -659,7 +659,7 @@ namespace DevelopmentDesktop
             if (xDialogResult == DialogResult.OK)
             {
                 ((Graph)BMA120_Plotter).GraphAreaColor = ColorSelector.Color;
-                ((GraphComponents_BMA250.Graph)BMA120_Plotter_Intr).GraphAreaColor = ColorSelector.Color;
+                ((Graph)BMA120_Plotter_Intr).GraphAreaColor = ColorSelector.Color;
                 lblGraphColor.BackColor = ColorSelector.Color;
                 // A repaint is forced only when acquisition is stopped or the time base is 600000
                 // or 3600000. In the other cases the next plot update is left to show the new
