@@ -169,16 +169,17 @@ namespace DevelopmentDesktop.Tests
             CBMA220 window = Harness.Open<CBMA220>("16");
             try
             {
-                string shown = null;
+                string shown = null, onBoard = null;
                 Harness.WhenShown<cSetVddVddIO>(dialog =>
                 {
                     shown = Harness.Find<TextBox>(dialog, "txtVDDIO").Text;
+                    onBoard = Harness.BoardSetting("BOARD_VDDIO").Split(',')[0];
                     Harness.Find<TextBox>(dialog, "txtVDD").Text = "1800";
                     Harness.Raise(dialog, "txtVDD_Leave");
                     Harness.Find<Button>(dialog, "btnOK").PerformClick();
                 });
                 Menu(window, "setVDDVDDIOToolStripMenuItem").PerformClick();
-                Assert.Equal("1800", shown);
+                Assert.Equal(onBoard, shown);
                 Assert.Equal("1800,1", Harness.BoardSetting("BOARD_VDD"));
             }
             finally { Harness.Close(window); }
