@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using GraphComponents_BMA14x;
 
 namespace GraphComponents_BMP085
 {

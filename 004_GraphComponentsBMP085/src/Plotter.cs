@@ -6,6 +6,7 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using System.ComponentModel;
+using GraphComponents_BMA14x;
 
 namespace GraphComponents_BMP085
 {
