@@ -178,6 +178,11 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMP085:
+            case(int)CSensor.te_SensorID.BMP280:
+                objSensor = new CBMP085();
+                SetStreamingDataLen(te_StreamingDataLength.BMP085);
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();
