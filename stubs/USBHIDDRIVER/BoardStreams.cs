@@ -14,6 +14,8 @@ namespace USBHIDDRIVER.USB
             public Func<double, byte[]> BuildFrame; // frame for time t (seconds since start)
             // Start unless the first argument is 0, e.g. (-1,3) starts and (0,0) stops.
             public Func<string[], bool> IsStart = args => args.Length > 0 && args[0] != "0";
+            // Milliseconds between frames, from the start command's arguments; null: every 2 ms.
+            public Func<string[], double> PeriodMs;
         }
 
         // One entry per sensor. Add a line here to stream another sensor.
@@ -22,6 +24,10 @@ namespace USBHIDDRIVER.USB
             // BMA14x (SID 10), CBMA14x.M_ProcessData_USB: 0x0A 0x0F, then X, Y, Z, AMUX as 16-bit big-endian.
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)) },
+            // BMP085 / BMP280 (SID 8, 45), CBMP085.M_ProcessData_USB: 0x08 0x0F, then pressure (Pa, u32), temperature
+            // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
+            new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            new Entry { Sid = 45, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -30,6 +36,14 @@ namespace USBHIDDRIVER.USB
                 if (e.Sid == sid && e.Command == command)
                     return e;
             return null;
+        }
+
+        // Pressure 101325 Pa ± 200, temperature 25.0 °C ± 1.0, UP and UT around 40000 and 27000.
+        private static byte[] Bmp085Frame(double t)
+        {
+            int p = 101325 + (Wave(t, 0) - 32768) / 40, up = 40000 + (Wave(t, 2) - 32768) / 10;
+            return Frame(0x08, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
+                         27000 + (Wave(t, 3) - 32768) / 10);
         }
 
         // Header bytes followed by each value as 16-bit big-endian.

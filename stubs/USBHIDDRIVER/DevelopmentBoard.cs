@@ -31,6 +31,9 @@ namespace USBHIDDRIVER.USB
         {
             { "BOARD_VDD", "3300,1" },
             { "BOARD_VDDIO", "1800,1" },
+            // BMP085 calibration EEPROM (32 bytes: byte 4 its CRC-8 as CPROMData checks it, bytes 10..31 the 11 coefficients).
+            { "BMP085_EEPROM1", "000000006A0000000000" },
+            { "BMP085_EEPROM2", "1F40FBB4C95080E861A84A38157C00328000D50809C4" },
         };
 
         // Region being filled, and where it goes.
@@ -41,6 +44,7 @@ namespace USBHIDDRIVER.USB
 
         // Streaming state.
         private static BoardStreams.Entry stream;
+        private static double streamPeriodMs = FramePeriodMs;
         private static readonly Stopwatch streamClock = new Stopwatch();
         private static long framesMade;
         private static byte[] openPayload;
@@ -141,6 +145,7 @@ namespace USBHIDDRIVER.USB
                 if (entry.IsStart(args))
                 {
                     stream = entry;
+                    streamPeriodMs = entry.PeriodMs != null ? entry.PeriodMs(args) : FramePeriodMs;
                     framesMade = 0;
                     streamClock.Restart();
                 }
@@ -295,9 +300,9 @@ namespace USBHIDDRIVER.USB
                 {
                     if (stream != null && readingHandles > 0)
                     {
-                        long due = (long)(streamClock.Elapsed.TotalMilliseconds / FramePeriodMs);
+                        long due = (long)(streamClock.Elapsed.TotalMilliseconds / streamPeriodMs);
                         for (; framesMade < due; framesMade++)
-                            AddFrame(stream.BuildFrame(framesMade * FramePeriodMs / 1000.0));
+                            AddFrame(stream.BuildFrame(framesMade * streamPeriodMs / 1000.0));
                         if (sinceFlush.ElapsedMilliseconds >= StreamFlushMs)
                         {
                             ClosePayload();
