@@ -14,8 +14,8 @@ namespace USBHIDDRIVER.USB
             public Func<double, byte[]> BuildFrame; // frame for time t (seconds since start)
             // Start unless the first argument is 0, e.g. (-1,3) starts and (0,0) stops.
             public Func<string[], bool> IsStart = args => args.Length > 0 && args[0] != "0";
-            // Milliseconds between frames, from the start command's arguments; null: every 2 ms.
-            public Func<string[], double> PeriodMs;
+            // Time between frames in ms, from the start command's arguments.
+            public Func<string[], double> PeriodMs = args => 2.0;
         }
 
         // One entry per sensor. Add a line here to stream another sensor.
@@ -23,7 +23,8 @@ namespace USBHIDDRIVER.USB
         {
             // BMA14x (SID 10), CBMA14x.M_ProcessData_USB: 0x0A 0x0F, then X, Y, Z, AMUX as 16-bit big-endian.
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
-                        BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)) },
+                        BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
             // BMP085 / BMP280 (SID 8, 45), CBMP085.M_ProcessData_USB: 0x08 0x0F, then pressure (Pa, u32), temperature
             // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
             new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },

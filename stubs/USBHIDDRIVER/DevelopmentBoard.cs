@@ -17,7 +17,7 @@ namespace USBHIDDRIVER.USB
     {
         private const int PayloadSize = 62;
         private const int ReportsPerRegion = 128;
-        private const double FramePeriodMs = 2.0;   // one streaming frame every 2 ms
+        private static double FramePeriodMs = 2.0;  // time between streaming frames, set by the start command
         private const int StreamFlushMs = 50;       // streaming data is sent at least every 50 ms
 
         private static readonly object sync = new object();
@@ -44,7 +44,6 @@ namespace USBHIDDRIVER.USB
 
         // Streaming state.
         private static BoardStreams.Entry stream;
-        private static double streamPeriodMs = FramePeriodMs;
         private static readonly Stopwatch streamClock = new Stopwatch();
         private static long framesMade;
         private static byte[] openPayload;
@@ -145,7 +144,7 @@ namespace USBHIDDRIVER.USB
                 if (entry.IsStart(args))
                 {
                     stream = entry;
-                    streamPeriodMs = entry.PeriodMs != null ? entry.PeriodMs(args) : FramePeriodMs;
+                    FramePeriodMs = entry.PeriodMs(args);
                     framesMade = 0;
                     streamClock.Restart();
                 }
@@ -300,9 +299,9 @@ namespace USBHIDDRIVER.USB
                 {
                     if (stream != null && readingHandles > 0)
                     {
-                        long due = (long)(streamClock.Elapsed.TotalMilliseconds / streamPeriodMs);
+                        long due = (long)(streamClock.Elapsed.TotalMilliseconds / FramePeriodMs);
                         for (; framesMade < due; framesMade++)
-                            AddFrame(stream.BuildFrame(framesMade * streamPeriodMs / 1000.0));
+                            AddFrame(stream.BuildFrame(framesMade * FramePeriodMs / 1000.0));
                         if (sinceFlush.ElapsedMilliseconds >= StreamFlushMs)
                         {
                             ClosePayload();
