@@ -31,6 +31,9 @@ namespace DevelopmentDesktop.Tests
             Assert.Equal(10, CProtocol.SID);
             Assert.True(CDevelopmentDesktop.objCProtocol.M_InitSensorUI());
             Assert.IsType<CBMA14x>(CProtocol.objSensor);
+            // The window was never shown, so its FormClosing does not release the board: release it here,
+            // or the board keeps sensor 10 for the next test's connection.
+            CDevelopmentDesktop.objCProtocol.DisposeProtocolResx();
             Harness.Close(CProtocol.objSensor);
         }
 
