@@ -183,6 +183,14 @@ namespace DevelopmentDesktop
                 objSensor = new CBMP085();
                 SetStreamingDataLen(te_StreamingDataLength.BMP085);
                 break;
+            case(int)CSensor.te_SensorID.BMA190:
+                objSensor = new CBMA190();
+                SetStreamingDataLen(te_StreamingDataLength.BMA190);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();

@@ -29,6 +29,11 @@ namespace USBHIDDRIVER.USB
             // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
             new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
             new Entry { Sid = 45, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
+            // the four interrupt status bytes (none set).
+            new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)
