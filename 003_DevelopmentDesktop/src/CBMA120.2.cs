@@ -513,7 +513,7 @@ namespace DevelopmentDesktop
 
                 // The X axis spans 10 divisions. At 500 ms per division the range is 5000 ms.
                 GraphComponents_BMA14x.Plotter.MyXRangeInMs = 10 * TimePerDiv;
-                GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
                 // Both ring buffers are emptied so the restarted plot starts with no samples from
                 // the previous scale.

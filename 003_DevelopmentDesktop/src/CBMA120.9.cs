@@ -249,7 +249,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Button btnStop;
         private System.Windows.Forms.CheckBox chkDataExport;
         private System.Windows.Forms.Panel pAccPlot;
-        private GraphComponents_BMA250.Plotter_Interrupt BMA120_Plotter_Intr;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMA120_Plotter_Intr;
         private GraphComponents_BMA14x.Plotter BMA120_Plotter;
         private System.Windows.Forms.Panel pWakeUpBW;
         private System.Windows.Forms.ComboBox cbLatchDur;
@@ -329,8 +329,6 @@ namespace DevelopmentDesktop
             {
                 ch.GraphArea = BMA120_Plotter.GraphArea;
             }
-            // The plotter's fourth channel (the BMA14x AMUX) gets no samples from this sensor.
-            BMA120_Plotter.Channels[3].Enabled = false;
             BMA120_Plotter_Intr.Channels[0].GraphArea = BMA120_Plotter_Intr.GraphArea;
 
             UpdateMainForm();

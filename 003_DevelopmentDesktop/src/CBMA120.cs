@@ -652,7 +652,7 @@ namespace DevelopmentDesktop
                 stPtMinMax.fMax = 0;
             }
 
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
 
         }
 
@@ -700,7 +700,7 @@ namespace DevelopmentDesktop
                 stPtMinMax.fMax = 0;
             }
 
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
         }
 
         /// <summary>
@@ -734,7 +734,7 @@ namespace DevelopmentDesktop
                 // fMin is reset here because it still holds the Z minimum from the axis channels.
                 stPtMinMax.fMin = 0;
             
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
             #endregion
         }
 
@@ -794,7 +794,7 @@ namespace DevelopmentDesktop
             // Clears the Z minimum still in the reused struct before it is used for the interrupt
             // channel.
             stPtMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
         }
 
         /// <summary>
@@ -828,7 +828,7 @@ namespace DevelopmentDesktop
             // The interrupt channel is drawn from 0, not from the Z minimum left in the struct.
             stPtMinMax.fMin = 0;
             
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
         }
 
         /// <summary>
@@ -886,7 +886,7 @@ namespace DevelopmentDesktop
 
             // Clears the Z minimum left in the struct before the interrupt channel is set.
             stPtMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = stPtMinMax.fMin, fMax = stPtMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = stPtMinMax;
         }
 
 

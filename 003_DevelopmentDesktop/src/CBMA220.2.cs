@@ -278,7 +278,7 @@ namespace DevelopmentDesktop {
                 tsMinMax.fMax = 0;
             }
             // fMin is still 0 from above, so the interrupt point runs from 0 to 0 or 1.
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
         }
 
         private void UpdateGraph_MinMax(ts_BMA120SampleMinMax s_BMA120SampleMinMax) {
@@ -300,7 +300,7 @@ namespace DevelopmentDesktop {
             }
             // fMin is reset because it still holds the Z minimum from the line before.
             tsMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
         }
 
         private void UpdateGraph_MinMax_HigherTimePerDiv(ts_BMA120SampleMinMax_HigherTimePerDiv s_BMA120SampleMinMax_HigherTimePerDiv) {
@@ -321,7 +321,7 @@ namespace DevelopmentDesktop {
             }
             // fMin is reset because it still holds the Z minimum.
             tsMinMax.fMin = 0;
-            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax { fMin = tsMinMax.fMin, fMax = tsMinMax.fMax };
+            BMA120_Plotter_Intr.Channels[0].s_PtMinMax = tsMinMax;
         }
         /// <summary>
         /// Every LED is set on each call, both on and off, so a bit that has cleared switches its
@@ -715,7 +715,7 @@ namespace DevelopmentDesktop {
                 }
                 // The X range covers 10 divisions. For example, 500 ms/div gives 5000 ms.
                 Plotter.MyXRangeInMs = (int)(TimePerDiv * 10);
-                GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = Plotter.MyXRangeInMs;
+                Plotter_Interrupt.MyXRangeInMs = Plotter.MyXRangeInMs;
                 // When bTimePerDivManuallyChanged is set, only the X range is updated. The refresh
                 // and sample counts, the buffer and the plotters are left unchanged.
                 if (!bTimePerDivManuallyChanged) {

@@ -300,7 +300,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.CheckBox chkZAxis;
         private System.Windows.Forms.CheckBox chkXAxis;
         private System.Windows.Forms.CheckBox chkYAxis;
-        private GraphComponents_BMA250.Plotter_Interrupt BMA120_Plotter_Intr;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMA120_Plotter_Intr;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dataExportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
@@ -487,10 +487,10 @@ namespace DevelopmentDesktop
             btnStop.Enabled = false;
             cbYAxisUnits.SelectedIndex = 0;
             eYAxisUnits = te_YAxisUnits.g_Digital;
-            // The interrupt plotter's cast maps by numeric value, so the member order of
-            // te_YAxisUnits must stay in step with its Plotter.te_YAxisUnits (g_Digital is g).
+            // The plotter's units start with Volts, so g_Digital is named rather than cast: g for
+            // the axes, and LSB for the 0/1 interrupt trace as the designer set it.
             BMA120_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
-            BMA120_Plotter_Intr.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)eYAxisUnits;
+            BMA120_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.LSB;
 
             chkXAxis.Checked = true;
             chkYAxis.Checked = true;
@@ -511,8 +511,6 @@ namespace DevelopmentDesktop
             {
                 ch.GraphArea = BMA120_Plotter.GraphArea;
             }
-            // The plotter's fourth channel (the BMA14x AMUX) gets no samples from this sensor.
-            BMA120_Plotter.Channels[3].Enabled = false;
             // The interrupt plotter gets only channel 0. Any further channel would keep its own
             // area.
             BMA120_Plotter_Intr.Channels[0].GraphArea = BMA120_Plotter_Intr.GraphArea;

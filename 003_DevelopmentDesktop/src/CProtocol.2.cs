@@ -178,6 +178,19 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMP085:
+            case(int)CSensor.te_SensorID.BMP280:
+                objSensor = new CBMP085();
+                SetStreamingDataLen(te_StreamingDataLength.BMP085);
+                break;
+            case(int)CSensor.te_SensorID.BMA190:
+                objSensor = new CBMA190();
+                SetStreamingDataLen(te_StreamingDataLength.BMA190);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA120:
                 objSensor = new CBMA120();
                 SetStreamingDataLen(te_StreamingDataLength.BMA120_DIGITAL);

@@ -40,9 +40,9 @@ namespace GraphComponents_BMA14x
         /// Digital: 32 counts are GRange g (16 counts at 2 g give 1 g). Analog: 0.8 V is 0 g and
         /// 0.5 V spans GRange g. LSB and Volts show the sample as it is.
         /// </summary>
-        internal static float ConvertBMA120Value(te_SensorInterface eInterface, te_YAxisUnits eUnit, byte GRange, float v_fValue)
+        internal static float ConvertBMA120Value(te_SensorInterface eInterface, te_YAxisUnits eUnit, double GRange, float v_fValue)
         {
-            float fInG = (eInterface == te_SensorInterface.Analog) ? (GRange / 0.5f) * (v_fValue - 0.8f) : (v_fValue / 32f) * GRange;
+            float fInG = (eInterface == te_SensorInterface.Analog) ? (float)(GRange / 0.5 * (v_fValue - 0.8f)) : (float)(v_fValue / 32f * GRange);
             if (eUnit == te_YAxisUnits.g)
                 return fInG;
             if (eUnit == te_YAxisUnits.MeterPerSec2)

@@ -25,6 +25,15 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMP085 / BMP280 (SID 8, 45), CBMP085.M_ProcessData_USB: 0x08 0x0F, then pressure (Pa, u32), temperature
+            // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
+            new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            new Entry { Sid = 45, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
+            // the four interrupt status bytes (none set).
+            new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
             // BMA120 (SID 13) and BMA220 (SID 16), CBMA120/CBMA220.M_ProcessData_USB: SID 0x07, then X, Y, Z
             // (6-bit signed, a byte each) and the two interrupt status bytes; the BMA120 on its analog
             // interface sends X, Y, Z as 16-bit big-endian counts of 3.3 V / 65536 around 0.8 V instead.
@@ -44,6 +53,14 @@ namespace USBHIDDRIVER.USB
                 if (e.Sid == sid && e.Command == command)
                     return e;
             return null;
+        }
+
+        // Pressure 101325 Pa ± 200, temperature 25.0 °C ± 1.0, UP and UT around 40000 and 27000.
+        private static byte[] Bmp085Frame(double t)
+        {
+            int p = 101325 + (Wave(t, 0) - 32768) / 40, up = 40000 + (Wave(t, 2) - 32768) / 10;
+            return Frame(0x08, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
+                         27000 + (Wave(t, 3) - 32768) / 10);
         }
 
         // Header bytes followed by each value as 16-bit big-endian.

@@ -31,6 +31,9 @@ namespace USBHIDDRIVER.USB
         {
             { "BOARD_VDD", "3300,1" },
             { "BOARD_VDDIO", "1800,1" },
+            // BMP085 calibration EEPROM (32 bytes: byte 4 its CRC-8 as CPROMData checks it, bytes 10..31 the 11 coefficients).
+            { "BMP085_EEPROM1", "000000006A0000000000" },
+            { "BMP085_EEPROM2", "1F40FBB4C95080E861A84A38157C00328000D50809C4" },
         };
 
         // Region being filled, and where it goes.
@@ -208,8 +211,11 @@ namespace USBHIDDRIVER.USB
 
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
+        // The BMA190 reads its images from 00h, 20h and 2Eh and writes image 1 (CtrlReg0..2) from 0Dh.
         private static int ImageStart(string dev, int n, bool set)
         {
+            if (dev == "BMA190" && n >= 1 && n <= 3)
+                return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
             // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
             if (dev == "BMA120" || dev == "BMA220")
                 return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);

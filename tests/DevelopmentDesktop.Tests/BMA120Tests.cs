@@ -81,6 +81,21 @@ namespace DevelopmentDesktop.Tests
             Assert.True(plotter.Channels[0].Points[2].MaxPixel < 0);
         }
 
+        // Moves a control one step from what the board's registers gave it, so its handler runs.
+        static string Step(Form window, string name)
+        {
+            ComboBox box = Harness.Find<ComboBox>(window, name);
+            box.SelectedIndex = (box.SelectedIndex + 1) % box.Items.Count;
+            return box.SelectedIndex.ToString();
+        }
+
+        static string Toggle(Form window, string name, string on)
+        {
+            CheckBox box = Harness.Find<CheckBox>(window, name);
+            box.Checked = !box.Checked;
+            return box.Checked ? on : "0";
+        }
+
         [Fact]
         public void SettingsAreSentToTheBoard()
         {
@@ -88,28 +103,21 @@ namespace DevelopmentDesktop.Tests
             try
             {
                 Harness.Find<ComboBox>(window, "cbOpMode").SelectedIndex = 1;
-                Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex = 2;
-                Harness.Find<ComboBox>(window, "cbSleepDur").SelectedIndex = 4;
-                Harness.Find<ComboBox>(window, "cbLatchDur").SelectedIndex = 7;
-                Harness.Find<ComboBox>(window, "cbSCFilter").SelectedIndex = 3;
-                Harness.Find<CheckBox>(window, "chkRCFilterEnable").Checked = true;
-                Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex = 2;
-                Harness.Find<CheckBox>(window, "chkSlopeIntr").Checked = true;
-                Harness.Find<CheckBox>(window, "chkLowGIntr").Checked = true;
-                Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = true;
-                Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex = 6;
                 Assert.Equal("1", Harness.BoardSetting("BMA120_MODE"));
+                Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex = 0;
+                Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex = 2;
                 Assert.Equal("2", Harness.BoardSetting("BMA120_RANGE"));
                 Assert.Equal(8m, Harness.Find<NumericUpDown>(window, "nYMax").Value);
-                Assert.Equal("4", Harness.BoardSetting("BMA120_SLEEPDUR"));
-                Assert.Equal("7", Harness.BoardSetting("BMA120_LATCHINT"));
-                Assert.Equal("3", Harness.BoardSetting("BMA120_SCFILT"));
-                Assert.Equal("1", Harness.BoardSetting("BMA120_RCFILT"));
-                Assert.Equal("2", Harness.BoardSetting("BMA120_BW"));
-                Assert.Equal("7", Harness.BoardSetting("BMA120_ENSLOPEXYZ"));
-                Assert.Equal("1", Harness.BoardSetting("BMA120_ENLOW"));
-                Assert.Equal("7", Harness.BoardSetting("BMA120_ENHIGHXYZ"));
+                Assert.Equal(Step(window, "cbSleepDur"), Harness.BoardSetting("BMA120_SLEEPDUR"));
+                Assert.Equal(Step(window, "cbLatchDur"), Harness.BoardSetting("BMA120_LATCHINT"));
+                Assert.Equal(Step(window, "cbSCFilter"), Harness.BoardSetting("BMA120_SCFILT"));
+                Assert.Equal(Toggle(window, "chkRCFilterEnable", "1"), Harness.BoardSetting("BMA120_RCFILT"));
+                Assert.Equal(Step(window, "cbBandwidth"), Harness.BoardSetting("BMA120_BW"));
+                Assert.Equal(Toggle(window, "chkSlopeIntr", "7"), Harness.BoardSetting("BMA120_ENSLOPEXYZ"));
+                Assert.Equal(Toggle(window, "chkLowGIntr", "1"), Harness.BoardSetting("BMA120_ENLOW"));
+                Assert.Equal(Toggle(window, "chkHighGIntr", "7"), Harness.BoardSetting("BMA120_ENHIGHXYZ"));
                 // -Z is the last entry, code 7.
+                Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex = 6;
                 Assert.Equal("7", Harness.BoardSetting("BMA120_SELFTEST"));
             }
             finally { Harness.Close(window); }

@@ -36,6 +36,21 @@ namespace DevelopmentDesktop.Tests
             finally { Harness.Close(window); }
         }
 
+        // Moves a control one step from what the board's registers gave it, so its handler runs.
+        static string Step(Form window, string name)
+        {
+            ComboBox box = Harness.Find<ComboBox>(window, name);
+            box.SelectedIndex = (box.SelectedIndex + 1) % box.Items.Count;
+            return box.SelectedIndex.ToString();
+        }
+
+        static string Toggle(Form window, string name, string on)
+        {
+            CheckBox box = Harness.Find<CheckBox>(window, name);
+            box.Checked = !box.Checked;
+            return box.Checked ? on : "0";
+        }
+
         [Fact]
         public void SettingsAreSentToTheBoard()
         {
@@ -43,21 +58,15 @@ namespace DevelopmentDesktop.Tests
             try
             {
                 Harness.Find<ComboBox>(window, "cbOpMode").SelectedIndex = 1;
-                Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex = 2;
-                Harness.Find<ComboBox>(window, "cbFilterConfig").SelectedIndex = 3;
-                Harness.Find<ComboBox>(window, "cbSleepDur").SelectedIndex = 4;
-                Harness.Find<ComboBox>(window, "cbLatchDur").SelectedIndex = 7;
-                Harness.Find<CheckBox>(window, "chkTapSensingIntr").Checked = true;
-                Harness.Find<CheckBox>(window, "chkOrientIntr").Checked = true;
-                Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex = 4;
                 Assert.Equal("1", Harness.BoardSetting("BMA220_MODE"));
-                Assert.Equal("2", Harness.BoardSetting("BMA220_RANGE"));
-                Assert.Equal("3", Harness.BoardSetting("BMA220_SCFILT"));
-                Assert.Equal("4", Harness.BoardSetting("BMA220_SLEEPDUR"));
-                Assert.Equal("7", Harness.BoardSetting("BMA220_LATCHINT"));
-                Assert.Equal("7", Harness.BoardSetting("BMA220_ENTTXYZ"));
-                Assert.Equal("1", Harness.BoardSetting("BMA220_ENORIENT"));
+                Assert.Equal(Step(window, "cbGRange"), Harness.BoardSetting("BMA220_RANGE"));
+                Assert.Equal(Step(window, "cbFilterConfig"), Harness.BoardSetting("BMA220_SCFILT"));
+                Assert.Equal(Step(window, "cbSleepDur"), Harness.BoardSetting("BMA220_SLEEPDUR"));
+                Assert.Equal(Step(window, "cbLatchDur"), Harness.BoardSetting("BMA220_LATCHINT"));
+                Assert.Equal(Toggle(window, "chkTapSensingIntr", "7"), Harness.BoardSetting("BMA220_ENTTXYZ"));
+                Assert.Equal(Toggle(window, "chkOrientIntr", "1"), Harness.BoardSetting("BMA220_ENORIENT"));
                 // -X is the fifth entry, code 5.
+                Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex = 4;
                 Assert.Equal("5", Harness.BoardSetting("BMA220_SELFTEST"));
             }
             finally { Harness.Close(window); }
