@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GraphComponents_BMA120;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {

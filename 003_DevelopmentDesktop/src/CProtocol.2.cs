@@ -178,9 +178,31 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMP085:
+            case(int)CSensor.te_SensorID.BMP280:
+                objSensor = new CBMP085();
+                SetStreamingDataLen(te_StreamingDataLength.BMP085);
+                break;
             case(int)CSensor.te_SensorID.BMA190:
                 objSensor = new CBMA190();
                 SetStreamingDataLen(te_StreamingDataLength.BMA190);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA120:
+                objSensor = new CBMA120();
+                SetStreamingDataLen(te_StreamingDataLength.BMA120_DIGITAL);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA220:
+                objSensor = new CBMA220();
+                // BMA220 uses the 7-byte BMA120_DIGITAL frame length.
+                SetStreamingDataLen(te_StreamingDataLength.BMA120_DIGITAL);
                 if (!objSensor.M_InitUI())
                 {
                     _bStatus = false;
