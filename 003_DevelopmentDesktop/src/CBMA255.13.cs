@@ -372,6 +372,27 @@ namespace DevelopmentDesktop
 			STANDBY = 5,
         };
 
+        /// <summary>
+        /// FIFO mode as the board's FIFOMODE reply gives it (the memory map's FIFO read).
+        /// </summary>
+        public enum te_BMA255FIFOMode
+        {
+            BMA255_ByPass = 0x00,
+            BMA255_FIFO_MODE = 0x01,
+            BMA255_STREAM_MODE = 0x02
+        };
+
+        /// <summary>
+        /// Orientation code, bits 4 and 5 of interrupt status byte 4 shifted down.
+        /// </summary>
+        public enum PortraitMode
+        {
+            E_BMA255_PORTRAIT_UP = 0,
+            E_BMA255_PORTRAIT_DOWN = 1,
+            E_BMA255_LANDSCAPE_LEFT = 2,
+            E_BMA255_LANDSCAPE_RIGHT = 3
+        };
+
         public enum te_BMA255SleepDur
         {
             SDp5 = 0x05,

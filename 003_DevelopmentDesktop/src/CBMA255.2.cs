@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevelopmentDesktop.GraphComponents_BMA250;
+using GraphComponents_BMA250;
 using DevelopmentDesktop.Properties;
 using System.Xml.Serialization;
 

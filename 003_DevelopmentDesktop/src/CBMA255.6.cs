@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using USBHIDDRIVER;
 using IxdeDex;
-using GC_03_0B;
 using Microsoft.VisualBasic.PowerPacks;
 using DevelopmentDesktop.Properties;
 using System.Timers;
@@ -757,7 +756,7 @@ namespace DevelopmentDesktop
 
         private void UpdateGraph(ts_BMA255Sample s_S_ACCXYZ)
         {
-            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax;
+            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             PtMinMax.fMin = 0;
 
@@ -799,7 +798,7 @@ namespace DevelopmentDesktop
 
         private void UpdateGraph_MinMax(ts_BMA255SampleMinMax s_BMA255SampleMinMax)
         {
-            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax;
+            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
            
 
@@ -843,7 +842,7 @@ namespace DevelopmentDesktop
         }
         private void UpdateGraph_MinMax_HigherTimePerDiv(ts_BMA255SampleMinMax_HigherTimePerDiv s_BMA255SampleMinMax_HigherTimePerDiv)
         {
-            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax;
+            GraphComponents_BMA250.Channel.ts_PtMinMax PtMinMax = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             PtMinMax.fMax = Convert.ToSingle(s_BMA255SampleMinMax_HigherTimePerDiv.v_sACCX_Max);
             PtMinMax.fMin = Convert.ToSingle(s_BMA255SampleMinMax_HigherTimePerDiv.v_sACCX_Min);

@@ -3,14 +3,11 @@ namespace DevelopmentDesktop
     using Microsoft.VisualBasic.PowerPacks;
     using System;
     using System.Diagnostics;
-    using GC_Graph_BMA280;
     using GraphComponents_BMA250;
-    using GraphControlLibrary_BMA280;
     using System.Text;
     using System.Windows.Forms;
     using System.IO;
 
-    using StringManipulationLibrary;
 
     public partial class CBMA280 :  CSensor
     {
@@ -526,28 +523,28 @@ namespace DevelopmentDesktop
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.NORMAL;
                      e_OpMode = te_BMA280Modes.NORMAL;
                      BMA250_Plotter.bMinEnabled = true;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.NormalPower;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.NormalPower;
                      break;
 
                   case 1:
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.LOWPOWER1;
                      e_OpMode = te_BMA280Modes.LOWPOWER1;
                      BMA250_Plotter.bMinEnabled = true;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.LowPower1;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.LowPower1;
                      break;
 
                   case 2:
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.SUSPEND;
                      e_OpMode = te_BMA280Modes.SUSPEND;
                      BMA250_Plotter.bMinEnabled = true;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.Suspend;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.Suspend;
                      break;
 
                   case 3:
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.DEEP_SUSPEND;
                      e_OpMode = te_BMA280Modes.DEEP_SUSPEND;
                      BMA250_Plotter.bMinEnabled = false;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.Deep_Suspend;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.Deep_Suspend;
                      break;
 
                   // This case does not assign DataExportDlg.eOpMode, so it keeps its previous
@@ -562,14 +559,14 @@ namespace DevelopmentDesktop
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.STANDBY;
                      e_OpMode = te_BMA280Modes.STANDBY;
                      BMA250_Plotter.bMinEnabled = true;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.Standby;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.Standby;
                      break;
 
                   default: //FGNORMAL:
                      cbOperationMode.SelectedItem = BMA280_OperModeStrgConstants.NORMAL;
                      e_OpMode = te_BMA280Modes.NORMAL;
                      BMA250_Plotter.bMinEnabled = true;
-                     DataExportDlg.eOpMode = CDataExport_BMA280.OpMode.NormalPower;
+                     DataExportDlg.eOpMode = CDataExport_BMA255.OpMode.NormalPower;
                      break;
 
                }//End Of Switch
@@ -657,7 +654,7 @@ namespace DevelopmentDesktop
            ProtocolHandler = new CProtocol();
            RegVariable = new cRegisterVariable_BMA280();
            RegVariable.AssignBitDesc();
-           DataExportDlg = new CDataExport_BMA280();
+           DataExportDlg = new CDataExport_BMA255();
            // Created disabled with a 1000 ms interval. System.Timers.Timer raises Elapsed on a
            // thread-pool thread, not on the UI thread.
            ConnectedStatusTimer = new System.Timers.Timer();

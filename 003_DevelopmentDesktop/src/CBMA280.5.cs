@@ -298,7 +298,7 @@ namespace DevelopmentDesktop
                         break;
                 }
 
-                DataExportDlg.eOpMode = (CDataExport_BMA280.OpMode)e_OpMode;
+                DataExportDlg.eOpMode = (CDataExport_BMA255.OpMode)e_OpMode;
                 try
                 {
                     DataExportDlg.StartDataExport();
@@ -946,7 +946,7 @@ namespace DevelopmentDesktop
                     btnStart.Enabled = true;
                     break;
             }
-            DataExportDlg.eOpMode = (CDataExport_BMA280.OpMode)e_OpMode;
+            DataExportDlg.eOpMode = (CDataExport_BMA255.OpMode)e_OpMode;
         }
 
         // Enable Controls after Deep Suspend Mode

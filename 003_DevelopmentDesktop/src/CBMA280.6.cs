@@ -3,18 +3,8 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
-//  Definition of utility components :
-using AppUtility;
-using LogUtility;
-using ErrorLogUtility;
-using UtilityComponents; // (RegDetails, ts_RegDetails)
-
-using ComLib;
-using Pick;
-using UploadFirmware;
 using GraphComponents_BMA250;
 using DevelopmentDesktop;
-using Ixdalin_BMA280;
 
 namespace DevelopmentDesktop
 {

@@ -9,21 +9,6 @@ namespace DevelopmentDesktop
     public partial class CBMA280 : CSensor
     {
 
-        #region Structures
-        /* structures declarations */
-
-        //general declarations
-        public struct ts_BMA280Sample
-        {
-            /// <summary>
-            /// Signed 14-bit values after sign extension, in the range -8192 to 8191, followed by
-            /// the four raw interrupt status bytes from the same record.
-            /// </summary>
-            public short v_ACCX_S16r, v_ACCY_S16r, v_ACCZ_S16r;
-            public byte v_IntStatus1_u8r, v_IntStatus2_u8r, v_IntStatus3_u8r, v_IntStatus4_u8r;
-        };
-
-        #endregion
              
        
         #region Other definations/variable Decleration

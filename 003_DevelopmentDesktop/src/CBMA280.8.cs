@@ -20,7 +20,7 @@ namespace DevelopmentDesktop {
                         case te_StateMachine.E_LookForTarget:
                             // Any byte other than AccGetData is dropped while hunting for a frame
                             // start, so noise between frames is ignored.
-                            if(v_abyResponse[i] == (byte)te_AccCmd.AccGetData){
+                            if(v_abyResponse[i] == (byte)te_Target.BMA280){
                                 e_CurrentState = te_StateMachine.E_LookForAxis;
                                 V_iByteCount = 0;
                             }
@@ -29,7 +29,7 @@ namespace DevelopmentDesktop {
                             // If the byte after AccGetData is not AccSensorX, the frame is dropped
                             // and the search starts over from the next byte. That byte is not
                             // tested again as a possible AccGetData.
-                            if(v_abyResponse[i] == (byte)te_AccCmd.AccSensorX){
+                            if(v_abyResponse[i] == (byte)te_Axis.BMA280ACC_XYZ){
                                 e_CurrentState = te_StateMachine.E_LookForData;             
                                 // The count starts at 1 because the increment after the data
                                 // switch only runs in the data state. The first data byte must

@@ -1,19 +1,10 @@
 using System;
 using System.Windows.Forms;
-using GC_11;
-using GC_12;
-using GC_14;
 
 namespace DevelopmentDesktop
 {
     public partial class CBMA280: CSensor
     {
-
-        private double[,,] a_dGraphParam;
-
-        private CProtocol ProtocolHandler;
-
-
         private void AssignGraphParam()
         {
             // First index is the range setting (0 to 7), second is the time setting (0 to 9),
@@ -599,26 +590,6 @@ namespace DevelopmentDesktop
             return (bReceived);
         }
 
-
-
-        private ComboBox cmbSelfTestSign;
-
-        private ComboBox cmbSlpTmrMode;
-
-        private ComboBox cmbSleepdurmain;
-
-        private bool bManuallyChanged;
-
-        private string ts_BMA280SetSelfTestMode;
-
-        private string ts_BMA280SetSleepDur;
-
-        private string ts_BMA280SetLatchDur;
-
-        private string ts_BMA280SlpTmrMode;
-
-        private string ts_BMA280SelfTestSign;
-
         /// <summary>
         /// Sends the sleep timer mode; the combo index itself is the mode value sent.
         /// </summary>
@@ -647,7 +618,6 @@ namespace DevelopmentDesktop
             return (bReceived);
         }
 
-        private byte byBinaryLatchDur;
 
         /// <summary>
         /// The setter translates an input code into the stored code, so the getter does not return

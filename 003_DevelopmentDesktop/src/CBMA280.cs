@@ -78,7 +78,7 @@ namespace DevelopmentDesktop
         private cCopyrights CopyrightsDlg;
         CProtocol ProtocolHandler;
         private cRegisterVariable_BMA280 RegVariable;
-        private CDataExport_BMA280 DataExportDlg;
+        private CDataExport_BMA255 DataExportDlg;
         private cSetVddVddIO fSetVddVddIO;
         private CRegisterAccess_BMA280 RegisterAccessDlg;
         CSelftest_BMA280 SelfTestDlg;

@@ -16,14 +16,14 @@ namespace DevelopmentDesktop
 			
 			// Each checkbox owns one bit field. SetParamValue returns the register with only that
 			// field replaced, so other interrupts routed to the same pin stay as they were.
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1DTap, ChkBxStat((this.chkInt1Dtap255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1DTap, ChkBxStat((this.chkInt1Dtap255.Checked)));
 		}
 		
 		private void chkInt2Dtap255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			if (this.bManuallyChanged)
 				return;
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2DTap, ChkBxStat((this.chkInt2Dtap255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2DTap, ChkBxStat((this.chkInt2Dtap255.Checked)));
 		}
 		
 		private void chkOrientEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -31,7 +31,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnOrient, ChkBxStat((this.chkOrientEn255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnOrient, ChkBxStat((this.chkOrientEn255.Checked)));
 		}
 		
 		private void chkInt1Orient255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -39,7 +39,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Orient, ChkBxStat((this.chkInt1Orient255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Orient, ChkBxStat((this.chkInt1Orient255.Checked)));
 		}
 		
 		private void chkInt2Orient255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -47,7 +47,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Orient, ChkBxStat((this.chkInt2Orient255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Orient, ChkBxStat((this.chkInt2Orient255.Checked)));
 		}
 		
 		private void chkFlatEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -55,7 +55,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnFlat, ChkBxStat((this.chkFlatEn255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnFlat, ChkBxStat((this.chkFlatEn255.Checked)));
 		}
 		
 		private void chkInt1Flat255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -63,7 +63,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Flat, ChkBxStat((this.chkInt1Flat255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Flat, ChkBxStat((this.chkInt1Flat255.Checked)));
 		}
 		
 		private void chkInt2Flat255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -71,7 +71,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Flat, ChkBxStat((this.chkInt2Flat255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Flat, ChkBxStat((this.chkInt2Flat255.Checked)));
 		}
 		
 		private void chkLowEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -79,7 +79,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnLow, ChkBxStat((this.chkLowEn255.Checked)));
+            cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnLow, ChkBxStat((this.chkLowEn255.Checked)));
 		}
 
 		private void chkInt1Low255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -87,7 +87,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Low, ChkBxStat((this.chkInt1Low255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Low, ChkBxStat((this.chkInt1Low255.Checked)));
 		}
 		
 		private void chkInt2Low255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -95,7 +95,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Low, ChkBxStat((this.chkInt2Low255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Low, ChkBxStat((this.chkInt2Low255.Checked)));
 		}
 		
 		private void chkInt1Slope255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -103,7 +103,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Slope, ChkBxStat((this.chkInt1Slope255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1Slope, ChkBxStat((this.chkInt1Slope255.Checked)));
 		}
 		
 		private void chkInt2Slope255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -111,7 +111,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Slope, ChkBxStat((this.chkInt2Slope255.Checked)));
+            cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2Slope, ChkBxStat((this.chkInt2Slope255.Checked)));
 		}
 		
 		private void chkSlopeEnX255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -119,7 +119,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeX, ChkBxStat((this.chkSlopeEnX255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeX, ChkBxStat((this.chkSlopeEnX255.Checked)));
 		}
 		
 		private void chkSlopeEnY255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -127,7 +127,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeY, ChkBxStat((this.chkSlopeEnY255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeY, ChkBxStat((this.chkSlopeEnY255.Checked)));
 		}
 		
 		private void chkSlopeEnZ255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -135,7 +135,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeZ, ChkBxStat((this.chkSlopeEnZ255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_1 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_1, RegVariable.P_EnSlopeZ, ChkBxStat((this.chkSlopeEnZ255.Checked)));
 		}
 		
 		private void chkInt1High255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -143,7 +143,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1High, ChkBxStat((this.chkInt1High255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1High, ChkBxStat((this.chkInt1High255.Checked)));
 		}
 		
 		private void chkInt2High255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -151,7 +151,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2High, ChkBxStat((this.chkInt2High255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2High, ChkBxStat((this.chkInt2High255.Checked)));
 		}
 		
 		private void chkHighEnX255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -159,7 +159,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighX, ChkBxStat((this.chkHighEnX255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighX, ChkBxStat((this.chkHighEnX255.Checked)));
 		}
 		
 		private void chkHighEnY255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -167,7 +167,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighY, ChkBxStat((this.chkHighEnY255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighY, ChkBxStat((this.chkHighEnY255.Checked)));
 		}
 		
 		private void chkHighEnZ255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -175,7 +175,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 			
-			this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighZ, ChkBxStat((this.chkHighEnZ255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_EnHighZ, ChkBxStat((this.chkHighEnZ255.Checked)));
 		}
 		
 		private void chkFIFOFullEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -183,49 +183,49 @@ namespace DevelopmentDesktop
 			
 			// FIFO handlers have no bManuallyChanged guard, so filling this checkbox from code
 			// also rewrites Int_Enable_2.
-			this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_FIFO_INTFULLEnable, ChkBxStat((this.chkFIFOFullEn255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_FIFO_INTFULLEnable, ChkBxStat((this.chkFIFOFullEn255.Checked)));
 		}
 		
 		private void chkFIFOFullInt1255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT1FULL, ChkBxStat((this.chkFIFOFullInt1255.Checked)));
+			cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT1FULL, ChkBxStat((this.chkFIFOFullInt1255.Checked)));
 		}
 		
 		private void chkFIFOFullInt2255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT2FULL, ChkBxStat((this.chkFIFOFullInt2255.Checked)));
+			cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT2FULL, ChkBxStat((this.chkFIFOFullInt2255.Checked)));
 		}
 		
 		private void chkFIFO_WMEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_FIFO_INTWMEnable, ChkBxStat((this.chkFIFO_WMEn255.Checked)));
+			cRegisterVariable_BMA255.Int_Enable_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Enable_2, RegVariable.P_FIFO_INTWMEnable, ChkBxStat((this.chkFIFO_WMEn255.Checked)));
 		}
 		
 		private void chkFIFO_WMInt1_255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT1WM, ChkBxStat((this.chkFIFO_WMInt1_255.Checked)));
+			cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT1WM, ChkBxStat((this.chkFIFO_WMInt1_255.Checked)));
 		}
 		
 		private void chkFIFO_WMInt2_255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT2WM, ChkBxStat((this.chkFIFO_WMInt2_255.Checked)));
+			cRegisterVariable_BMA255.Int_Data_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Data_Sel, RegVariable.P_FIFO_INT2WM, ChkBxStat((this.chkFIFO_WMInt2_255.Checked)));
 		}
 		
 		private void chkSlowMtnInt1255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1SlowNoMotion, ChkBxStat((this.chkSlowMtnInt1255.Checked)));
+			cRegisterVariable_BMA255.Int1_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int1_Pad_Sel, RegVariable.P_Int1SlowNoMotion, ChkBxStat((this.chkSlowMtnInt1255.Checked)));
 		}
 		
 		private void chkSlowMtnInt2_255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2SlowNoMotion, ChkBxStat((this.chkSlowMtnInt2_255.Checked)));
+			cRegisterVariable_BMA255.Int2_Pad_Sel = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int2_Pad_Sel, RegVariable.P_Int2SlowNoMotion, ChkBxStat((this.chkSlowMtnInt2_255.Checked)));
 		}
 		
 		private void chkSlowMtnIntXEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
@@ -233,19 +233,19 @@ namespace DevelopmentDesktop
 			
 			// The slow/no-motion axis enables live in Ctrl_rfu_2, the same register set by the
 			// slow/no-motion mode list.
-			this.cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionX, ChkBxStat((this.chkSlowMtnIntXEn255.Checked)));
+			cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionX, ChkBxStat((this.chkSlowMtnIntXEn255.Checked)));
 		}
 		
 		private void chkSlowMtnIntYEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionY, ChkBxStat((this.chkSlowMtnIntYEn255.Checked)));
+			cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionY, ChkBxStat((this.chkSlowMtnIntYEn255.Checked)));
 		}
 		
 		private void chkSlowMtnIntZEn255_CheckedChanged(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionZ, ChkBxStat((this.chkSlowMtnIntZEn255.Checked)));
+			cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotionZ, ChkBxStat((this.chkSlowMtnIntZEn255.Checked)));
 		}
 		
 		private void cmbIntsrcData255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
@@ -259,26 +259,26 @@ namespace DevelopmentDesktop
 			
 			// The list index is written as the field value, so the list items must be in the same
 			// order as the register encoding.
-			this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcData, (byte)this.cmbIntsrcData255.SelectedIndex);
+			cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcData, (byte)this.cmbIntsrcData255.SelectedIndex);
 			
 		}
 		
 		private void cmbIntsrcTap255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
 		{
-			this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcTap, (byte)this.cmbIntsrcTap255.SelectedIndex);
+			cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcTap, (byte)this.cmbIntsrcTap255.SelectedIndex);
 		}
 		
 		private void cmbIntsrcHigh255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
 		{
 			if (this.bManuallyChanged)
 				return;
-			this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcHigh, (byte)this.cmbIntsrcHigh255.SelectedIndex);
+			cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcHigh, (byte)this.cmbIntsrcHigh255.SelectedIndex);
 		}
 		
 		private void cmbIntsrcSlowMtn255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcSlowNoMotion, (byte)this.cmbIntsrcSlowMtn255.SelectedIndex);
+			cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcSlowNoMotion, (byte)this.cmbIntsrcSlowMtn255.SelectedIndex);
 		}
 		
 		private void cmbIntsrcSlope255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
@@ -290,7 +290,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcSlope, (byte)this.cmbIntsrcSlope255.SelectedIndex);
+            cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcSlope, (byte)this.cmbIntsrcSlope255.SelectedIndex);
 		}
 		
 		private void cmbIntsrcLow255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
@@ -298,7 +298,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcLow, (byte)this.cmbIntsrcLow255.SelectedIndex);
+            cRegisterVariable_BMA255.Int_Src = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Src, RegVariable.P_IntSrcLow, (byte)this.cmbIntsrcLow255.SelectedIndex);
 		}
 		
 		private void cmbLatchINT255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
@@ -308,14 +308,14 @@ namespace DevelopmentDesktop
 
             // The latch mode index is stored in Int_Ctrl as it is, so the order of the list items
             // defines the register code.
-            this.cRegisterVariable_BMA255.Int_Ctrl = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Int_Ctrl, RegVariable.P_LatInt, (byte)this.cmbLatchINT255.SelectedIndex);
+            cRegisterVariable_BMA255.Int_Ctrl = RegVariable.SetParamValue(cRegisterVariable_BMA255.Int_Ctrl, RegVariable.P_LatInt, (byte)this.cmbLatchINT255.SelectedIndex);
 		}
 
 
 		private void cmbLGMode255_SelectionChangeCommitted(Object eventSender, EventArgs eventArgs)
 		{
 			
-			this.cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_LowMode, (byte)this.cmbLGMode255.SelectedIndex);
+			cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_LowMode, (byte)this.cmbLGMode255.SelectedIndex);
 		}
 
 
@@ -324,7 +324,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Low_Threshold = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Low_Threshold, RegVariable.P_LowTh, (byte)this.nLGThreshold255.Value);
+            cRegisterVariable_BMA255.Low_Threshold = RegVariable.SetParamValue(cRegisterVariable_BMA255.Low_Threshold, RegVariable.P_LowTh, (byte)this.nLGThreshold255.Value);
             // The low-g threshold uses a single fixed factor and does not depend on
             // RangeforCalculation, unlike the high-g and slope thresholds.
             this.dLGThresholdInG = (dLGThfact2g * (byte)(this.nLGThreshold255.Value));
@@ -337,7 +337,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Low_Duration = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Low_Duration, RegVariable.P_LowDur, (byte)this.nLGDuration255.Value);
+            cRegisterVariable_BMA255.Low_Duration = RegVariable.SetParamValue(cRegisterVariable_BMA255.Low_Duration, RegVariable.P_LowDur, (byte)this.nLGDuration255.Value);
             // The low-g duration is (code + 1) × 2 ms, so code 0 shows 2 ms and code 255 shows 512
             // ms.
             this.dLGDurationInMs = (Convert.ToDouble((byte)(this.nLGDuration255.Value) + 1) * 2);
@@ -351,7 +351,7 @@ namespace DevelopmentDesktop
 
 
             var RsNewIndex = this.cmbLGHys255.SelectedIndex;
-            this.cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_LowHY, (byte)RsNewIndex);
+            cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_LowHY, (byte)RsNewIndex);
             // The selected index is used directly as the index into V_ashtHLGhy2g, so the list
             // must have no more items than the table. A SelectedIndex of -1 would become 255 after
             // the byte cast.
@@ -368,7 +368,7 @@ namespace DevelopmentDesktop
 			var RsBlk = default(byte);
 
 
-            this.cRegisterVariable_BMA255.Slope_Threshold =RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Slope_Threshold, RegVariable.P_SlopeTh, (byte) this.nSlopethr255.Value);
+            cRegisterVariable_BMA255.Slope_Threshold =RegVariable.SetParamValue(cRegisterVariable_BMA255.Slope_Threshold, RegVariable.P_SlopeTh, (byte) this.nSlopethr255.Value);
             RsBlk = (byte)this.nSlopethr255.Value;
 			
 			// RangeforCalculation holds the range in g. Only 2, 4, 8 and 16 set a new value, so
@@ -412,7 +412,7 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.High_Threshold = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.High_Threshold, RegVariable.P_HighTh, (byte)this.nHGThreshold255.Value);
+            cRegisterVariable_BMA255.High_Threshold = RegVariable.SetParamValue(cRegisterVariable_BMA255.High_Threshold, RegVariable.P_HighTh, (byte)this.nHGThreshold255.Value);
             // The high-g threshold scales linearly with both the code and the range in g, so the
             // same code shows twice the mg at 4 g as it does at 2 g.
             this.dHGThresholdInG =Convert.ToDouble( (this.dHLthfact1g * this.RangeforCalculation) * ((byte)(this.nHGThreshold255.Value)));
@@ -426,7 +426,7 @@ namespace DevelopmentDesktop
 				return;
 			var RsBlk = default(byte);
 
-            this.cRegisterVariable_BMA255.High_Duration = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.High_Duration, RegVariable.P_HighDur, (byte)this.nHGDuration255.Value);
+            cRegisterVariable_BMA255.High_Duration = RegVariable.SetParamValue(cRegisterVariable_BMA255.High_Duration, RegVariable.P_HighDur, (byte)this.nHGDuration255.Value);
             RsBlk = (byte)this.nHGDuration255.Value;
             // Uses the same mapping as the low-g duration: (code + 1) × 2 ms, so code 9 shows 20
             // ms.
@@ -441,7 +441,7 @@ namespace DevelopmentDesktop
 				return;
 
             var RsNewIndex = this.cmbHGHys255.SelectedIndex;
-            this.cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_HighHY, (byte)RsNewIndex);
+            cRegisterVariable_BMA255.Low_High_Hyst = RegVariable.SetParamValue(cRegisterVariable_BMA255.Low_High_Hyst, RegVariable.P_HighHY, (byte)RsNewIndex);
             // Hysteresis in mg is factor × index × range. Index 0 always shows 0 mg.
             this.dHGHysteresisInG = this.dHGHysfact1g * (byte)RsNewIndex * this.RangeforCalculation;
 
@@ -473,7 +473,7 @@ namespace DevelopmentDesktop
 			var RsBlk = default(byte);
 			var RsThetaRadian = default(double);
 
-            this.cRegisterVariable_BMA255.Theta_Blocking = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Theta_Blocking, RegVariable.P_ThetaBlk, (byte)this.bsT_NudOrientTheta255.Value);
+            cRegisterVariable_BMA255.Theta_Blocking = RegVariable.SetParamValue(cRegisterVariable_BMA255.Theta_Blocking, RegVariable.P_ThetaBlk, (byte)this.bsT_NudOrientTheta255.Value);
             RsBlk = (byte)this.bsT_NudOrientTheta255.Value;
 			// The angle is atan(sqrt(code / 63)) turned into degrees. Code 0 gives 0°, 63 gives
 			// 45°, and 21 gives atan(sqrt(1/3)) = 30°. The code is read back as a byte, so the
@@ -494,7 +494,7 @@ namespace DevelopmentDesktop
 			var RsThetaRadian = default(double);
 
 
-            this.cRegisterVariable_BMA255.Theta_Flat = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Theta_Flat, RegVariable.P_ThetaFlat, (byte)this.nFlatTheta_dg255.Value);
+            cRegisterVariable_BMA255.Theta_Flat = RegVariable.SetParamValue(cRegisterVariable_BMA255.Theta_Flat, RegVariable.P_ThetaFlat, (byte)this.nFlatTheta_dg255.Value);
             RsBlk = (byte)this.nFlatTheta_dg255.Value;
 			
 			// Uses the same formula as the orientation blocking angle: code 63 gives 45° and code
@@ -509,7 +509,7 @@ namespace DevelopmentDesktop
 		private void cmb_FlatHoldTime_Ms255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
 		{
             var RsNewIndex = this.cmb_FlatHoldTime_Ms255.SelectedIndex;
-            this.cRegisterVariable_BMA255.Flat_Hold_Time = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Flat_Hold_Time, RegVariable.P_FlatHoldTime, (byte)RsNewIndex);
+            cRegisterVariable_BMA255.Flat_Hold_Time = RegVariable.SetParamValue(cRegisterVariable_BMA255.Flat_Hold_Time, RegVariable.P_FlatHoldTime, (byte)RsNewIndex);
             var rsindex = (byte)RsNewIndex;
 			
 
@@ -529,14 +529,14 @@ namespace DevelopmentDesktop
 			var RsDivfactor = default(double);
 			var RsBlk = default(byte);
 
-            this.cRegisterVariable_BMA255.Ctrl_rfu_6 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Ctrl_rfu_6, RegVariable.P_SlowNoMotionThreshold, (byte)this.nudNoMtnThreshold255.Value);
+            cRegisterVariable_BMA255.Ctrl_rfu_6 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Ctrl_rfu_6, RegVariable.P_SlowNoMotionThreshold, (byte)this.nudNoMtnThreshold255.Value);
             RsBlk = (byte)this.nudNoMtnThreshold255.Value;
 			
             // The mg per step comes from the range code stored in Range_Selection. It is not taken
             // from RangeforCalculation. Codes 3, 5, 8 and 12 give 3.90625, 7.8125, 15.625 and
             // 31.25 mg per step. Any other code falls back to the first step, so an unexpected
             // range still shows a value.
-            switch (RegVariable.GetParamValue(this.cRegisterVariable_BMA255.Range_Selection, RegVariable.P_RangeSel))
+            switch (RegVariable.GetParamValue(cRegisterVariable_BMA255.Range_Selection, RegVariable.P_RangeSel))
 			{
 				case 3:
                     // Example: code 10 with range code 3 shows 39.06 mg.
@@ -578,7 +578,7 @@ namespace DevelopmentDesktop
 				return;
 
             var RsNewIndex = this.cmbSlopeDur255.SelectedIndex;
-            this.cRegisterVariable_BMA255.Slope_Duration = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Slope_Duration, RegVariable.P_SlopeDur, (byte)RsNewIndex);
+            cRegisterVariable_BMA255.Slope_Duration = RegVariable.SetParamValue(cRegisterVariable_BMA255.Slope_Duration, RegVariable.P_SlopeDur, (byte)RsNewIndex);
             // SlopeDur keeps the chosen slope duration index for use elsewhere in the form.
             this.SlopeDur = (byte)RsNewIndex;
 			
@@ -594,17 +594,17 @@ namespace DevelopmentDesktop
 			if (this.bManuallyChanged)
 				return;
 
-            this.cRegisterVariable_BMA255.Orient_Param =RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientMode, (byte)this.cmbOrientMode255.SelectedIndex);
+            cRegisterVariable_BMA255.Orient_Param =RegVariable.SetParamValue(cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientMode, (byte)this.cmbOrientMode255.SelectedIndex);
 		}
 
 		private void cmbOrientBlock255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
 		{
-            this.cRegisterVariable_BMA255.Orient_Param = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientBlocking, (byte)this.cmbOrientBlock255.SelectedIndex);
+            cRegisterVariable_BMA255.Orient_Param = RegVariable.SetParamValue(cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientBlocking, (byte)this.cmbOrientBlock255.SelectedIndex);
 		}
 		
 		private void cmbOrientHyst255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
 		{
-            this.cRegisterVariable_BMA255.Orient_Param = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientHist, (byte)this.cmbOrientHyst255.SelectedIndex);
+            cRegisterVariable_BMA255.Orient_Param = RegVariable.SetParamValue(cRegisterVariable_BMA255.Orient_Param, RegVariable.P_OrientHist, (byte)this.cmbOrientHyst255.SelectedIndex);
 		}
 		
 		private void cmbIntsrcSlowMtn255_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
@@ -626,7 +626,7 @@ namespace DevelopmentDesktop
             // This writes the slow/no-motion duration field into Slope_Duration, the same register
             // the slope duration list writes with P_SlopeDur; the two handlers share one register
             // value, so each must change only its own field.
-            this.cRegisterVariable_BMA255.Slope_Duration = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Slope_Duration, RegVariable.P_SlowNoMotionDuration, (byte)this.nudSlowNoMtnDur255.Value);
+            cRegisterVariable_BMA255.Slope_Duration = RegVariable.SetParamValue(cRegisterVariable_BMA255.Slope_Duration, RegVariable.P_SlowNoMotionDuration, (byte)this.nudSlowNoMtnDur255.Value);
             RsBlk = (UInt16)this.nudSlowNoMtnDur255.Value;
 			// Maps the 6-bit duration code onto seconds in three linear bands: 0..15 gives code+1
 			// (0 -> 1 s, 15 -> 16 s), 16..31 gives (code-16)*4+20 (16 -> 20 s, 31 -> 80 s), 32..63
@@ -650,7 +650,7 @@ namespace DevelopmentDesktop
 		
 		private void cmbSlowNoMtn_SelectedIndexChanged(Object eventSender, EventArgs eventArgs)
 		{
-            this.cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(this.cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotion, (byte)this.cmbSlowNoMtn.SelectedIndex);
+            cRegisterVariable_BMA255.Ctrl_rfu_2 = RegVariable.SetParamValue(cRegisterVariable_BMA255.Ctrl_rfu_2, RegVariable.P_EnSlowNoMotion, (byte)this.cmbSlowNoMtn.SelectedIndex);
 		}
 	}
 }

@@ -1032,5 +1032,161 @@ namespace DevelopmentDesktop
             InitializeComponentPart6();
             InitializeComponentPart7();
         }
+
+        /// <summary>
+        /// Lays out the binary view rows that InitializeComponent creates and adds to pImageReg:
+        /// each register's address label, binary text and hex value, in the panel's four columns
+        /// (00h-12h, 13h-25h, 26h-38h, 39h-3Fh, highest address at the top).
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            RegisterValue(this.n00h, nameof(n00h), 0x00, this.n00h_ValueChanged);
+            RegisterValue(this.n01h, nameof(n01h), 0x01, this.hexNumericUpDown2_ValueChanged);
+            RegisterValue(this.n02h, nameof(n02h), 0x02, this.n02h_ValueChanged);
+            RegisterText(this.txt03h, nameof(txt03h), 0x03, this.txt03h_TextChanged);
+            RegisterLabel(this.lbl04h, nameof(lbl04h), 0x04);
+            RegisterText(this.txt04h, nameof(txt04h), 0x04, this.txt04h_TextChanged);
+            RegisterLabel(this.lbl05h, nameof(lbl05h), 0x05);
+            RegisterText(this.txt05h, nameof(txt05h), 0x05, this.txt05h_TextChanged);
+            RegisterLabel(this.lbl06h, nameof(lbl06h), 0x06);
+            RegisterText(this.txt06h, nameof(txt06h), 0x06, this.txt06h_TextChanged);
+            RegisterLabel(this.lbl07h, nameof(lbl07h), 0x07);
+            RegisterText(this.txt07h, nameof(txt07h), 0x07, this.txt07h_TextChanged);
+            RegisterLabel(this.lbl08h, nameof(lbl08h), 0x08);
+            RegisterText(this.txt08h, nameof(txt08h), 0x08, this.txt08h_TextChanged);
+            RegisterLabel(this.lbl09h, nameof(lbl09h), 0x09);
+            RegisterText(this.txt09h, nameof(txt09h), 0x09, this.txt09h_TextChanged);
+            RegisterLabel(this.lbl0Ah, nameof(lbl0Ah), 0x0A);
+            RegisterText(this.txt0Ah, nameof(txt0Ah), 0x0A, this.txt0Ah_TextChanged);
+            RegisterText(this.txt0Bh, nameof(txt0Bh), 0x0B, this.txt0Bh_TextChanged);
+            RegisterLabel(this.label13, nameof(label13), 0x10);
+            RegisterText(this.txt10h, nameof(txt10h), 0x10, this.txt10h_TextChanged);
+            RegisterLabel(this.label12, nameof(label12), 0x11);
+            RegisterText(this.txt11h, nameof(txt11h), 0x11, this.txt11h_TextChanged);
+            RegisterLabel(this.label11, nameof(label11), 0x12);
+            RegisterText(this.txt12h, nameof(txt12h), 0x12, this.txt12h_TextChanged);
+            RegisterValue(this.n12h, nameof(n12h), 0x12, this.n12h_ValueChanged);
+            RegisterLabel(this.label10, nameof(label10), 0x13);
+            RegisterText(this.txt13h, nameof(txt13h), 0x13, this.txt13h_TextChanged);
+            RegisterValue(this.n13h, nameof(n13h), 0x13, this.n13h_ValueChanged);
+            RegisterLabel(this.label1, nameof(label1), 0x14);
+            RegisterText(this.txt14h, nameof(txt14h), 0x14, this.txt14h_TextChanged);
+            RegisterValue(this.n14h, nameof(n14h), 0x14, this.n14h_ValueChanged);
+            RegisterLabel(this.label2, nameof(label2), 0x15);
+            RegisterText(this.txt15h, nameof(txt15h), 0x15, this.txt15h_TextChanged);
+            RegisterValue(this.n15h, nameof(n15h), 0x15, this.n15h_ValueChanged);
+            RegisterLabel(this.label3, nameof(label3), 0x16);
+            RegisterText(this.txt16h, nameof(txt16h), 0x16, this.txt16h_TextChanged);
+            RegisterValue(this.n16h, nameof(n16h), 0x16, this.n16h_ValueChanged);
+            RegisterLabel(this.label4, nameof(label4), 0x17);
+            RegisterText(this.txt17h, nameof(txt17h), 0x17, this.txt17h_TextChanged);
+            RegisterValue(this.n17h, nameof(n17h), 0x17, this.n17h_ValueChanged);
+            RegisterLabel(this.label5, nameof(label5), 0x18);
+            RegisterText(this.txt18h, nameof(txt18h), 0x18, this.txt18h_TextChanged);
+            RegisterValue(this.n18h, nameof(n18h), 0x18, this.n18h_ValueChanged);
+            RegisterLabel(this.label6, nameof(label6), 0x19);
+            RegisterText(this.txt19h, nameof(txt19h), 0x19, this.txt19h_TextChanged);
+            RegisterValue(this.n19h, nameof(n19h), 0x19, this.n19h_ValueChanged);
+            RegisterLabel(this.label7, nameof(label7), 0x1A);
+            RegisterText(this.txt1Ah, nameof(txt1Ah), 0x1A, this.txt1Ah_TextChanged);
+            RegisterValue(this.n1Ah, nameof(n1Ah), 0x1A, this.n1Ah_ValueChanged);
+            RegisterLabel(this.label8, nameof(label8), 0x1B);
+            RegisterText(this.txt1Bh, nameof(txt1Bh), 0x1B, this.txt1Bh_TextChanged);
+            RegisterValue(this.n1Bh, nameof(n1Bh), 0x1B, this.hexNumericUpDown12_ValueChanged);
+            RegisterLabel(this.label9, nameof(label9), 0x1C);
+            RegisterText(this.txt1Ch, nameof(txt1Ch), 0x1C, this.txt1Ch_TextChanged);
+            RegisterValue(this.n1Ch, nameof(n1Ch), 0x1C, this.n1Ch_ValueChanged);
+            RegisterLabel(this.label14, nameof(label14), 0x1D);
+            RegisterText(this.txt1Dh, nameof(txt1Dh), 0x1D, this.txt1Dh_TextChanged);
+            RegisterValue(this.n1Dh, nameof(n1Dh), 0x1D, this.n1Dh_ValueChanged);
+            RegisterLabel(this.label15, nameof(label15), 0x1E);
+            RegisterText(this.txt1Eh, nameof(txt1Eh), 0x1E, this.txt1Eh_TextChanged);
+            RegisterValue(this.n1Eh, nameof(n1Eh), 0x1E, this.n1Eh_ValueChanged);
+            RegisterLabel(this.label16, nameof(label16), 0x1F);
+            RegisterText(this.txt1Fh, nameof(txt1Fh), 0x1F, this.txt1Fh_TextChanged);
+            RegisterValue(this.n1Fh, nameof(n1Fh), 0x1F, this.n1Fh_ValueChanged);
+            RegisterLabel(this.lbl30h, nameof(lbl30h), 0x30);
+            RegisterText(this.txt30h, nameof(txt30h), 0x30, this.txt30h_TextChanged);
+            RegisterValue(this.n30h, nameof(n30h), 0x30, this.n30h_ValueChanged);
+            RegisterLabel(this.lbl31h, nameof(lbl31h), 0x31);
+            RegisterText(this.txt31h, nameof(txt31h), 0x31, this.txt31h_TextChanged);
+            RegisterValue(this.n31h, nameof(n31h), 0x31, this.n31h_ValueChanged);
+            RegisterLabel(this.lbl32h, nameof(lbl32h), 0x32);
+            RegisterText(this.txt32h, nameof(txt32h), 0x32, this.txt32h_TextChanged);
+            RegisterValue(this.n32h, nameof(n32h), 0x32, this.n32h_ValueChanged);
+            RegisterLabel(this.lbl33h, nameof(lbl33h), 0x33);
+            RegisterText(this.txt33h, nameof(txt33h), 0x33, this.txt33h_TextChanged);
+            RegisterValue(this.n33h, nameof(n33h), 0x33, this.n33h_ValueChanged);
+            RegisterLabel(this.lbl34h, nameof(lbl34h), 0x34);
+            RegisterText(this.txt34h, nameof(txt34h), 0x34, this.txt34h_TextChanged);
+            RegisterValue(this.n34h, nameof(n34h), 0x34, this.n34h_ValueChanged);
+            RegisterLabel(this.lbl35h, nameof(lbl35h), 0x35);
+            RegisterText(this.txt35h, nameof(txt35h), 0x35, this.txt35h_TextChanged);
+            RegisterValue(this.n35h, nameof(n35h), 0x35, this.n35h_ValueChanged);
+            RegisterLabel(this.lbl37h, nameof(lbl37h), 0x37);
+            RegisterText(this.txt37h, nameof(txt37h), 0x37, this.txt37h_TextChanged);
+            RegisterValue(this.n37h, nameof(n37h), 0x37, this.n37h_ValueChanged);
+            RegisterLabel(this.lbl38h, nameof(lbl38h), 0x38);
+            RegisterText(this.txt38h, nameof(txt38h), 0x38, this.txt38h_TextChanged);
+            RegisterValue(this.n38h, nameof(n38h), 0x38, this.n38h_ValueChanged);
+            RegisterLabel(this.lbl39h, nameof(lbl39h), 0x39);
+            RegisterText(this.txt39h, nameof(txt39h), 0x39, this.txt39h_TextChanged);
+            RegisterValue(this.n39h, nameof(n39h), 0x39, this.n39h_ValueChanged);
+            RegisterLabel(this.lbl3Ah, nameof(lbl3Ah), 0x3A);
+            RegisterText(this.txt3Ah, nameof(txt3Ah), 0x3A, this.txt3Ah_TextChanged);
+            RegisterValue(this.n3Ah, nameof(n3Ah), 0x3A, this.n3Ah_ValueChanged);
+            RegisterLabel(this.lbl3Dh, nameof(lbl3Dh), 0x3D);
+            RegisterText(this.txt3Dh, nameof(txt3Dh), 0x3D, this.txt3Dh_TextChanged);
+            RegisterValue(this.n3Dh, nameof(n3Dh), 0x3D, this.n3Dh_ValueChanged);
+            RegisterLabel(this.lbl3Eh, nameof(lbl3Eh), 0x3E);
+            RegisterText(this.txt3Eh, nameof(txt3Eh), 0x3E, this.txt3Eh_TextChanged);
+            RegisterValue(this.n3Eh, nameof(n3Eh), 0x3E, this.n3Eh_ValueChanged);
+            RegisterLabel(this.lbl3Fh, nameof(lbl3Fh), 0x3F);
+            RegisterText(this.txt3Fh, nameof(txt3Fh), 0x3F, this.txt3Fh_TextChanged);
+            RegisterValue(this.n3Fh, nameof(n3Fh), 0x3F, this.n3Fh_ValueChanged);
+            this.nLGThreshold255.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nLGThreshold255_KeyPress);
+        }
+
+        // Where a register's label (part 0), text (1) or value (2) sits in the binary view.
+        private static System.Drawing.Point RegisterCell(int address, int part)
+        {
+            int[,] x = { { 15, 50, 122 }, { 211, 248, 320 }, { 411, 445, 517 }, { 627, 660, 732 } };
+            int column = address <= 0x12 ? 0 : address <= 0x25 ? 1 : address <= 0x38 ? 2 : 3;
+            int[] y = { 550 - 29 * address, 28 + 29 * (0x25 - address), 550 - 29 * (address - 0x26), 28 + 29 * (0x3F - address) };
+            return new System.Drawing.Point(x[column, part], y[column] + (part == 0 ? 3 : 0));
+        }
+
+        private void RegisterLabel(System.Windows.Forms.Label label, string name, int address)
+        {
+            label.AutoSize = true;
+            label.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label.Location = RegisterCell(address, 0);
+            label.Name = name;
+            label.Text = address.ToString("X2") + "h";
+        }
+
+        private void RegisterText(System.Windows.Forms.TextBox text, string name, int address, System.EventHandler textChanged)
+        {
+            text.BackColor = System.Drawing.Color.White;
+            text.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            text.Location = RegisterCell(address, 1);
+            text.MaxLength = 8;
+            text.Name = name;
+            text.ReadOnly = true;
+            text.Size = new System.Drawing.Size(63, 22);
+            text.TextChanged += textChanged;
+        }
+
+        private void RegisterValue(HexNumericUpDown value, string name, int address, System.EventHandler valueChanged)
+        {
+            value.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            value.Hexadecimal = true;
+            value.Location = RegisterCell(address, 2);
+            value.Maximum = 255;
+            value.Name = name;
+            value.Size = new System.Drawing.Size(48, 22);
+            value.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            value.ValueChanged += valueChanged;
+        }
     }
 }

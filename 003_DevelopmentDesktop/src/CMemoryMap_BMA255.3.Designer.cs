@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 namespace DevelopmentDesktop
 {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

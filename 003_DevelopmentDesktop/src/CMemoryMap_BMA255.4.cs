@@ -8,7 +8,6 @@ namespace DevelopmentDesktop
 
     public partial class CMemoryMap_BMA255 : Form
     {
-        private IContainer components = null;
         private string[] st_ary = new string[7];
         private byte OperationMode = 0;
         private byte RangeValue = 0;

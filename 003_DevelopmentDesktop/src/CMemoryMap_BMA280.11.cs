@@ -4,11 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
-using DevelopmentDesktop.BMA280;
 using DevelopmentDesktop;
-using DevelopmentDesktop.USBConnectionInterfaceLayer;
-using IXDALIN_APSDemo;
-using BMA;
 
 namespace DevelopmentDesktop
 {

@@ -10,27 +10,6 @@ namespace DevelopmentDesktop
 	/// <remarks>This class configures BMA280 MemoryMap window.</remarks>
 	public partial class CMemoryMap_BMA280 : Form
 	{
-		private DataGridView FIFODataGrid;
-		private CheckBox ch_FIFO_FULLEnable;
-		private CheckBox ch_FIFO_WMEnable;
-		private Led led_FIFO_Overrun;
-		private ComboBox cb_FIFO_Mode;
-		private TextBox txt_FIFO_Framecnt;
-		private CheckBox ch_FIFOXYZ;
-		private CheckBox ch_FIFOZ;
-		private CheckBox ch_FIFOY;
-		private CheckBox ch_FIFOX;
-		private CheckBox ch_FIFOWM_INT2;
-		private CheckBox ch_FIFOWM_INT1;
-		private CheckBox ch_FIFOFULL_INT2;
-		private CheckBox ch_FIFOFULL_INT1;
-		private DecNumericupdown nUD_FIFO_WMLevel;
-
-		public cRegisterVariable_BMA280 RegVariable;
-		byte by_FIFO_Framecnt, by_FIFO_Overrun, by_FIFO_WM_Inten, by_FIFO_FULL_Inten, by_FIFO_WM_Int1, by_FIFO_WM_Int2, 
-			by_FIFO_FULL_Int1, by_FIFO_FULL_Int2, by_FIFO_WM_Level, by_FIFO_Data_Sel, by_FIFO_Trg_Action, by_FIFO_Mode;
-		private CBMA280.ts_BMA280ImageRegister s_BMA280ImageRegister;
-
 		/// <summary>CMemoryMap_BMA280.RangeforCalculation Property </summary>
 		/// <value>
 		/// - range setting 0x03 -> byRangeforCalc = 2

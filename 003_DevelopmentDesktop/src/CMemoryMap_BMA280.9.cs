@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using USBDAPL1;
 using System.Threading; 
 
 namespace DevelopmentDesktop

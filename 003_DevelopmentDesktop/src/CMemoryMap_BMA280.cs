@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using CBMA280;
 using DevelopmentDesktop.ControlLibs;
-using ReutersLib;
 
 
 namespace DevelopmentDesktop

@@ -170,6 +170,39 @@ namespace DevelopmentDesktop
             // report success.
             switch (SID)
             {
+            case(int)CSensor.te_SensorID.BMA250E:
+            case(int)CSensor.te_SensorID.BMA253:
+                objSensor = new CBMA255();
+                SetStreamingDataLen(te_StreamingDataLength.BMA255);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }                
+                break;
+            case (int)CSensor.te_SensorID.BMA280:
+                objSensor = new CBMA280();
+                SetStreamingDataLen(te_StreamingDataLength.BMA280);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA255:
+                objSensor = new CBMA255();
+                SetStreamingDataLen(te_StreamingDataLength.BMA255);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA223:
+                objSensor = new CBMA255();
+                SetStreamingDataLen(te_StreamingDataLength.BMA255);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA14x:
                 objSensor = new CBMA14x();
                 if (!objSensor.M_InitUI())
