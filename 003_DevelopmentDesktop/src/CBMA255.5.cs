@@ -449,8 +449,8 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// Sends the image in four commands: 13 bytes from index 0, 20 from 13, 20 from 33 and 10
-        /// from 53. That covers indices 0 to 62, so the array needs at least 63 bytes or an
+        /// Sends the image in four commands: 13 bytes from index 0, 20 from 13, 20 from 33 and 11
+        /// from 53. That covers indices 0 to 63, so the array needs at least 64 bytes or an
         /// IndexOutOfRangeException is thrown. Each byte goes out as two hex digits, so 0x05
         /// becomes "05". A failed send stops the chain and returns false. Later chunks are then not
         /// sent.
@@ -501,7 +501,7 @@ namespace DevelopmentDesktop
                         Thread.Sleep(200);
 
                         strCMD = ts_BMA255SetImage3;
-                        for (int j = 0; j < 10; j++)
+                        for (int j = 0; j < 11; j++)
                         {
                             strCMD += string.Format("{0:X2}", A_ImageRegister_U8R[j + 53]);
 

@@ -25,6 +25,15 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMA255 (SID 22, 12-bit axes), BMA250E (SID 33, 10-bit) and BMA280 (SID 23, 14-bit; its window sends
+            // the BMA255_ command), CBMA255/CBMA280.M_ProcessData_USB: SID, 0x07, X, Y, Z as signed 16-bit
+            // big-endian, then the four interrupt status bytes (orientation code in bits 4-5 of the fourth).
+            new Entry { Sid = 22, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 33, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(33, t, 250),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -46,6 +55,19 @@ namespace USBHIDDRIVER.USB
                 f[2 + 2 * i] = (byte)(values[i] >> 8);
                 f[3 + 2 * i] = (byte)values[i];
             }
+            return f;
+        }
+
+        // Digital accelerometer frame: the wave around 0 with the given amplitude in counts, and an orientation
+        // code that steps every second.
+        internal static byte[] AccelFrame(byte sid, double t, int amplitude)
+        {
+            int[] axes = new int[3];
+            for (int axis = 0; axis < 3; axis++)
+                axes[axis] = (Wave(t, axis) - 32768) * amplitude / 8000;
+            byte[] f = Frame(sid, 0x07, axes);
+            Array.Resize(ref f, 12);
+            f[11] = (byte)(((int)t % 4) << 4);
             return f;
         }
 

@@ -31,6 +31,9 @@ namespace USBHIDDRIVER.USB
         {
             { "BOARD_VDD", "3300,1" },
             { "BOARD_VDDIO", "1800,1" },
+            // The BMA255/BMA280 windows' self tests (BMA255_GET_ST0/ST1): 1 = passed.
+            { "BMA255_ST0", "1" },
+            { "BMA255_ST1", "1" },
         };
 
         // Region being filled, and where it goes.
