@@ -25,6 +25,15 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMP085 / BMP280 (SID 8, 45), CBMP085.M_ProcessData_USB: 0x08 0x0F, then pressure (Pa, u32), temperature
+            // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
+            new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            new Entry { Sid = 45, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
+            // the four interrupt status bytes (none set).
+            new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
             // BMA255 (SID 22, 12-bit axes), BMA250E (SID 33, 10-bit) and BMA280 (SID 23, 14-bit; its window sends
             // the BMA255_ command), CBMA255/CBMA280.M_ProcessData_USB: SID, 0x07, X, Y, Z as signed 16-bit
             // big-endian, then the four interrupt status bytes (orientation code in bits 4-5 of the fourth).
@@ -42,6 +51,14 @@ namespace USBHIDDRIVER.USB
                 if (e.Sid == sid && e.Command == command)
                     return e;
             return null;
+        }
+
+        // Pressure 101325 Pa ± 200, temperature 25.0 °C ± 1.0, UP and UT around 40000 and 27000.
+        private static byte[] Bmp085Frame(double t)
+        {
+            int p = 101325 + (Wave(t, 0) - 32768) / 40, up = 40000 + (Wave(t, 2) - 32768) / 10;
+            return Frame(0x08, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
+                         27000 + (Wave(t, 3) - 32768) / 10);
         }
 
         // Header bytes followed by each value as 16-bit big-endian.
