@@ -13,12 +13,14 @@ namespace DevelopmentDesktop.Tests
     public class BMA255Tests
     {
         // CBMA255_FormClosed ends every process whose name starts with "Development" (other programs on
-        // this machine too), so the tests close the window without that handler.
+        // this machine too), so the tests close the window without that handler. The board's register file
+        // outlives the session: it is left cleared, as the other windows' tests expect it.
         internal static void Close(Form window, string closedHandler)
         {
             if (closedHandler != null)
                 window.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), window, closedHandler);
             Harness.Close(window);
+            Array.Clear(BoardRegisters(), 0, 256);
         }
 
         static CBMA255 Open(string sid = "22")
