@@ -219,8 +219,18 @@ namespace USBHIDDRIVER.USB
         {
             if (dev == "BMA190" && n >= 1 && n <= 3)
                 return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
+            // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
+            if (dev == "BMA120" || dev == "BMA220")
+                return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
+        }
+
+        // A stored setting (e.g. "BMA120_INTERFACE"), or null; called with the board's lock held.
+        internal static string Setting(string name)
+        {
+            string value;
+            return settings.TryGetValue(name, out value) ? value : null;
         }
 
         private static byte Hex(string text)
