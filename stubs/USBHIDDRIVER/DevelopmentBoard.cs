@@ -34,6 +34,9 @@ namespace USBHIDDRIVER.USB
             // BMP085 calibration EEPROM (32 bytes: byte 4 its CRC-8 as CPROMData checks it, bytes 10..31 the 11 coefficients).
             { "BMP085_EEPROM1", "000000006A0000000000" },
             { "BMP085_EEPROM2", "1F40FBB4C95080E861A84A38157C00328000D50809C4" },
+            // The BMA255/BMA280 windows' self tests (BMA255_GET_ST0/ST1): 1 = passed.
+            { "BMA255_ST0", "1" },
+            { "BMA255_ST1", "1" },
         };
 
         // Region being filled, and where it goes.
