@@ -330,7 +330,7 @@ namespace GraphComponents_BMA14x
             else
             {
                 //LSB
-                return (v_fAccInLSB);
+                return Plotter.MagYunituT ? v_fAccInLSB / Plotter.Resolution_uT : v_fAccInLSB;
             }
         }
         /// <summary>

@@ -10,7 +10,7 @@ namespace GraphComponents_BMA14x
     /// <summary>
     /// Plotter class is a time vs values graph.
     /// </summary>
-    public class Plotter : Graph
+    public partial class Plotter : Graph
     {
         #region Private member variables
 
@@ -673,7 +673,7 @@ namespace GraphComponents_BMA14x
             else
             {
                 //LSB
-                return (v_fAccInLSB);
+                return MagYunituT ? v_fAccInLSB / Resolution_uT : v_fAccInLSB;
             }
         }
 

@@ -11,7 +11,7 @@ namespace GraphComponents_BMA250
     /// Plotter class is a time vs values graph. It is the BMA14x Plotter with this library's
     /// channels (X, Y, Z), whose conversion depends on the sensor IDs below.
     /// </summary>
-    public class Plotter : Graph
+    public partial class Plotter : Graph
     {
         #region Private member variables
 
