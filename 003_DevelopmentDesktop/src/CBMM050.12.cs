@@ -7,8 +7,6 @@ namespace DevelopmentDesktop
     using Microsoft.VisualBasic;
     using USBHIDDRIVER;
     using System.Windows.Forms;
-    using GC_LibraryMain;
-    using BSTGCTempLib;
 
     #endregion
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevelopmentDesktop.GraphComponents_BMM050;
-using DevelopmentDesktop.GraphComponents_BMMAccXX;
 
 namespace DevelopmentDesktop
 {
@@ -523,12 +521,12 @@ namespace DevelopmentDesktop
                 BMMAccXX_Plotter.Reset();
                 // The grid offset is zeroed between Reset and Start, so each plotter restarts its
                 // time axis from zero.
-                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
                 BMMAccXX_Plotter.Start();
 
                 SetMagPlotSettings(e_ActualMagBandwidth, e_TimePerDiv);
                 BMM050_Plotter.Reset();
-                GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMM050_Plotter.Start();
             }
         }
@@ -833,17 +831,17 @@ namespace DevelopmentDesktop
 
                 // Raw counts are divided by the plotter's resolution to give the displayed values.
                 // The result is float, formatted to two decimals.
-                float Mag_x1 = (Magdata[0])/ GraphComponents_BMM050.Plotter.Resolution_uT;
-				float Mag_y1 = (Magdata[1])/ GraphComponents_BMM050.Plotter.Resolution_uT;
-				float Mag_z1 = (Magdata[2])/ GraphComponents_BMM050.Plotter.Resolution_uT;
+                float Mag_x1 = (Magdata[0])/ GraphComponents_BMA14x.Plotter.Resolution_uT;
+				float Mag_y1 = (Magdata[1])/ GraphComponents_BMA14x.Plotter.Resolution_uT;
+				float Mag_z1 = (Magdata[2])/ GraphComponents_BMA14x.Plotter.Resolution_uT;
 
                 txtax.Text = Mag_x1.ToString(".00");
                 txtay.Text = Mag_y1.ToString(".00");
                 txtaz.Text = Mag_z1.ToString(".00");
 
-                txthx.Text = h_value[0].ToString("0");
-                txthy.Text = h_value[1].ToString("0");
-                txthz.Text = h_value[2].ToString("0");
+                txthx.Text = Magdata[0].ToString("0");
+                txthy.Text = Magdata[1].ToString("0");
+                txthz.Text = Magdata[2].ToString("0");
             }
         }
 

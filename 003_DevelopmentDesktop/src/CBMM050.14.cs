@@ -67,7 +67,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -91,7 +91,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -101,14 +101,14 @@ namespace DevelopmentDesktop
                                 // In raw counts one range, G_ALL, serves every measuring range,
                                 // because the count span does not depend on the g setting.
                                 ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
                                 //  Default - Change to "g" and update the Plotter
                             default:
                                 eYAxisUnits = te_YAxisUnits.g;
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 break;
                         }
 
@@ -150,7 +150,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -174,7 +174,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -182,14 +182,14 @@ namespace DevelopmentDesktop
                             case 2:
                                 eYAxisUnits = te_YAxisUnits.LSB;
                                 ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
                                 //  Default - Change to "g" and update the Plotter
                             default:
                                 eYAxisUnits = te_YAxisUnits.g;
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 break;
                         }
 
@@ -272,7 +272,7 @@ namespace DevelopmentDesktop
                                     nYMin.DecimalPlaces = 2;
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -323,7 +323,7 @@ namespace DevelopmentDesktop
                                     nYMin.Increment = 0.20m;
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -345,14 +345,14 @@ namespace DevelopmentDesktop
                                 nYMin.Value = -512m;
                                 nYMin.DecimalPlaces = 0;
                                 nYMin.Increment = 16m;
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
                                 //  Default - Change to "g" and update the Plotter
                             default:
                                 eYAxisUnits = te_YAxisUnits.g;
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 break;
                         }
                         // bMinMaxModified is true only while the numeric limits above are
@@ -399,7 +399,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
                             break;
@@ -425,7 +425,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                             }
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
                             break;
@@ -435,7 +435,7 @@ namespace DevelopmentDesktop
                             bMinMaxModified = true;
                             eYAxisUnits = te_YAxisUnits.LSB;
                             ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
                             break;
@@ -443,7 +443,7 @@ namespace DevelopmentDesktop
                         //  Default - Change to "g" and update the Plotter
                         default:
                             eYAxisUnits = te_YAxisUnits.g;
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
                     }
 
@@ -483,7 +483,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -507,7 +507,7 @@ namespace DevelopmentDesktop
                                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                                 }
 
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
@@ -515,14 +515,14 @@ namespace DevelopmentDesktop
                             case 2:
                                 eYAxisUnits = te_YAxisUnits.LSB;
                                 ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                                 BMMAccXX_Plotter.GraduationsY = 8;
                                 break;
 
                                 //  Default - Change to "g" and update the Plotter
                             default:
                                 eYAxisUnits = te_YAxisUnits.g;
-                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 break;
                         }
 
@@ -566,7 +566,7 @@ namespace DevelopmentDesktop
                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                 }
 
-                    BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                    BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                     BMMAccXX_Plotter.GraduationsY = 8;
                     break;
 
@@ -590,7 +590,7 @@ namespace DevelopmentDesktop
                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                 }
 
-                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                 BMMAccXX_Plotter.GraduationsY = 8;
                 break;
 
@@ -598,14 +598,14 @@ namespace DevelopmentDesktop
             case 2:
                 eYAxisUnits = te_YAxisUnits.LSB;
                 ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                 BMMAccXX_Plotter.GraduationsY = 8;
                 break;
 
                 //  Default - Change to "g" and update the Plotter
             default:
                 eYAxisUnits = te_YAxisUnits.g;
-                BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                 break;
         }
 
@@ -644,7 +644,7 @@ namespace DevelopmentDesktop
                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                 }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         break;
 
@@ -668,7 +668,7 @@ namespace DevelopmentDesktop
                     ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                 }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         break;
 
@@ -676,14 +676,14 @@ namespace DevelopmentDesktop
                     case 2:
                         eYAxisUnits = te_YAxisUnits.LSB;
                         ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         break;
 
                         //  Default - Change to "g" and update the Plotter
                     default:
                         eYAxisUnits = te_YAxisUnits.g;
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         break;
                 }
 
@@ -701,7 +701,7 @@ namespace DevelopmentDesktop
             BMMAccXX_Plotter.MinimumValue = Convert.ToSingle(nYMin.Value);
             BMMAccXX_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
             BMMAccXX_Plotter.GRange = GRange;
-            foreach (GraphComponents_BMMAccXX.Channel chnPlotterChannel in BMMAccXX_Plotter.Channels)
+            foreach (GraphComponents_BMA250.Channel chnPlotterChannel in BMMAccXX_Plotter.Channels)
             {
                 chnPlotterChannel.GRange = GRange;
             }
@@ -713,7 +713,7 @@ namespace DevelopmentDesktop
             BMMAccXX_Plotter_Intr2.UpdateDisplay();
            // Reset and Start the plotters
             BMMAccXX_Plotter.Reset();  
-            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
             BMMAccXX_Plotter.Start();
             BMMAccXX_Plotter_Intr1.Reset();
             BMMAccXX_Plotter_Intr1.Start();
@@ -814,6 +814,14 @@ namespace DevelopmentDesktop
             {
                MessageBox.Show("Enable/Disable Signaling IRQ Interrupt Command failed \nPlease Retry", "Error");
             }
+        }
+
+        /// <summary>
+        /// Clears the accelerometer samples of the previous readout.
+        /// </summary>
+        private void M_Navigation_Clear()
+        {
+            objAccRingBuffer.M_ClearBuffer();
         }
         #endregion
     }

@@ -296,9 +296,9 @@ namespace DevelopmentDesktop
             // carry data.
             if (MagADCRawDatatype == false)
             {
-                rtX = (float)(Magdata[0]) / GraphComponents_BMM050.Plotter.Resolution_uT;
-                rtY = (float)(Magdata[1]) / GraphComponents_BMM050.Plotter.Resolution_uT;
-                rtZ = (float)(Magdata[2]) / GraphComponents_BMM050.Plotter.Resolution_uT;
+                rtX = (float)(Magdata[0]) / GraphComponents_BMA14x.Plotter.Resolution_uT;
+                rtY = (float)(Magdata[1]) / GraphComponents_BMA14x.Plotter.Resolution_uT;
+                rtZ = (float)(Magdata[2]) / GraphComponents_BMA14x.Plotter.Resolution_uT;
             }
             else
             {
@@ -337,7 +337,7 @@ namespace DevelopmentDesktop
             {
                 // Index 0 uses a fixed ±200 range and turns raw data off on the device.
                 case 0://Default
-                    GraphComponents_BMM050.Plotter.MagYunituT = true;
+                    GraphComponents_BMA14x.Plotter.MagYunituT = true;
                     MagADCRawDatatype = false;
                     nMYMax.Value = (decimal)200;
                     nMYMin.Value = (decimal)-200;
@@ -353,7 +353,7 @@ namespace DevelopmentDesktop
                     }            
                     break;
                 case 1://uT
-                    GraphComponents_BMM050.Plotter.MagYunituT = false;
+                    GraphComponents_BMA14x.Plotter.MagYunituT = false;
                     MagADCRawDatatype = false;
                     nMYMax.Value = DefaultMaxMinRange;
                     nMYMin.Value = -1 * DefaultMaxMinRange;
@@ -370,7 +370,7 @@ namespace DevelopmentDesktop
                 // Only this index sets MagADCRawDatatype, which makes UpdateControls show zeros in
                 // the converted boxes.
                 case 2://ADC Raw
-                    GraphComponents_BMM050.Plotter.MagYunituT = false;
+                    GraphComponents_BMA14x.Plotter.MagYunituT = false;
                     MagADCRawDatatype = true;
                     nMYMax.Value = DefaultMaxMinRange;
                     nMYMin.Value = -1 * DefaultMaxMinRange;

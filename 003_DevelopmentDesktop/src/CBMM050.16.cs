@@ -60,10 +60,11 @@ namespace DevelopmentDesktop
 
         };
         /// <summary>
-        /// Explicit values start at 1, so a zero byte cast to this type matches no named member.
+        /// Explicit values; each equals its index in cmbModeselection.
         /// </summary>
         public enum te_ModeSelection
         {
+            CustomMode = 0x00,
             LowPowerMode = 0x01,
             RegularMode = 0x02,
             HighAccuracyMode = 0x03,
@@ -605,5 +606,13 @@ namespace DevelopmentDesktop
             BMC056 = 78
         }
 
+        /// <summary>
+        /// Accelerometer chip ID (STAccelChipID) of the BMA250 on a BMC050, and the BMM050 chip ID.
+        /// </summary>
+        public enum EChipIDType
+        {
+            enBMA250_ID = 0x0C,
+            enBMM050_ID = 0x32
+        }
     }
 }

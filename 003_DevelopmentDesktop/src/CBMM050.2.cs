@@ -631,7 +631,7 @@ namespace DevelopmentDesktop
             #endregion
             #region Graph related
             //Assign the chip id
-            GraphComponents_BMMAccXX.Plotter.Chid = ChipId;
+            GraphComponents_BMA250.Plotter.Chid = ChipId;
             // Must follow the ChipId switch, since row 4 of the scaling table depends on ChipId
             // and strSID.
             AssignYMaxYMinConstants();
@@ -647,17 +647,17 @@ namespace DevelopmentDesktop
             cbYAxisUnits.SelectedIndex = 2;
             this.eYAxisUnits = te_YAxisUnits.LSB;
             /*Data plotter*/
-            this.BMMAccXX_Plotter.eYUnit = (GraphComponents_BMMAccXX.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
-            this.BMMAccXX_Plotter_Intr1.eYUnit = (GraphComponents_BMMAccXX.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
+            this.BMMAccXX_Plotter.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
+            this.BMMAccXX_Plotter_Intr1.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
 
             /* Time per Division */
             cbTimePerDiv.SelectedIndex = 2;
             // 500 ms per division over the 10 X graduations gives the 5000 ms X range set below.
             TimePerDiv = 500;
-            GraphComponents_BMMAccXX.Plotter.MyXRangeInMs = 5000;
-            GraphComponents_BMMAccXX.Plotter_Interrupt.MyXRangeInMs = 5000;
+            GraphComponents_BMA250.Plotter.MyXRangeInMs = 5000;
+            GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = 5000;
             RefreshRateInMs = 100;
-            GraphComponents_BMMAccXX.Gridline.RefreshRateInMs = RefreshRateInMs;
+            GraphComponents_BMA250.Gridline.RefreshRateInMs = RefreshRateInMs;
             /* Plotter checked boxes */
             chkXAxis.Checked = true;
             chkYAxis.Checked = true;
@@ -665,22 +665,22 @@ namespace DevelopmentDesktop
 
             //-------Mag
             this.eMYAxisUnits = te_MYAxisUnits.uT;
-            this.BMM050_Plotter.eYUnit = (GraphComponents_BMM050.Plotter.te_YAxisUnits)te_MYAxisUnits.uT;
+            this.BMM050_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
             // The ±32768 limits cover the full signed 16-bit span of the magnetometer table.
             this.BMM050_Plotter.MaximumValue = 32768f;
             this.BMM050_Plotter.MinimumValue = -32768f;
             this.BMM050_Plotter.GraduationsX = 10;
             this.BMM050_Plotter.GraduationsY = 8;
             /*Data plotter*/
-            this.BMMAccXX_Plotter_Intr2.eYUnit = (GraphComponents_BMMAccXX.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
+            this.BMMAccXX_Plotter_Intr2.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.LSB;
 
             /* Time per Division */
             cbTimePerDiv.SelectedIndex = 2;
             TimePerDiv = 500;
-            GraphComponents_BMM050.Plotter.MyXRangeInMs = 5000;
-            GraphComponents_BMM050.Plotter_Interrupt.MyXRangeInMs = 5000;
+            GraphComponents_BMA14x.Plotter.MyXRangeInMs = 5000;
+            GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = 5000;
             RefreshRateInMs = 100;
-            GraphComponents_BMM050.Gridline.RefreshRateInMs = RefreshRateInMsMagPlot;
+            GraphComponents_BMA14x.Gridline.RefreshRateInMs = RefreshRateInMsMagPlot;
             /* Plotter checked boxes */
             chkMXAxis.Checked = true;
             chkMYAxis.Checked = true;
@@ -701,20 +701,20 @@ namespace DevelopmentDesktop
 
             // Each channel draws into its own plotter's GraphArea. A channel without one has no
             // drawing surface.
-            foreach (GraphComponents_BMMAccXX.Channel objChannel in this.BMMAccXX_Plotter.Channels)
+            foreach (GraphComponents_BMA250.Channel objChannel in this.BMMAccXX_Plotter.Channels)
             {
                 objChannel.GraphArea = this.BMMAccXX_Plotter.GraphArea;
             }
-            foreach (GraphComponents_BMM050.Channel objChannel in this.BMM050_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel objChannel in this.BMM050_Plotter.Channels)
             {
                 objChannel.GraphArea = this.BMM050_Plotter.GraphArea;
             }
 
-            foreach (GraphComponents_BMMAccXX.Channel objChannel in this.BMMAccXX_Plotter_Intr1.Channels)
+            foreach (GraphComponents_BMA250.Channel objChannel in this.BMMAccXX_Plotter_Intr1.Channels)
             {
                 objChannel.GraphArea = this.BMMAccXX_Plotter_Intr1.GraphArea;
             }
-            foreach (GraphComponents_BMMAccXX.Channel objChannel in this.BMMAccXX_Plotter_Intr2.Channels)
+            foreach (GraphComponents_BMA250.Channel objChannel in this.BMMAccXX_Plotter_Intr2.Channels)
             {
                 objChannel.GraphArea = this.BMMAccXX_Plotter_Intr2.GraphArea;
             }

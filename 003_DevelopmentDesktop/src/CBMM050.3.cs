@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using GC_14;
-using GC_12;
-using GC_BMM010;
 
 namespace DevelopmentDesktop
 {
@@ -51,14 +48,14 @@ namespace DevelopmentDesktop
             // The stored start value is divided by the plotter resolution so the control shows it
             // in that unit. Value must land between Minimum and Maximum set above, or
             // NumericUpDown throws.
-            nMYMax.Value = (decimal)(double)(this.A_MYMaxYMin[0, 1, 2] / GraphComponents_BMM050.Plotter.Resolution_uT);
+            nMYMax.Value = (decimal)(double)(this.A_MYMaxYMin[0, 1, 2] / GraphComponents_BMA14x.Plotter.Resolution_uT);
             nMYMax.Increment = (decimal)(double)this.A_MYMaxYMin[0, 1, 6];
             nMYMax.DecimalPlaces = (int)this.A_MYMaxYMin[0, 1, 7];
             nYMax.DecimalPlaces = 3;
 
             nMYMin.Maximum = (decimal)(double)this.A_MYMaxYMin[0, 1, 3];
             nMYMin.Minimum = (decimal)(double)this.A_MYMaxYMin[0, 1, 4];
-            nMYMin.Value = (decimal)(double)(this.A_MYMaxYMin[0, 1, 5] / GraphComponents_BMM050.Plotter.Resolution_uT);
+            nMYMin.Value = (decimal)(double)(this.A_MYMaxYMin[0, 1, 5] / GraphComponents_BMA14x.Plotter.Resolution_uT);
             nMYMin.Increment = (decimal)(double)this.A_MYMaxYMin[0, 1, 6];
             nMYMin.DecimalPlaces = (int)this.A_MYMaxYMin[0, 1, 7];
             nYMin.DecimalPlaces = 3;
@@ -95,7 +92,7 @@ namespace DevelopmentDesktop
 
             // Each channel carries its own copy of GRange, so the plotter and every channel are
             // set to keep them in step.
-            foreach (GraphComponents_BMMAccXX.Channel CurrentChannel in BMMAccXX_Plotter.Channels)
+            foreach (GraphComponents_BMA250.Channel CurrentChannel in BMMAccXX_Plotter.Channels)
             {
                 CurrentChannel.GRange = GRange;
             }
@@ -106,7 +103,7 @@ namespace DevelopmentDesktop
             // Each plotter is updated, reset and then started so the first trace begins from the
             // new axes. The gridline offset is cleared between Reset and Start.
             BMMAccXX_Plotter.Reset();
-            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
             BMMAccXX_Plotter.Start();
             BMMAccXX_Plotter_Intr1.Reset();
             BMMAccXX_Plotter_Intr1.Start();
@@ -115,7 +112,7 @@ namespace DevelopmentDesktop
             BMM050_Plotter.V_bUpdateYAxis = true;
             BMM050_Plotter.UpdateDisplay();
             BMM050_Plotter.Reset();
-            GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMM050_Plotter.Start();
 
             // Only a value of 1 ticks these boxes; any other value clears them.
@@ -727,7 +724,7 @@ namespace DevelopmentDesktop
         public bool BMM050_ResetSensor()
         {
             bool bSendStatus = true;
-            String strToSend = CBMM050.ts_BMM050SetSoftReset;
+            String strToSend = CBMM050.ts_BMM050SetSoftReset + ")\r\n";
             byte[] ToSend = this.ConvertStringToByteArray(strToSend);
             bSendStatus = ProtocolHandler.M_TransmitCommandToBoard(ToSend);
             return bSendStatus;

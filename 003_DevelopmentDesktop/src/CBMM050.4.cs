@@ -56,7 +56,7 @@ namespace DevelopmentDesktop
                     l_STResponse.bResponseRecd = true;
                     // The stored result is divided by the plotter resolution and truncated to
                     // short. For example, 120 with a resolution of 0.3 gives 400.
-                    l_STResponse.bSTResult = (short)(ST1result / GraphComponents_BMM050.Plotter.Resolution_uT);
+                    l_STResponse.bSTResult = (short)(ST1result / GraphComponents_BMA14x.Plotter.Resolution_uT);
                     // Cleared so that a later call cannot report this value again.
                     ST1result = 0;
                 }
@@ -828,7 +828,7 @@ namespace DevelopmentDesktop
                 // The bandwidth is assigned first, because the plot settings below use
                 // e_ActualBandwidth380 and e_ActualMagBandwidth.
                 m_AssignBandwidth();
-                if ((ChipId == (int)te_ChipId.E_CHIP_BMA250) || (ChipId == (int)te_ChipId.E_CHIP_BMA222E))
+                if ((ChipId == (int)te_AccelChipId.BMA250CID) || (ChipId == (int)te_AccelChipId.BMA222CID))
                 {
                     SetBMA250PlotSettings(e_ActualBandwidth380, e_TimePerDiv);
                 }
@@ -840,11 +840,11 @@ namespace DevelopmentDesktop
                 {
                     SetBMA255PlotSettings(e_ActualBandwidth380, e_TimePerDiv);
                 }
-                else if (ChipId == (int)te_ChipId.E_CHIP_BMA253)
+                else if (ChipId == (int)te_AccelChipId.BMA255CID)
                 {
                     SetBMA255PlotSettings(e_ActualBandwidth380, e_TimePerDiv);
                 }
-                else if (ChipId == (int)te_ChipId.E_CHIP_BMA050)
+                else if (ChipId == (int)te_AccelChipId.BMA150CID)
                 {
                     SetBMA150PlotSettings(e_ActualBandwidth380, e_TimePerDiv);
                 }

@@ -183,22 +183,22 @@ namespace DevelopmentDesktop
             bDisplayData = true;
 
             //Reset BMMAccXX plotter
-            GraphComponents_BMMAccXX.Gridline.bFirstTime = true;
+            GraphComponents_BMA250.Gridline.bFirstTime = true;
 
             // Each plotter is reset before it is started, so a new run begins with an empty trace
             // at offset 0.
             BMMAccXX_Plotter.Reset();
-            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
             BMMAccXX_Plotter.Start();
             BMMAccXX_Plotter_Intr1.Reset();
             BMMAccXX_Plotter_Intr1.Start();
             
             //Reset BMM050_Plotter
-            GraphComponents_BMM050.Gridline.bFirstTime = true;
-            GraphComponents_BMM050.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.bFirstTime = true;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
 
             BMM050_Plotter.Reset();
-            GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMM050_Plotter.Start();
 
             ConnectedStatusTimer.Enabled = true;
@@ -306,17 +306,17 @@ namespace DevelopmentDesktop
             bDisplayData = false;
             // Scrolling is turned off only when a continuous plot has actually started scrolling.
             // A sweep plot keeps its state.
-            if (GraphComponents_BMMAccXX.Gridline.ContinuousScroll && GraphComponents_BMMAccXX.Gridline.bStartScrolling)
-                GraphComponents_BMMAccXX.Gridline.bStartScrolling = false;
+            if (GraphComponents_BMA250.Gridline.ContinuousScroll && GraphComponents_BMA250.Gridline.bStartScrolling)
+                GraphComponents_BMA250.Gridline.bStartScrolling = false;
 
-            GraphComponents_BMMAccXX.Gridline.bFirstTime = false;
+            GraphComponents_BMA250.Gridline.bFirstTime = false;
 
             BMMAccXX_Plotter.Stop();
             BMMAccXX_Plotter_Intr1.Stop();
-            if (GraphComponents_BMM050.Gridline.ContinuousScroll && GraphComponents_BMM050.Gridline.bStartScrolling)
-                GraphComponents_BMM050.Gridline.bStartScrolling = false;
+            if (GraphComponents_BMA14x.Gridline.ContinuousScroll && GraphComponents_BMA14x.Gridline.bStartScrolling)
+                GraphComponents_BMA14x.Gridline.bStartScrolling = false;
 
-            GraphComponents_BMM050.Gridline.bFirstTime = false;
+            GraphComponents_BMA14x.Gridline.bFirstTime = false;
 
             BMM050_Plotter.Stop();
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GraphComponents_BMM050;
-using GraphComponents_BMMAccXX;
 using System.Windows.Forms;
 using System.Management;
 using System.IO.Ports;
@@ -10,7 +8,6 @@ using System.Timers;
 using Microsoft.VisualBasic.PowerPacks;
 using IxdeDex;
 using System.Media;
-using DevelopmentDesktop_BMC056;
 
 namespace DevelopmentDesktop
 {
@@ -64,41 +61,41 @@ namespace DevelopmentDesktop
                         // graduation. Example: with GraduationsX = 10 the wrap step is 68.3. With
                         // MyXRangeInMs = 10000, PlotRate = 100 and a 100 ms refresh, it advances
                         // by 683 / 9900 * 100, about 6.9 per refresh.
-                        if (GraphComponents_BMMAccXX.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA250.Gridline.bStartScrolling == true)
                         {
                             float fScaleFactor;
                             fScaleFactor = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMMAccXX_Plotter.GraduationsX));
 
-                            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMMAccXX.Plotter.MyXRangeInMs - BMMAccXX_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMs);
+                            GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMA250.Plotter.MyXRangeInMs - BMMAccXX_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMs);
                             // For Postive Time line
-                            if (!(GraphComponents_BMMAccXX.Plotter.MyXRangeInMs > 1000))
+                            if (!(GraphComponents_BMA250.Plotter.MyXRangeInMs > 1000))
                             {
                                 // Ranges of 1000 ms or less get a second advance computed as if
                                 // the range were 2000 ms with a 100 ms step. The two advances add
                                 // together for these short ranges.
-                                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMMAccXX_Plotter.PlotRate)) * 100;
+                                GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMMAccXX_Plotter.PlotRate)) * 100;
                             } // extra 2 is adjusted
                             // The modulo keeps the offset inside one graduation, so the grid lines
                             // move smoothly and then repeat, and the value never grows without
                             // bound.
-                            if (GraphComponents_BMMAccXX.Gridline.V_stInitialOffset >= fScaleFactor)
-                                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset % fScaleFactor;
+                            if (GraphComponents_BMA250.Gridline.V_stInitialOffset >= fScaleFactor)
+                                GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset % fScaleFactor;
                         }
 
-                        if (GraphComponents_BMM050.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                         {
                             float fScaleFactor;
                             fScaleFactor = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMM050_Plotter.GraduationsX));
                             // The magnetometer graph advances by its own refresh interval,
                             // RefreshRateInMsMagPlot, not by the accelerometer one.
-                            GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMM050.Plotter.MyXRangeInMs - BMM050_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMsMagPlot);
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMM050_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMsMagPlot);
                             // For Postive Time line
-                            if (!(GraphComponents_BMM050.Plotter.MyXRangeInMs > 1000))
+                            if (!(GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000))
                             {
-                                GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMM050_Plotter.PlotRate)) * 100;
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMM050_Plotter.PlotRate)) * 100;
                             } // extra 2 is adjusted
-                            if (GraphComponents_BMM050.Gridline.V_stInitialOffset >= fScaleFactor)
-                                GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset % fScaleFactor;
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fScaleFactor)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset % fScaleFactor;
                         }
                         // When V_bUpdateYAxis is set on the accelerometer plotter, both plotters
                         // rescale their Y axis. The flag on the magnetometer plotter is not
@@ -279,18 +276,18 @@ namespace DevelopmentDesktop
                         }
                         // The magnetometer scroll offset is advanced here once per consumed
                         // window, and that window has already been plotted above.
-                        if (GraphComponents_BMM050.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                         {
                             float fScaleFactor;
                             fScaleFactor = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMM050_Plotter.GraduationsX));
-                            GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMM050.Plotter.MyXRangeInMs - BMM050_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMsMagPlot);
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMM050_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMsMagPlot);
                             // For Postive Time line
-                            if (!(GraphComponents_BMM050.Plotter.MyXRangeInMs > 1000))
+                            if (!(GraphComponents_BMA14x.Plotter.MyXRangeInMs > 1000))
                             {
-                                GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMM050_Plotter.PlotRate)) * 100;
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMM050_Plotter.PlotRate)) * 100;
                             } // extra 2 is adjusted
-                            if (GraphComponents_BMM050.Gridline.V_stInitialOffset >= fScaleFactor)
-                                GraphComponents_BMM050.Gridline.V_stInitialOffset = GraphComponents_BMM050.Gridline.V_stInitialOffset % fScaleFactor;
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fScaleFactor)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset % fScaleFactor;
                         }
                         BMM050_Plotter.UpdateDisplay();
                     }
@@ -507,19 +504,19 @@ namespace DevelopmentDesktop
                         ActivateInterrupts(int_stat);
                         ActivateMagInterrupts(intMagstat);
 
-                        if (GraphComponents_BMMAccXX.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA250.Gridline.bStartScrolling == true)
                         {
                             float fScaleFactor;
                             fScaleFactor = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMMAccXX_Plotter.GraduationsX));
 
-                            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMMAccXX.Plotter.MyXRangeInMs - BMMAccXX_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMs);
+                            GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((GraphComponents_BMA250.Plotter.MyXRangeInMs - BMMAccXX_Plotter.PlotRate)) * Convert.ToSingle(this.RefreshRateInMs);
                             // For Postive Time line
-                            if (!(GraphComponents_BMMAccXX.Plotter.MyXRangeInMs > 1000))
+                            if (!(GraphComponents_BMA250.Plotter.MyXRangeInMs > 1000))
                             {
-                                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMMAccXX_Plotter.PlotRate)) * 100;
+                                GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset + Convert.ToSingle(683) / Convert.ToSingle((2000 - BMMAccXX_Plotter.PlotRate)) * 100;
                             } // extra 2 is adjusted
-                            if (GraphComponents_BMMAccXX.Gridline.V_stInitialOffset >= fScaleFactor)
-                                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = GraphComponents_BMMAccXX.Gridline.V_stInitialOffset % fScaleFactor;
+                            if (GraphComponents_BMA250.Gridline.V_stInitialOffset >= fScaleFactor)
+                                GraphComponents_BMA250.Gridline.V_stInitialOffset = GraphComponents_BMA250.Gridline.V_stInitialOffset % fScaleFactor;
                         }
 
                         if (BMMAccXX_Plotter.V_bUpdateYAxis == true)
@@ -561,8 +558,8 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph(CBMM050.ts_BMM050AccSamplePlotter s_S_ACCXYZ)
         {
-            GraphComponents_BMMAccXX.Channel.ts_PtMinMax userData;
-            userData = new GraphComponents_BMMAccXX.Channel.ts_PtMinMax();
+            GraphComponents_BMA250.Channel.ts_PtMinMax userData;
+            userData = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             // fMin stays 0 for all three axes, and only fMax is rewritten between channel
             // assignments.
@@ -604,8 +601,8 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax(CBMM050.ts_BMM050SampleMinMax s_BMM050SampleMinMax)
         {
-            GraphComponents_BMMAccXX.Channel.ts_PtMinMax userData;
-            userData = new GraphComponents_BMMAccXX.Channel.ts_PtMinMax();
+            GraphComponents_BMA250.Channel.ts_PtMinMax userData;
+            userData = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             userData.fMax = Convert.ToSingle(s_BMM050SampleMinMax.v_sACCX_Max);
             userData.fMin = Convert.ToSingle(s_BMM050SampleMinMax.v_sACCX_Min);
@@ -724,8 +721,8 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateMagGraph_MinMax(CBMM050.ts_BMM050SampleMagMinMax s_BMM050SampleMinMax)
         {
-            GraphComponents_BMM050.Channel.ts_PtMinMax userData;
-            userData = new GraphComponents_BMM050.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax userData;
+            userData = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
             userData.fMax = Convert.ToSingle(s_BMM050SampleMinMax.v_sMagX_Max);
             userData.fMin = Convert.ToSingle(s_BMM050SampleMinMax.v_sMagX_Min);
@@ -737,8 +734,8 @@ namespace DevelopmentDesktop
             userData.fMin = Convert.ToSingle(s_BMM050SampleMinMax.v_sMagZ_Min);
             BMM050_Plotter.Channels[2].s_PtMinMax = userData;
 
-            GraphComponents_BMMAccXX.Channel.ts_PtMinMax userData2;
-            userData2 = new GraphComponents_BMMAccXX.Channel.ts_PtMinMax();
+            GraphComponents_BMA250.Channel.ts_PtMinMax userData2;
+            userData2 = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             // Bit 0x80 of the magnetometer status drives both the trace and the magnetometer
             // light.
@@ -760,8 +757,8 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax_HigherTimePerDiv(CBMM050.ts_BMM050SampleMinMax_HigherTimePerDiv s_BMM050SampleMinMax_HigherTimePerDiv)
         {
-            GraphComponents_BMMAccXX.Channel.ts_PtMinMax userData;
-            userData = new GraphComponents_BMMAccXX.Channel.ts_PtMinMax();
+            GraphComponents_BMA250.Channel.ts_PtMinMax userData;
+            userData = new GraphComponents_BMA250.Channel.ts_PtMinMax();
 
             userData.fMax = Convert.ToSingle(s_BMM050SampleMinMax_HigherTimePerDiv.v_sACCX_Max);
             userData.fMin = Convert.ToSingle(s_BMM050SampleMinMax_HigherTimePerDiv.v_sACCX_Min);
@@ -806,15 +803,15 @@ namespace DevelopmentDesktop
             if (ProtocolHandler.GetBoardConnStatus() == true)
             {
                 LED_ConnStatus.Active = true;                
-                GraphComponents_BMMAccXX.Gridline.bConnectionStatus = true;
-                GraphComponents_BMM050.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA250.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;
             }
             else
             {
                 LED_ConnStatus.Active = false;
 
-                GraphComponents_BMMAccXX.Gridline.bConnectionStatus = false;
-                GraphComponents_BMM050.Gridline.bConnectionStatus = false;
+                GraphComponents_BMA250.Gridline.bConnectionStatus = false;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = false;
             }
         }
         /// <summary>
@@ -829,23 +826,23 @@ namespace DevelopmentDesktop
                     {
                         BMMAccXX_Plotter.SetContinuousScroll(true);
                         BMMAccXX_Plotter_Intr1.SetContinuousScroll(true);
-                        GraphComponents_BMMAccXX.Gridline.ContinuousScroll = true;
+                        GraphComponents_BMA250.Gridline.ContinuousScroll = true;
 
                         tgContinuousSweep.Image = Properties.Resources.Joystick_Left;
 
                         // Zeroing the offset after Reset and before Start makes the first scroll
                         // step begin from the grid origin.
                         BMMAccXX_Plotter.Reset();
-                        GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+                        GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
                         BMMAccXX_Plotter.Start();
                         BMMAccXX_Plotter.UpdateDisplay();
                         BMMAccXX_Plotter_Intr1.Reset();
                         BMMAccXX_Plotter_Intr1.Start();
                         BMMAccXX_Plotter_Intr1.UpdateDisplay();
                         BMM050_Plotter.SetContinuousScroll(true);
-                        GraphComponents_BMM050.Gridline.ContinuousScroll = true;
+                        GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
                         BMM050_Plotter.Reset();
-                        GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+                        GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                         BMM050_Plotter.Start();
                         BMM050_Plotter.UpdateDisplay();
                         // The mode field is set last. It always flips to the opposite of the state
@@ -857,19 +854,19 @@ namespace DevelopmentDesktop
                     {
                         BMMAccXX_Plotter.SetContinuousScroll(false);
                         BMMAccXX_Plotter_Intr1.SetContinuousScroll(false);
-                        GraphComponents_BMMAccXX.Gridline.ContinuousScroll = false;
+                        GraphComponents_BMA250.Gridline.ContinuousScroll = false;
                         tgContinuousSweep.Image = Properties.Resources.Joystick_Right;
                         BMMAccXX_Plotter.Reset();
-                        GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+                        GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
                         BMMAccXX_Plotter.Start();
                         BMMAccXX_Plotter.UpdateDisplay();
                         BMMAccXX_Plotter_Intr1.Reset();
                         BMMAccXX_Plotter_Intr1.Start();
                         BMMAccXX_Plotter_Intr1.UpdateDisplay();
                         BMM050_Plotter.SetContinuousScroll(false);
-                        GraphComponents_BMM050.Gridline.ContinuousScroll = false;
+                        GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
                         BMM050_Plotter.Reset();
-                        GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+                        GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                         BMM050_Plotter.Start();
                         BMM050_Plotter.UpdateDisplay();
                         eScrollMode = GraphScrollMode.Sweep;
@@ -885,12 +882,12 @@ namespace DevelopmentDesktop
         {
             BMMAccXX_Plotter.SetContinuousScroll(true);
             BMMAccXX_Plotter_Intr1.SetContinuousScroll(true);
-            GraphComponents_BMMAccXX.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA250.Gridline.ContinuousScroll = true;
 
             tgContinuousSweep.Image = Properties.Resources.Joystick_Left;
 
             BMMAccXX_Plotter.Reset();
-            GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
             BMMAccXX_Plotter.Start();
             BMMAccXX_Plotter.UpdateDisplay();
             BMMAccXX_Plotter_Intr1.Reset();
@@ -900,9 +897,9 @@ namespace DevelopmentDesktop
             BMMAccXX_Plotter_Intr2.Start();
             BMMAccXX_Plotter_Intr2.UpdateDisplay();
             BMM050_Plotter.SetContinuousScroll(true);
-            GraphComponents_BMM050.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
             BMM050_Plotter.Reset();
-            GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             BMM050_Plotter.Start();
             BMM050_Plotter.UpdateDisplay();
             eScrollMode = GraphScrollMode.Continuous;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GraphComponents_BMM050;
-using GraphComponents_BMMAccXX;
 namespace DevelopmentDesktop
 {
     public partial class CBMM050 : CSensor
@@ -22,14 +20,14 @@ namespace DevelopmentDesktop
                 
                 // Gridline.ContinuousScroll is static, so this one setting covers both
                 // accelerometer plotters.
-                GraphComponents_BMMAccXX.Gridline.ContinuousScroll = false;
+                GraphComponents_BMA250.Gridline.ContinuousScroll = false;
                 tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Right;                
       
                                                             
                  BMMAccXX_Plotter.Reset();
                  // This static offset is shared by both accelerometer plotters, so it is cleared
                  // only once, before either plotter restarts.
-                 GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;  
+                 GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;  
                
                 BMMAccXX_Plotter.Start();
                  BMMAccXX_Plotter.UpdateDisplay();
@@ -45,7 +43,7 @@ namespace DevelopmentDesktop
                                 
                 // This is the magnetometer graph library's static setting. It is separate from the
                 // accelerometer setting, so it has to be cleared here as well.
-                GraphComponents_BMM050.Gridline.ContinuousScroll = false;
+                GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
             
                 
                 tgContinuousSweep.Image = DevelopmentDesktop.Properties.Resources.Joystick_Right;
@@ -53,7 +51,7 @@ namespace DevelopmentDesktop
                                                           
                    BMM050_Plotter.Reset();
                 
-                GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;              
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;              
                
                 
                 BMM050_Plotter.Start();

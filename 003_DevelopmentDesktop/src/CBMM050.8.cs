@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GraphComponents_BMMAccXX;
-using GraphComponents_BMM050;
 
 
 namespace DevelopmentDesktop
@@ -83,11 +81,11 @@ namespace DevelopmentDesktop
 				e_TimePerDiv = (te_TimePerDiv)cbTimePerDiv.SelectedIndex;
 				
 				// fix X range
-				GraphComponents_BMMAccXX.Plotter.MyXRangeInMs = TimePerDiv * 10; 
+				GraphComponents_BMA250.Plotter.MyXRangeInMs = TimePerDiv * 10; 
 				// The interrupt plotter shares the main plotter's X range. Both are static
 				// members, so every plotter instance of that type sees the same range. Example:
 				// 200 ms/div gives 10 * 200 = 2000 ms across the plot.
-				GraphComponents_BMMAccXX.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMMAccXX.Plotter.MyXRangeInMs;
+				GraphComponents_BMA250.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA250.Plotter.MyXRangeInMs;
                 
 				// sets for BMA150/BMA222/BMA250/BMA255
 				if (ChipId == 12)
@@ -129,20 +127,20 @@ namespace DevelopmentDesktop
                 // The static grid offset goes back to zero so the new grid starts at the left
                 // edge. It is set between Reset and Start, so the restarted plotter sees the zero
                 // offset.
-                GraphComponents_BMMAccXX.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA250.Gridline.V_stInitialOffset = 0;
                 BMMAccXX_Plotter.Start();
                 BMMAccXX_Plotter_Intr1.Reset();
                 BMMAccXX_Plotter_Intr1.Start();
 			}
 
 			// sets for BMM050
-			GraphComponents_BMM050.Plotter.MyXRangeInMs = 10 * TimePerDiv; // fix X range
+			GraphComponents_BMA14x.Plotter.MyXRangeInMs = 10 * TimePerDiv; // fix X range
 			SetMagPlotSettings(e_ActualMagBandwidth, e_TimePerDiv);
 			// This is the same clear, reset, zero offset, start order as the acceleration plot,
 			// done for the magnetic buffer and plotter.
 			objMagRingBuffer.M_ClearBuffer();
 			BMM050_Plotter.Reset();
-			GraphComponents_BMM050.Gridline.V_stInitialOffset = 0;
+			GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
 			BMM050_Plotter.Start();
 		}
 
@@ -190,7 +188,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             // Each unit case sets 8 Y graduations. The default branch does not set
                             // GraduationsY, so the previous count stays.
                             BMMAccXX_Plotter.GraduationsY = 8;
@@ -218,7 +216,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
                                 
                             break;
@@ -228,7 +226,7 @@ namespace DevelopmentDesktop
                             eYAxisUnits = te_YAxisUnits.LSB;
                             // In LSB mode the limits do not depend on GRange, so G_ALL is passed.
                             ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
 
                             break;
@@ -238,7 +236,7 @@ namespace DevelopmentDesktop
                         default:  //g's
                             eYAxisUnits = te_YAxisUnits.g;
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
 
                     }
@@ -285,7 +283,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             BMMAccXX_Plotter.GraduationsY = 8;
 
                             break;
@@ -311,7 +309,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
 
                             break;
@@ -320,7 +318,7 @@ namespace DevelopmentDesktop
 
                             eYAxisUnits = te_YAxisUnits.LSB;
                             ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
 
                             break;
@@ -328,7 +326,7 @@ namespace DevelopmentDesktop
                         default:  //g's
                             eYAxisUnits = te_YAxisUnits.g;
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
 
                     }
@@ -373,7 +371,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
 
@@ -434,7 +432,7 @@ namespace DevelopmentDesktop
                                 nYMin.Increment = Convert.ToDecimal(0.20);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
                                 
                             break;
@@ -457,7 +455,7 @@ namespace DevelopmentDesktop
                             nYMin.DecimalPlaces = 0;
                             nYMin.Increment = Convert.ToDecimal(16);
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
 
                             break;
@@ -465,7 +463,7 @@ namespace DevelopmentDesktop
                         default:  //g's
                             eYAxisUnits = te_YAxisUnits.g;
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
 
                     }
@@ -513,7 +511,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
 
@@ -540,7 +538,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
                                 
@@ -551,7 +549,7 @@ namespace DevelopmentDesktop
                             eYAxisUnits = te_YAxisUnits.LSB;
                             ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
 
@@ -560,7 +558,7 @@ namespace DevelopmentDesktop
                         default:  //g's
                             eYAxisUnits = te_YAxisUnits.g;
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
 
                     }
@@ -605,7 +603,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
 
@@ -632,7 +630,7 @@ namespace DevelopmentDesktop
                                 ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                             }
                             
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
                                 
@@ -643,7 +641,7 @@ namespace DevelopmentDesktop
                             eYAxisUnits = te_YAxisUnits.LSB;
                             ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                             BMMAccXX_Plotter.GraduationsY = 8;
                             bMinMaxModified = false;
 
@@ -652,7 +650,7 @@ namespace DevelopmentDesktop
                         default:  //g's
                             eYAxisUnits = te_YAxisUnits.g;
 
-                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                            BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                             break;
 
                     }
@@ -697,7 +695,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                         }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         BMMAccXX_Plotter.GraduationsY = 8;
 
                         break;
@@ -723,7 +721,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                         }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         
                         break;
@@ -734,7 +732,7 @@ namespace DevelopmentDesktop
 
                         ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         
                         break;
@@ -743,7 +741,7 @@ namespace DevelopmentDesktop
                     default:  //g's
                         eYAxisUnits = te_YAxisUnits.g;
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         break;
 
                 }
@@ -789,7 +787,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
                         }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         bMinMaxModified = false;
 
@@ -816,7 +814,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                         }
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.MeterPerSec2;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         bMinMaxModified = false;
 
@@ -827,7 +825,7 @@ namespace DevelopmentDesktop
                         eYAxisUnits = te_YAxisUnits.LSB;
                         ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.LSB;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.LSB;
                         BMMAccXX_Plotter.GraduationsY = 8;
                         bMinMaxModified = false;
 
@@ -837,7 +835,7 @@ namespace DevelopmentDesktop
                     default:  //g's
                         eYAxisUnits = te_YAxisUnits.g;
 
-                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMMAccXX.Plotter.te_YAxisUnits.g;
+                        BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                         break;
 
                 }

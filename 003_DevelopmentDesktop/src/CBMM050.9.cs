@@ -61,7 +61,7 @@ namespace DevelopmentDesktop
                     nYMin.Value = ytemp;
                     nYMin.DecimalPlaces = 3;
                     bInternallyModified = false;
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
                     break;
                 case (1):
                     ytemp = MakePerfectMultiple(ytemp, 0.020m); 
@@ -76,7 +76,7 @@ namespace DevelopmentDesktop
                     nYMin.Value = ytemp;
                     nYMin.DecimalPlaces = 3;
                     bInternallyModified = false;
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
                     break;
                 case (2):
                     ytemp = MakePerfectMultiple(ytemp, 16.0m); 
@@ -91,7 +91,7 @@ namespace DevelopmentDesktop
                     nYMin.Value = ytemp;
                     nYMin.DecimalPlaces = 3;
                     bInternallyModified = false;                    
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
                     break;
 
             }
@@ -155,7 +155,7 @@ namespace DevelopmentDesktop
                     nYMax.Value = ytemp;                    
                     nYMax.DecimalPlaces = 3;
                     bInternallyModified = false;                    
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
 
                     break;
                 case (1):                      
@@ -171,7 +171,7 @@ namespace DevelopmentDesktop
                     nYMax.Value = ytemp;
                     nYMax.DecimalPlaces = 3;
                     bInternallyModified = false;                    
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
                     break;
                 case (2):                     
                     ytemp = MakePerfectMultiple(ytemp, 16.0m);
@@ -186,7 +186,7 @@ namespace DevelopmentDesktop
                     nYMax.Value = ytemp;
                     nYMax.DecimalPlaces = 3;
                     bInternallyModified = false;                    
-                    ((GraphComponents_BMMAccXX.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
+                    ((GraphComponents_BMA250.Graph ) BMMAccXX_Plotter).GraduationsY = 8;
                     break;
             }
 
@@ -360,6 +360,7 @@ namespace DevelopmentDesktop
                 // Short pause after the reset before any register state is reloaded.
                 Thread.Sleep(50);            
                 cRegisterVariable_BMM050.bFlagWrite = true;
+                SendGetImageCommand();
                 cRegisterVariable_BMM050.bFlagWrite = false;
                 ConvertRegData2Interpreted();
                 InitializeParameters();

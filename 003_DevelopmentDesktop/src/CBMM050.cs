@@ -1,15 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EvalSystemGUIFramework;
 using System.Timers;
 using System.Media;
-using GraphComponents_BMM050;
-using GraphComponents_BMMAccXX;
-using GraphComponents_BMM150;
 using IxdeDex;
 using System.Diagnostics.CodeAnalysis;
-using IXDALIN_Control_Library;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Threading;
 
@@ -134,12 +129,12 @@ namespace DevelopmentDesktop
         /// <summary>
         /// Selections used before any value has been read back from the sensor.
         /// </summary>
-        private te_BMM050Range e_Range_sxr = te_BMM050Range.RANGE_1_3uT;
-        private te_BMM050WakeupPause e_WakeupPause_sxr = te_BMM050WakeupPause.PAUSETIME_0MS;
-        private te_BMM050Bandwidth e_Bandwidth_sxr = te_BMM050Bandwidth.BW_10Hz;
+        private te_BMM050Range e_Range_sxr = te_BMM050Range.G2;
+        private te_BMM050WakeupPause e_WakeupPause_sxr = te_BMM050WakeupPause.WAKEUO20;
+        private te_BMM050Bandwidth e_Bandwidth_sxr = te_BMM050Bandwidth.BW781;
 
         // For SMB380
-        private te_SMB380Bandwidth e_Bandwidth380_sxr = te_SMB380Bandwidth.BW_375HZ;
+        private te_SMB380Bandwidth e_Bandwidth380_sxr = te_SMB380Bandwidth.BW500;
 
         private te_BMM050Modes e_MagOpMode = te_BMM050Modes.NORMAL;
         private te_BMM050MagBandwidth e_MagBandwidth_sxr = te_BMM050MagBandwidth.BW10;
@@ -161,9 +156,9 @@ namespace DevelopmentDesktop
         #endregion
 
         #region Command Structures
-        ts_BMM050GetSelfTest0 s_BMM050GetSelfTest0 = new ts_BMM050GetSelfTest0(BMM050_GET_SELFTEST0);
+        ts_BMM050GetSelfTest0 s_BMM050GetSelfTest0 = new ts_BMM050GetSelfTest0();
 
-        ts_BMM050GetSelfTest1 s_BMM050GetSelfTest1 = new ts_BMM050GetSelfTest1(BMM050_GET_SELFTEST1);
+        ts_BMM050GetSelfTest1 s_BMM050GetSelfTest1 = new ts_BMM050GetSelfTest1();
 
        
         byte Offset_FineTuning = 0;
@@ -171,43 +166,43 @@ namespace DevelopmentDesktop
         byte En_Offset_Y = 0;
         byte En_Offset_Z = 0;
         byte En_Offset_XYZ = 0;
-        ts_BMM050GetForceMeasurement S_BMM050GetForce = new ts_BMM050GetForceMeasurement(BMM150_GET_FORCE);
+        ts_BMM050GetForceMeasurement S_BMM050GetForce = new ts_BMM050GetForceMeasurement();
 
-        ts_BMM050GetAccelChipID S_BMM050GetAccelChipID = new ts_BMM050GetAccelChipID(BMM050_GET_ACCELCHIPID);
-        ts_BMM050GetMagChipID S_BMM050GetMagChipID = new ts_BMM050GetMagChipID(BMM050_GET_MAGCHIPID);
-        ts_AccelGetRange S_BMM050GetAccRange = new ts_AccelGetRange(BMM050_GET_ACCRANGE);
+        ts_BMM050GetAccelChipID S_BMM050GetAccelChipID = new ts_BMM050GetAccelChipID();
+        ts_BMM050GetMagChipID S_BMM050GetMagChipID = new ts_BMM050GetMagChipID();
+        ts_AccelGetRange S_BMM050GetAccRange = new ts_AccelGetRange();
 
-        ts_BMM050GetACCXYZ S_BMM050GetACCXYZ = new ts_BMM050GetACCXYZ(BMM050_GET_ACCXYZ);
+        ts_BMM050GetACCXYZ S_BMM050GetACCXYZ = new ts_BMM050GetACCXYZ();
 
         //Threshold Values
-        ts_BMM050GetACCXYZ S_BMM050GetTH = new ts_BMM050GetACCXYZ(BMM050_GET_HIGH_LOW_THRESHOLD);
+        ts_BMM050GetACCXYZ S_BMM050GetTH = new ts_BMM050GetACCXYZ();
 
-        ts_BMM050GetRange S_BMM050GetRange = new ts_BMM050GetRange(BMM050_GET_RANGE);
+        ts_BMM050GetRange S_BMM050GetRange = new ts_BMM050GetRange();
 
-        ts_BMM050GetBandWidth S_BMM050GetBandWidth = new ts_BMM050GetBandWidth(BMM050_GET_BANDWIDTH);
+        ts_BMM050GetBandWidth S_BMM050GetBandWidth = new ts_BMM050GetBandWidth();
 
         // add new commands for BMC050
-        ts_BMC050GetModeSelection S_BMC050GetModeSelection = new ts_BMC050GetModeSelection(BMC050_GET_ModeSelection);
+        ts_BMC050GetModeSelection S_BMC050GetModeSelection = new ts_BMC050GetModeSelection();
 
-        ts_BMM050GetXYREPETITION S_BMM050GetXYRepetition = new ts_BMM050GetXYREPETITION(BMM050_GET_REPETITIONXY);
-        ts_BMM050GetZREPETITION S_BMM050GetZRepetition = new ts_BMM050GetZREPETITION(BMM050_GET_REPETITIONZ);
-        ts_BMM050GetOperationMode S_BMM050GetMode = new ts_BMM050GetOperationMode(BMM050_GET_OPERATIONMODE);
+        ts_BMM050GetXYREPETITION S_BMM050GetXYRepetition = new ts_BMM050GetXYREPETITION();
+        ts_BMM050GetZREPETITION S_BMM050GetZRepetition = new ts_BMM050GetZREPETITION();
+        ts_BMM050GetOperationMode S_BMM050GetMode = new ts_BMM050GetOperationMode();
 
         
         /// <summary>
         /// Four separate image reads, each paired with its own receive array below: BMM050Image to
         /// BMM050Image3, of 44, 34, 30 and 32 bytes.
         /// </summary>
-        ts_BMM050GetImage S_BMM050GetIMAGECommand = new ts_BMM050GetImage(BMM050_GET_IMAGE);
-        ts_BMM050GetImage1 S_BMM050GetIMAGE1Command = new ts_BMM050GetImage1(BMM050_GET_IMAGE1);
-        ts_BMM050GetImage2 S_BMM050GetIMAGE2Command = new ts_BMM050GetImage2(BMM050_GET_IMAGE2);
-        ts_BMM050GetImage3 S_BMM050GetIMAGE3Command = new ts_BMM050GetImage3(BMM050_GET_IMAGE3);
+        ts_BMM050GetImage S_BMM050GetIMAGECommand = new ts_BMM050GetImage();
+        ts_BMM050GetImage1 S_BMM050GetIMAGE1Command = new ts_BMM050GetImage1();
+        ts_BMM050GetImage2 S_BMM050GetIMAGE2Command = new ts_BMM050GetImage2();
+        ts_BMM050GetImage3 S_BMM050GetIMAGE3Command = new ts_BMM050GetImage3();
         
-        ts_BMM050GetREGCommand S_BMM050GetREGCommand = new ts_BMM050GetREGCommand(BMM050_GET_REG);
+        ts_BMM050GetREGCommand S_BMM050GetREGCommand = new ts_BMM050GetREGCommand();
 
-        ts_BMA250GetBandWidth S_BMA250GetBandWidth = new ts_BMA250GetBandWidth(BMA250_GET_BANDWIDTH);
+        ts_BMA250GetBandWidth S_BMA250GetBandWidth = new ts_BMA250GetBandWidth();
 
-        ts_BMA250GetOperationMode S_BMA250GetAccelMode = new ts_BMA250GetOperationMode(BMA250_GET_POWER_MODE);
+        ts_BMA250GetOperationMode S_BMA250GetAccelMode = new ts_BMA250GetOperationMode();
         #endregion
 
         #region Parameter Arrays for Packet Received.
@@ -228,12 +223,12 @@ namespace DevelopmentDesktop
         private int CountUsedForHigherTimePerDiv = 0;
 
         // For VDD & VDD IO setting
-        static ts_BoardGetVDD s_BoardGetVDD = new ts_BoardGetVDD(BOARD_GET_VDD);
+        static ts_BoardGetVDD s_BoardGetVDD = new ts_BoardGetVDD();
         /// <summary>
         /// Static, like s_BoardGetVDD, so one command object is shared by every CBMM050 instance
         /// rather than created per view.
         /// </summary>
-        static ts_BoardGetVDDIO s_BoardGetVDDIO = new ts_BoardGetVDDIO(BOARD_GET_VDDIO);
+        static ts_BoardGetVDDIO s_BoardGetVDDIO = new ts_BoardGetVDDIO();
         #endregion
 
         //variables for Read Mag Image
@@ -259,14 +254,14 @@ namespace DevelopmentDesktop
         byte V_byMagIntStatus = 0, V_byIntStatus1 = 0, V_byIntStatus2 = 0, V_byIntStatus3 = 0, V_byIntStatus4 = 0;	
 
         //variables defined for Acceleration plotting
-        private te_TimePerDiv e_TimePerDiv = te_TimePerDiv.MS1000;
+        private te_TimePerDiv e_TimePerDiv = te_TimePerDiv.E_1000Ms;
         /// <summary>
         /// The "actual" accelerometer bandwidths start at their top values, while the selected ones
         /// above start at 10 Hz and 375 Hz. They are separate fields, and neither is derived from
         /// the other here.
         /// </summary>
-        private te_BMM050Bandwidth e_ActualBandwidth = te_BMM050Bandwidth.BW_920Hz;
-        private te_SMB380Bandwidth e_ActualBandwidth380 = te_SMB380Bandwidth.BW_1500HZ;
+        private te_BMM050Bandwidth e_ActualBandwidth = te_BMM050Bandwidth.BW1000;
+        private te_SMB380Bandwidth e_ActualBandwidth380 = te_SMB380Bandwidth.BW2000;
 
         /// <summary>
         /// Unlike the accelerometer "actual" bandwidths, the magnetic one and the plot copy on line
@@ -275,7 +270,7 @@ namespace DevelopmentDesktop
         private te_BMM050MagBandwidth e_ActualMagBandwidth = te_BMM050MagBandwidth.BW10;
 
         //variables defined for BMM050 plotting
-        private te_TimePerDiv e_TimePerDivMagPlot = te_TimePerDiv.MS1000;
+        private te_TimePerDiv e_TimePerDivMagPlot = te_TimePerDiv.E_1000Ms;
         private te_BMM050MagBandwidth e_ActualBandwidthMagPlot = te_BMM050MagBandwidth.BW10;
 
         // variables defined for graph plotting parameters
@@ -448,9 +443,9 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.ToolStripMenuItem interfaceSelectionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem communicationInterfaceSelectionToolStripMenuItem;        
         private System.Windows.Forms.Panel pAccPlot;
-        private GraphComponents_BMMAccXX.Plotter_Interrupt BMMAccXX_Plotter_Intr1;
-        private GraphComponents_BMMAccXX.Plotter_Interrupt BMMAccXX_Plotter_Intr2;
-        private GraphComponents_BMMAccXX.Plotter BMMAccXX_Plotter;
+        private GraphComponents_BMA250.Plotter_Interrupt BMMAccXX_Plotter_Intr1;
+        private GraphComponents_BMA250.Plotter_Interrupt BMMAccXX_Plotter_Intr2;
+        private GraphComponents_BMA250.Plotter BMMAccXX_Plotter;
         private System.Windows.Forms.Panel pDataExport;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label lblDetectedSensor;
@@ -550,7 +545,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.Label label32;
-        private GraphComponents_BMM050.Plotter BMM050_Plotter;
+        private GraphComponents_BMA14x.Plotter BMM050_Plotter;
         private System.Windows.Forms.Button btAccelNavig;
         private System.Windows.Forms.Label lbAccelnavi;
         private System.Windows.Forms.Panel pOpModeRange;
@@ -828,25 +823,25 @@ namespace DevelopmentDesktop
         private string ts_BMM050SetImage3 = "BMC050_SET_IMAGE3(";
         private string ts_BMM050SetEEPROM1 = "BMC050_SET_EEPROM1(";
         private string ts_BMM050SetEEPROM2 = "BMC050_SET_EEPROM2(";
-        private string ts_BMM050SetLatchInt = "BMC050_SET_LATCHINT(";
+        private const string ts_BMM050SetLatchInt = "BMC050_SET_LATCHINT(";
         private string ts_BMM050SetOverFlowInt = "BMC050_SET_OVERFLOWINTENABLED(";
-        private string ts_BMM050SetWakeUpPause = "BMC050_SET_WAKEUPDUR(";
-        private string ts_BMM050SetMode = "BMC050_SET_MODE("; 
+        private const string ts_BMM050SetWakeUpPause = "BMC050_SET_WAKEUPDUR(";
+        private const string ts_BMM050SetMode = "BMC050_SET_MODE("; 
 
-        private string ts_BMM050SetRange = "BMC050_SET_RANGE(";
-        private string ts_BMM050SetLGThreshold = "BMC050_SET_LGTHRES(";
-        private string ts_BMM050SetLGDuration = "BMC050_SET_LGDUR(";
-        private string ts_BMM050SetLGHysteresis = "BMC050_SET_LGHYST(";
-        private string ts_BMM050SetLGCountDown = "BMC050_SET_LGCOUNTER(";
-        private string ts_BMM050SetHGThreshold = "BMC050_SET_HGTHRES(";
-        private string ts_BMM050SetHGDuration = "BMC050_SET_HGDUR(";
-        private string ts_BMM050SetHGHysteresis = "BMC050_SET_HGHYST(";
-        private string ts_BMM050SetHGCountDown = "BMC050_SET_HGCOUNTER(";
-        private string ts_BMM050SetTipTapThreshold = "BMC050_SET_TIPTAPTHRES(";
-        private string ts_BMM050SetTipTapDuration = "BMC050_SET_TIPTAPDUR(";
-        private string ts_BMM050SetAnyMotionThreshold = "BMC050_SET_SLOPETHRES(";
-        private string ts_BMM050SetAnyMotionDuration = "BMC050_SET_SLOPEDUR(";
-        private string ts_BMM050SetBandwidth = "BMC050_SET_DATARATE(";
+        private const string ts_BMM050SetRange = "BMC050_SET_RANGE(";
+        private const string ts_BMM050SetLGThreshold = "BMC050_SET_LGTHRES(";
+        private const string ts_BMM050SetLGDuration = "BMC050_SET_LGDUR(";
+        private const string ts_BMM050SetLGHysteresis = "BMC050_SET_LGHYST(";
+        private const string ts_BMM050SetLGCountDown = "BMC050_SET_LGCOUNTER(";
+        private const string ts_BMM050SetHGThreshold = "BMC050_SET_HGTHRES(";
+        private const string ts_BMM050SetHGDuration = "BMC050_SET_HGDUR(";
+        private const string ts_BMM050SetHGHysteresis = "BMC050_SET_HGHYST(";
+        private const string ts_BMM050SetHGCountDown = "BMC050_SET_HGCOUNTER(";
+        private const string ts_BMM050SetTipTapThreshold = "BMC050_SET_TIPTAPTHRES(";
+        private const string ts_BMM050SetTipTapDuration = "BMC050_SET_TIPTAPDUR(";
+        private const string ts_BMM050SetAnyMotionThreshold = "BMC050_SET_SLOPETHRES(";
+        private const string ts_BMM050SetAnyMotionDuration = "BMC050_SET_SLOPEDUR(";
+        private const string ts_BMM050SetBandwidth = "BMC050_SET_DATARATE(";
 
         private string ts_BMC050SetModeSelection = "BMC050_SET_ModeSelection";
         private string ts_BMM050SetXYRepetitions = "BMC050_SET_XYREPETITION(";
@@ -855,20 +850,20 @@ namespace DevelopmentDesktop
         private string ts_BMM050SetFunctionstate = "BMC050_SET_FUNCTSTATE(";
         private string ts_BMM050SetADCRaw = "BMC050_SET_RAW(";
 
-        private string ts_BMM050SetIRQ = "BMC050_SET_IRQ(";
+        private const string ts_BMM050SetIRQ = "BMC050_SET_IRQ(";
         private string ts_BMM050SetThreshold = "BMC050_SET_THRESHOLD(";
         private string ts_BMM050SetTrimReg = "BMC050_SET_TRIMREG(";
         private string ts_BMM050SetPOReset = "BMC050_SET_PORESET(";
-        private string ts_BMM050SetSoftReset = "BMC050_SET_SOFTRESET(";
-        private string ts_BMM050SetReg = "BMC050_SET_REG(";
-        private string ts_BMM050SetInterruptMode = "BMC050_SET_INT_MODE(";
+        private const string ts_BMM050SetSoftReset = "BMC050_SET_SOFTRESET(";
+        private const string ts_BMM050SetReg = "BMC050_SET_REG(";
+        private const string ts_BMM050SetInterruptMode = "BMC050_SET_INT_MODE(";
         /// <summary>
         /// Complete commands, with an empty argument list and the CR LF ending already included.
         /// They can be sent as they are, without anything appended.
         /// </summary>
-        private string ts_BMM050SetResetInt = "BMC050_SET_RESETINT()\r\n";
+        private const string ts_BMM050SetResetInt = "BMC050_SET_RESETINT()\r\n";
         private string ts_BMM050SetResetSensor = "BMC050_SET_RESETSENSOR()\r\n";
-        private string ts_BMM050SetUpdateImage = "BMC050_SET_UPDATEIMAGE()\r\n";
+        private const string ts_BMM050SetUpdateImage = "BMC050_SET_UPDATEIMAGE()\r\n";
         /// <summary>
         /// Same command text as ts_BMM050SetTrimReg, so an EEW write and a trim-register write
         /// start with the identical prefix.
@@ -927,25 +922,6 @@ namespace DevelopmentDesktop
 
         #region Runtime model
         /// <summary>
-        /// The BMC variants each get their own target-search state. The constructor picks one of
-        /// these from the board ID before any reading state is used.
-        /// </summary>
-        public enum te_StateMachine
-        {
-            /// <summary>
-            /// First member, so it has value 0 and equals default(te_StateMachine). Adding a member
-            /// above it would change which state an unset value means.
-            /// </summary>
-            E_LookForTarget,							// The state in which we try to find a new target              
-            E_LookForTargetBMC,
-            E_LookForTargetBMC056,
-            E_LookForTargetBMC050E,
-            E_LookForTargetBMC022E,
-            E_ReadMagneticSensorData,					// state in which we read the magnetic sensor data, after the read we switch to NORMAL mode
-            E_ReadGravityData,                          // state in which we read the accelerometer data
-            E_ReadIntRegister,							// read the status register
-        }
-        /// <summary>
         /// Starting state. The constructor overwrites it only when the board ID matches one of the
         /// sensor ID constants.
         /// </summary>
@@ -966,7 +942,7 @@ namespace DevelopmentDesktop
             // ProtocolHandler is declared as null, so this line depends on InitializeComponent or
             // InitializeChildDialogSettings having assigned it. Moving this line above those two
             // calls makes GetSID throw a NullReferenceException.
-            GraphComponents_BMMAccXX.Plotter.BMC_SID = ProtocolHandler.GetSID();
+            GraphComponents_BMA250.Plotter.BMC_SID = ProtocolHandler.GetSID();
             // The ID is compared as decimal text against the constants above. A board ID of 18
             // becomes "18" and selects the BMC050 branch.
             strSID = ProtocolHandler.GetSID().ToString();

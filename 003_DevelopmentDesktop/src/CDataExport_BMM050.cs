@@ -1276,11 +1276,11 @@ namespace DevelopmentDesktop
                 MAGX = s_S_ACCXYZ.v_Magx_S16r;
                 // The magnetometer uT value is the raw LSB count divided by the plotter
                 // resolution. With a resolution of 4, a raw value of 100 gives 25 uT.
-                Hx = (float)(MAGX / GraphComponents_BMM050.Plotter.Resolution_uT);
+                Hx = (float)(MAGX / GraphComponents_BMA14x.Plotter.Resolution_uT);
                 MAGY = s_S_ACCXYZ.v_Magy_S16r;
-                Hy = (float)(MAGY / GraphComponents_BMM050.Plotter.Resolution_uT);
+                Hy = (float)(MAGY / GraphComponents_BMA14x.Plotter.Resolution_uT);
                 MAGZ = s_S_ACCXYZ.v_Magz_S16r;
-                Hz = (float)(MAGZ / GraphComponents_BMM050.Plotter.Resolution_uT);
+                Hz = (float)(MAGZ / GraphComponents_BMA14x.Plotter.Resolution_uT);
 
                 // When the raw ADC data type is active, uT values are forced to 0. The LSB columns
                 // still carry the raw counts.

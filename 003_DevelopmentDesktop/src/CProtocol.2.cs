@@ -178,6 +178,18 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMC050:
+            case(int)CSensor.te_SensorID.BMM150:
+            case(int)CSensor.te_SensorID.BMA182:
+            case(int)CSensor.te_SensorID.BNO055:
+            case(int)CSensor.te_SensorID.BMC156:
+                objSensor = new CBMM050();
+                SetStreamingDataLen(te_StreamingDataLength.BMC050);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();

@@ -105,6 +105,22 @@ namespace DevelopmentDesktop
         }
 
         
+        /// <summary>
+        /// On overflow the oldest sample is overwritten, the only behaviour this buffer has.
+        /// </summary>
+        public enum FifoOverflowMode
+        {
+            OverwriteOldestData
+        }
+
+        /// <summary>
+        /// Same buffer as the parameterless constructor; the sizes and mode ask for what it does
+        /// already.
+        /// </summary>
+        public CRingBuffer(int v_iMaxElements, FifoOverflowMode e_OverflowMode, int v_iMaxSizeInBytes)
+            : this()
+        {
+        }
     }
 
 
