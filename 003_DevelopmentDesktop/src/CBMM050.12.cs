@@ -19,7 +19,7 @@ namespace DevelopmentDesktop
         {
             // When none of these sensor IDs match, neither table is reallocated or changed, and
             // any earlier contents stay in place.
-            if ((strSID == BMC050ID) || (strSID == BMC050EID) || (strSID == BMC022EID) || (strSID == BMC056ID))
+            if ((strSID == BMM050ID) || (strSID == BMC050ID) || (strSID == BMC050EID) || (strSID == BMC022EID) || (strSID == BMC056ID))
             {
                 {
                     // Both tables are allocated fresh on every call, so values from an earlier
@@ -31,7 +31,7 @@ namespace DevelopmentDesktop
                     // The accelerometer table is filled only for these chip IDs or these sensor
                     // IDs. For any other BMC050-family sensor it stays all zero, while the
                     // magnetometer table below is still filled.
-                    if (ChipId == 2 || ChipId == 12 || ChipId == 13 || ChipId == 11 || strSID == BMC050EID || strSID == BMC022EID || strSID == BMC056ID)
+                    if (ChipId == 2 || ChipId == 12 || ChipId == 13 || ChipId == 11 || strSID == BMM050ID || strSID == BMC050EID || strSID == BMC022EID || strSID == BMC056ID)
                     {
                         // Each entry is indexed as [first, second, field]. The first index runs 0
                         // to 10, the second 0 to 5, and the last index holds three values per

@@ -58,7 +58,6 @@ namespace DevelopmentDesktop
             this.txtDetectedSensor = new System.Windows.Forms.TextBox();
             this.btAccelNavig = new System.Windows.Forms.Button();
             this.lbAccelnavi = new System.Windows.Forms.Label();
-            this.pHighG = new System.Windows.Forms.FlowLayoutPanel();
             this.cmbfuncState = new System.Windows.Forms.ComboBox();
             this.btnFM = new System.Windows.Forms.Button();
             this.btnSR = new System.Windows.Forms.Button();
@@ -121,6 +120,7 @@ namespace DevelopmentDesktop
             this.chkEnOffsetZ = new System.Windows.Forms.CheckBox();
             this.lblWakeUpPause = new System.Windows.Forms.Label();
             this.cbWakeUp = new System.Windows.Forms.ComboBox();
+            this.pHighG = new System.Windows.Forms.FlowLayoutPanel();
             this.chkLowGIntr = new System.Windows.Forms.CheckBox();
             this.chkHighGIntr = new System.Windows.Forms.CheckBox();
             this.gBBma250_222 = new System.Windows.Forms.GroupBox();
@@ -343,6 +343,7 @@ namespace DevelopmentDesktop
             this.BMM050_Plotter.Size = new System.Drawing.Size(700, 250);
             this.BMM050_Plotter.GraphArea = new System.Drawing.Rectangle(this.BMM050_Plotter.GraphMarginLeft, this.BMM050_Plotter.GraphMarginTop, 700 - this.BMM050_Plotter.GraphMarginLeft - this.BMM050_Plotter.GraphMarginRight, 250 - this.BMM050_Plotter.GraphMarginTop - this.BMM050_Plotter.GraphMarginBottom);
             this.BMM050_Plotter.GraduationsX = 10;
+            this.BMM050_Plotter.Channels[3].Enabled = false;
             this.BMM050_Plotter.Load += new System.EventHandler(this.BMM050_Plotter_Load);
             flpPlots.Controls.Add(this.BMM050_Plotter);
             // 
@@ -352,9 +353,11 @@ namespace DevelopmentDesktop
             pRun.Size = new System.Drawing.Size(470, 60);
             this.btnStart.Name = "btnStart";
             this.btnStart.Text = "Start";
+            this.btnStart.AutoSize = true;
             this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             this.btnStop.Name = "btnStop";
             this.btnStop.Text = "Stop";
+            this.btnStop.AutoSize = true;
             this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             this.LED_ConnStatus.Name = "LED_ConnStatus";
             this.chkDataExport.Name = "chkDataExport";
@@ -372,6 +375,7 @@ namespace DevelopmentDesktop
             this.txtDetectedSensor.TextChanged += new System.EventHandler(this.txtDetectedSensor_TextChanged);
             this.btAccelNavig.Name = "btAccelNavig";
             this.btAccelNavig.Text = "Accelerometer";
+            this.btAccelNavig.AutoSize = true;
             this.btAccelNavig.Click += new System.EventHandler(this.btAccelNavig_Click);
             this.lbAccelnavi.Name = "lbAccelnavi";
             this.lbAccelnavi.Text = "Accelerometer window";
@@ -379,10 +383,10 @@ namespace DevelopmentDesktop
             pRun.Controls.AddRange(new System.Windows.Forms.Control[] {this.btnStart, this.btnStop, this.LED_ConnStatus, this.chkDataExport, this.cmbBW, this.txtDetectedSensor, this.btAccelNavig, this.lbAccelnavi});
             flpSettings.Controls.Add(pRun);
             // 
-            // pHighG
+            // pButtons
             // 
-            this.pHighG.Name = "pHighG";
-            this.pHighG.Size = new System.Drawing.Size(470, 60);
+            FlowLayoutPanel pButtons = new FlowLayoutPanel();
+            pButtons.Size = new System.Drawing.Size(470, 60);
             this.cmbfuncState.Name = "cmbfuncState";
             this.cmbfuncState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbfuncState.Width = 110;
@@ -390,24 +394,30 @@ namespace DevelopmentDesktop
             this.cmbfuncState.SelectedIndexChanged += new System.EventHandler(this.cmbfuncState_SelectedIndexChanged);
             this.btnFM.Name = "btnFM";
             this.btnFM.Text = "Forced Measurement";
+            this.btnFM.AutoSize = true;
             this.btnFM.Click += new System.EventHandler(this.btnFM_Click);
             this.btnSR.Name = "btnSR";
             this.btnSR.Text = "Soft Reset";
+            this.btnSR.AutoSize = true;
             this.btnSR.Click += new System.EventHandler(this.btnSR_Click);
             this.btnPR.Name = "btnPR";
             this.btnPR.Text = "Power On Reset";
+            this.btnPR.AutoSize = true;
             this.btnPR.Click += new System.EventHandler(this.btnPR_Click);
             this.btnResetSensor.Name = "btnResetSensor";
             this.btnResetSensor.Text = "Reset Sensor";
+            this.btnResetSensor.AutoSize = true;
             this.btnResetSensor.Click += new System.EventHandler(this.btnResetSensor_Click);
             this.btnUpdateImage.Name = "btnUpdateImage";
             this.btnUpdateImage.Text = "Update Image";
+            this.btnUpdateImage.AutoSize = true;
             this.btnUpdateImage.Click += new System.EventHandler(this.btnUpdateImage_Click);
             this.btnResetIntr.Name = "btnResetIntr";
             this.btnResetIntr.Text = "Reset Interrupt";
+            this.btnResetIntr.AutoSize = true;
             this.btnResetIntr.Click += new System.EventHandler(this.btnResetIntr_Click);
-            this.pHighG.Controls.AddRange(new System.Windows.Forms.Control[] {this.cmbfuncState, this.btnFM, this.btnSR, this.btnPR, this.btnResetSensor, this.btnUpdateImage, this.btnResetIntr});
-            flpSettings.Controls.Add(this.pHighG);
+            pButtons.Controls.AddRange(new System.Windows.Forms.Control[] {this.cmbfuncState, this.btnFM, this.btnSR, this.btnPR, this.btnResetSensor, this.btnUpdateImage, this.btnResetIntr});
+            flpSettings.Controls.Add(pButtons);
             // 
             // panel3
             // 
@@ -535,6 +545,7 @@ namespace DevelopmentDesktop
             this.lblThLowunit.AutoSize = true;
             this.btnClearIrq.Name = "btnClearIrq";
             this.btnClearIrq.Text = "Clear IRQ";
+            this.btnClearIrq.AutoSize = true;
             this.btnClearIrq.Click += new System.EventHandler(this.btnClearIrq_Click);
             this.pAdvAlertIntr.Controls.AddRange(new System.Windows.Forms.Control[] {this.labEnIRQ, this.lablowIRQ, this.chkIrqXLow, this.chkIrqYLow, this.chkIrqZLow, this.labhighIRQ, this.chkIrqXHigh, this.chkIrqYHigh, this.chkIrqZHigh, this.labXIRQ, this.labYIRQ, this.labZIRQ, this.chkOverFlowInt, this.chkEnThIRQ, this.chkIRQsig, this.chklatch, this.labHthIRQ, this.nThHigh, this.lblThhighunit, this.labLthIRQ, this.nThLow, this.lblThLowunit, this.btnClearIrq});
             flpSettings.Controls.Add(this.pAdvAlertIntr);
@@ -622,14 +633,21 @@ namespace DevelopmentDesktop
             this.cbWakeUp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWakeUp.Width = 80;
             this.cbWakeUp.Items.AddRange(new object[] {});
+            pOffset.Controls.AddRange(new System.Windows.Forms.Control[] {this.lblOffsetFinetuning, this.cbOffsetFinetuning, this.lblAxisSelection, this.chkEnOffsetX, this.chkEnOffsetY, this.chkEnOffsetZ, this.lblWakeUpPause, this.cbWakeUp});
+            flpSettings.Controls.Add(pOffset);
+            // 
+            // pHighG
+            // 
+            this.pHighG.Name = "pHighG";
+            this.pHighG.Size = new System.Drawing.Size(470, 200);
             this.chkLowGIntr.Name = "chkLowGIntr";
             this.chkLowGIntr.Text = "Low-g";
             this.chkLowGIntr.AutoSize = true;
             this.chkHighGIntr.Name = "chkHighGIntr";
             this.chkHighGIntr.Text = "High-g";
             this.chkHighGIntr.AutoSize = true;
-            pOffset.Controls.AddRange(new System.Windows.Forms.Control[] {this.lblOffsetFinetuning, this.cbOffsetFinetuning, this.lblAxisSelection, this.chkEnOffsetX, this.chkEnOffsetY, this.chkEnOffsetZ, this.lblWakeUpPause, this.cbWakeUp, this.chkLowGIntr, this.chkHighGIntr});
-            flpSettings.Controls.Add(pOffset);
+            this.pHighG.Controls.AddRange(new System.Windows.Forms.Control[] {this.chkLowGIntr, this.chkHighGIntr});
+            flpSettings.Controls.Add(this.pHighG);
             // 
             // gBBma250_222
             // 
@@ -638,7 +656,7 @@ namespace DevelopmentDesktop
             this.gBBma250_222.Controls.Add(flp_gBBma250_222);
             this.gBBma250_222.Text = "BMA250/BMA222 Interrupts";
             this.gBBma250_222.Name = "gBBma250_222";
-            this.gBBma250_222.Size = new System.Drawing.Size(470, 70);
+            this.gBBma250_222.Size = new System.Drawing.Size(460, 60);
             this.Led_Low.Name = "Led_Low";
             this.Led_High.Name = "Led_High";
             this.Led_Slope.Name = "Led_Slope";
@@ -653,7 +671,7 @@ namespace DevelopmentDesktop
             this.pbOrientMode.Size = new System.Drawing.Size(30, 30);
             this.pbOrientMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             flp_gBBma250_222.Controls.AddRange(new System.Windows.Forms.Control[] {this.Led_Low, this.Led_High, this.Led_Slope, this.Led_DTap, this.Led_STap, this.Led_Orient, this.Led_Flat, this.Led_Interrupt1, this.Led_Interrupt2, this.Led_Data, this.pbOrientMode});
-            flpSettings.Controls.Add(this.gBBma250_222);
+            this.pHighG.Controls.Add(this.gBBma250_222);
             // 
             // gBBma150
             // 
@@ -662,14 +680,14 @@ namespace DevelopmentDesktop
             this.gBBma150.Controls.Add(flp_gBBma150);
             this.gBBma150.Text = "BMA150 Interrupts";
             this.gBBma150.Name = "gBBma150";
-            this.gBBma150.Size = new System.Drawing.Size(470, 50);
+            this.gBBma150.Size = new System.Drawing.Size(460, 45);
             this.ledHGStatus.Name = "ledHGStatus";
             this.ledLGStatus.Name = "ledLGStatus";
             this.ledH_G.Name = "ledH_G";
             this.Led_LG.Name = "Led_LG";
             this.ledAnyMotion.Name = "ledAnyMotion";
             flp_gBBma150.Controls.AddRange(new System.Windows.Forms.Control[] {this.ledHGStatus, this.ledLGStatus, this.ledH_G, this.Led_LG, this.ledAnyMotion});
-            flpSettings.Controls.Add(this.gBBma150);
+            this.pHighG.Controls.Add(this.gBBma150);
             // 
             // gBBma220
             // 
@@ -678,7 +696,7 @@ namespace DevelopmentDesktop
             this.gBBma220.Controls.Add(flp_gBBma220);
             this.gBBma220.Text = "BMA220 Interrupts";
             this.gBBma220.Name = "gBBma220";
-            this.gBBma220.Size = new System.Drawing.Size(470, 50);
+            this.gBBma220.Size = new System.Drawing.Size(460, 45);
             this.LED_SignInt.Name = "LED_SignInt";
             this.LED_FirstXInt.Name = "LED_FirstXInt";
             this.LED_FirstYInt.Name = "LED_FirstYInt";
@@ -697,7 +715,7 @@ namespace DevelopmentDesktop
             this.LED_OrientInt.Name = "LED_OrientInt";
             this.LED_DataInt.Name = "LED_DataInt";
             flp_gBBma220.Controls.AddRange(new System.Windows.Forms.Control[] {this.LED_SignInt, this.LED_FirstXInt, this.LED_FirstYInt, this.LED_FirstZInt, this.LED_UpwardLooking, this.LED_DownwardLooking, this.LED_PortraitUpright, this.LED_PortraitUpsidedown, this.LED_LandscapeLeft, this.LED_LandscapeRight, this.LED_TipTapDet, this.LED_TipTapInt, this.LED_LowInt, this.LED_HighInt, this.LED_SlopeInt, this.LED_OrientInt, this.LED_DataInt});
-            flpSettings.Controls.Add(this.gBBma220);
+            this.pHighG.Controls.Add(this.gBBma220);
             // 
             // pEmpty
             // 

@@ -25,6 +25,13 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMC050 (SID 18) and BMM150 (SID 9), CBMM050.M_ProcessData_USB: SID, 3 (magnetometer and
+            // accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4; signed 16-bit
+            // big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).
+            new Entry { Sid = 18, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(18, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },   // mag time in 100 us
+            new Entry { Sid = 9, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(9, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -46,6 +53,17 @@ namespace USBHIDDRIVER.USB
                 f[2 + 2 * i] = (byte)(values[i] >> 8);
                 f[3 + 2 * i] = (byte)values[i];
             }
+            return f;
+        }
+
+        // Magnetometer within +-100 uT (16 LSB/uT), accelerometer within +-1 g (256 LSB/g).
+        internal static byte[] MagAccelFrame(byte sid, double t)
+        {
+            byte[] f = new byte[19];
+            byte[] mag = Frame(sid, 3, (Wave(t, 0) - 32768) / 5, (Wave(t, 1) - 32768) / 5, (Wave(t, 2) - 32768) / 5);
+            byte[] accel = Frame(0, 0, (Wave(t, 0) - 32768) / 32, (Wave(t, 1) - 32768) / 32, (Wave(t, 2) - 32768) / 32);
+            Buffer.BlockCopy(mag, 0, f, 0, 8);
+            Buffer.BlockCopy(accel, 2, f, 9, 6);
             return f;
         }
 

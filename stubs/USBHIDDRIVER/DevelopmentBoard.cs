@@ -31,6 +31,14 @@ namespace USBHIDDRIVER.USB
         {
             { "BOARD_VDD", "3300,1" },
             { "BOARD_VDDIO", "1800,1" },
+            // BMC050 (BMM050 + BMA250): its chip IDs, passing self tests, one forced measurement.
+            { "BMC050_ACCELCHIPID", "12" },
+            { "BMC050_MAGCHIPID", "32" },
+            { "BMC050_SELFTEST", "7" },
+            { "BMC050_ADVSELFTEST", "0C80" },
+            { "BMC050_FORCE", "0190FF3803200000000000" },
+            { "BMC050_THRESHOLD(0)", "0,0" },
+            { "BMC050_THRESHOLD(1)", "1,0" },
         };
 
         // Region being filled, and where it goes.
@@ -178,7 +186,7 @@ namespace USBHIDDRIVER.USB
             }
             else if (key.StartsWith("IMAGE") && key.Length > 5 && char.IsDigit(key[5]))
             {
-                int start = ImageStart(int.Parse(key.Substring(5)));
+                int start = ImageStart(dev, int.Parse(key.Substring(5)));
                 if (set)
                 {
                     string hex = args[0];
@@ -200,16 +208,28 @@ namespace USBHIDDRIVER.USB
                 string setting = dev + "_" + key;
                 string value;
                 if (set)
+                {
+                    // The BMC050 window sends a threshold as 6 x its register value.
+                    if (setting == "BMC050_THRESHOLD" && args.Length > 1)
+                        args[1] = (int.Parse(args[1]) / 6).ToString();
                     settings[setting] = string.Join(",", args);
+                    // Also kept under its first argument, for a GET that names it (BMC050_GET_THRESHOLD(1)).
+                    settings[setting + "(" + args[0] + ")"] = settings[setting];
+                }
+                else if (!settings.TryGetValue(setting + "(" + args[0] + ")", out value))
+                    Reply(dev + "_" + key.ToUpperInvariant() + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
                 else
-                    Reply(setting + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
+                    Reply(dev + "_" + key.ToUpperInvariant() + "(" + value + ")");
             }
         }
 
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
-        // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
-        private static int ImageStart(int n)
+        // sensor windows' read/write-image code, then 20-byte chunks from 0x40; the BMC050's images
+        // 1..3 are the 18/18/14 bytes of its registers 0x40..0x71.
+        private static int ImageStart(string dev, int n)
         {
+            if (dev == "BMC050")
+                return 0x40 + 18 * (n - 1);
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
         }
