@@ -178,6 +178,11 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMP085:
+            case(int)CSensor.te_SensorID.BMP280:
+                objSensor = new CBMP085();
+                SetStreamingDataLen(te_StreamingDataLength.BMP085);
+                break;
             case(int)CSensor.te_SensorID.BMC050:
             case(int)CSensor.te_SensorID.BMM150:
             case(int)CSensor.te_SensorID.BMA182:
@@ -185,6 +190,14 @@ namespace DevelopmentDesktop
             case(int)CSensor.te_SensorID.BMC156:
                 objSensor = new CBMM050();
                 SetStreamingDataLen(te_StreamingDataLength.BMC050);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA190:
+                objSensor = new CBMA190();
+                SetStreamingDataLen(te_StreamingDataLength.BMA190);
                 if (!objSensor.M_InitUI())
                 {
                     _bStatus = false;
