@@ -28,6 +28,15 @@ namespace DevelopmentDesktop.Tests
             return window;
         }
 
+        static void Close(CBMM050 window)
+        {
+            Harness.Close(window);
+            // The window sets these plot library statics; the other windows' plots in this test
+            // process read them too.
+            GraphComponents_BMA14x.Plotter.MagYunituT = false;
+            GraphComponents_BMA250.Plotter.Chid = 0;
+        }
+
         static void Forget(string boardSetting)
         {
             Type board = typeof(USBHIDDRIVER.USB.HIDUSBDevice).Assembly.GetType("USBHIDDRIVER.USB.DevelopmentBoard");
@@ -63,11 +72,12 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(Harness.PumpUntil(() => mag.Channels[0].Points.M_GetBufferCountForDisp() > 3 && accel.Channels[0].Points.M_GetBufferCountForDisp() > 3, 10000));
                 Assert.NotEqual(mag.Channels[0].Points[0].fMax, mag.Channels[0].Points[3].fMax);
                 Assert.NotEqual(accel.Channels[0].Points[0].fMax, accel.Channels[0].Points[3].fMax);
+                Assert.NotEqual(accel.Channels[0].Points[0].MaxPixel, accel.Channels[0].Points[3].MaxPixel);   // in g
                 Assert.NotEqual("", Harness.Find<TextBox>(window, "txthx").Text);
                 Click(window, "btnStop");
                 Assert.False(window.GetDataStreamingStatus());
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -81,7 +91,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(Harness.PumpUntil(() => mag.Channels[2].Points.M_GetBufferCountForDisp() > 3, 10000));
                 Click(window, "btnStop");
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -111,7 +121,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal("3", Harness.BoardSetting("BMC050_FUNCTSTATE"));            // sleep
                 Assert.Equal(4, Harness.Find<ComboBox>(window, "cmbModeselection").SelectedIndex);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -142,7 +152,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal((short)127, Harness.Field<short>(window, "STMagHighTh"));
                 Assert.Equal((short)-16, Harness.Field<short>(window, "STMagLowTh"));
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -159,7 +169,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal("400", Harness.Find<TextBox>(window, "txthx").Text);
                 Assert.Equal("800", Harness.Find<TextBox>(window, "txthz").Text);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -180,7 +190,7 @@ namespace DevelopmentDesktop.Tests
                     .Where(command => Harness.BoardSetting("BMC050_" + command) != null)));
                 Assert.Equal(0x05, Global.BMMXYRept);             // Reset Sensor reads the image back
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -198,7 +208,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal("4", Harness.BoardSetting("BMC050_ENOFFSETXYZ"));
                 Assert.False(Harness.Find<CheckBox>(window, "chkEnOffsetY").Checked);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -221,7 +231,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(read.b_ReadStatus);
                 Assert.Equal(0x0F, read.v_RegData_u8r);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -241,7 +251,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(0x21, Harness.Find<NumericUpDown>(dialog, "nRegData").Value);
                 dialog.Close();
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -263,7 +273,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(xyz);
                 Assert.Equal("200uT", advanced);                  // 0x0C80 / 16
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -286,7 +296,7 @@ namespace DevelopmentDesktop.Tests
                 Harness.Pump(2000);
                 Click(window, "btnStop");
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
             string[] lines = File.ReadAllLines(file);
             Assert.Contains(lines, l => l.StartsWith("# BMC050 Sensor"));
             Assert.Contains(lines, l => l.StartsWith("# Date; Time;"));
@@ -310,7 +320,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.False(string.IsNullOrEmpty(read));
                 Assert.Equal(2600, window.M_GetVDDVDDIO().g_usVdd);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -328,7 +338,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(connected);
                 Assert.True(about);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -348,7 +358,7 @@ namespace DevelopmentDesktop.Tests
             {
                 if (accel != null)
                     accel.Dispose();
-                Harness.Close(window);
+                Close(window);
             }
         }
 

@@ -124,7 +124,7 @@ namespace GraphComponents_BMA250
                     v_fRetVal = v_fInputAcc;
                 }
             }
-            else if (Plotter.BMA222_250SID == 21 || Plotter.BMA_222_255_CHID == 5)//BMA300
+            else if (Plotter.BMA222_250SID == 21 || Plotter.BMA_222_255_CHID == 5 || Plotter.Chid == 11 || Plotter.Chid == 12)//BMA300
             {
                 if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
@@ -158,7 +158,7 @@ namespace GraphComponents_BMA250
                     v_fRetVal = v_fInputAcc;
                 }
             }
-            else if ((Plotter.BMA222_250SID == 22 || Plotter.BMA_222_255_CHID == 6) || Plotter.BMA222_250SID == 65 || Plotter.BMI055SID == 6 || Plotter.BMC056_SID == 78)
+            else if ((Plotter.BMA222_250SID == 22 || Plotter.BMA_222_255_CHID == 6) || Plotter.BMA222_250SID == 65 || Plotter.BMI055SID == 6 || Plotter.BMC056_SID == 78 || Plotter.Chid == 13)
             {
                 if (eYUnit == Plotter.te_YAxisUnits.g)
                 {
