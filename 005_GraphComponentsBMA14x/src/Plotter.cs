@@ -689,7 +689,7 @@ namespace GraphComponents_BMA14x
             else
             {
                 //LSB
-                return (v_fAccInLSB);
+                return MagYunituT ? v_fAccInLSB / Resolution_uT : v_fAccInLSB;
             }
         }
 

@@ -59,6 +59,13 @@ namespace USBHIDDRIVER.USB
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMC050 (SID 18) and BMM150 (SID 9), CBMM050.M_ProcessData_USB: SID, 3 (magnetometer and
+            // accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4; signed 16-bit
+            // big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).
+            new Entry { Sid = 18, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(18, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },   // mag time in 100 us
+            new Entry { Sid = 9, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(9, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -101,6 +108,17 @@ namespace USBHIDDRIVER.USB
             byte[] f = Frame(sid, 0x07, axes);
             Array.Resize(ref f, 12);
             f[11] = (byte)(((int)t % 4) << 4);
+            return f;
+        }
+
+        // Magnetometer within +-100 uT (16 LSB/uT), accelerometer within +-1 g (256 LSB/g).
+        internal static byte[] MagAccelFrame(byte sid, double t)
+        {
+            byte[] f = new byte[19];
+            byte[] mag = Frame(sid, 3, (Wave(t, 0) - 32768) / 5, (Wave(t, 1) - 32768) / 5, (Wave(t, 2) - 32768) / 5);
+            byte[] accel = Frame(0, 0, (Wave(t, 0) - 32768) / 32, (Wave(t, 1) - 32768) / 32, (Wave(t, 2) - 32768) / 32);
+            Buffer.BlockCopy(mag, 0, f, 0, 8);
+            Buffer.BlockCopy(accel, 2, f, 9, 6);
             return f;
         }
 

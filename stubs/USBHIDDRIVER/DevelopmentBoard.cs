@@ -37,6 +37,14 @@ namespace USBHIDDRIVER.USB
             // The BMA255/BMA280 windows' self tests (BMA255_GET_ST0/ST1): 1 = passed.
             { "BMA255_ST0", "1" },
             { "BMA255_ST1", "1" },
+            // BMC050 (BMM050 + BMA250): its chip IDs, passing self tests, one forced measurement.
+            { "BMC050_ACCELCHIPID", "12" },
+            { "BMC050_MAGCHIPID", "32" },
+            { "BMC050_SELFTEST", "7" },
+            { "BMC050_ADVSELFTEST", "0C80" },
+            { "BMC050_FORCE", "0190FF3803200000000000" },
+            { "BMC050_THRESHOLD(0)", "0,0" },
+            { "BMC050_THRESHOLD(1)", "1,0" },
         };
 
         // Region being filled, and where it goes.
@@ -206,15 +214,25 @@ namespace USBHIDDRIVER.USB
                 string setting = dev + "_" + key;
                 string value;
                 if (set)
+                {
+                    // The BMC050 window sends a threshold as 6 x its register value.
+                    if (setting == "BMC050_THRESHOLD" && args.Length > 1)
+                        args[1] = (int.Parse(args[1]) / 6).ToString();
                     settings[setting] = string.Join(",", args);
+                    // Also kept under its first argument, for a GET that names it (BMC050_GET_THRESHOLD(1)).
+                    settings[setting + "(" + args[0] + ")"] = settings[setting];
+                }
+                else if (!settings.TryGetValue(setting + "(" + args[0] + ")", out value))
+                    Reply(dev + "_" + key.ToUpperInvariant() + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
                 else
-                    Reply(setting + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
+                    Reply(dev + "_" + key.ToUpperInvariant() + "(" + value + ")");
             }
         }
 
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
         // The BMA190 reads its images from 00h, 20h and 2Eh and writes image 1 (CtrlReg0..2) from 0Dh.
+        // The BMC050's images 1..3 are the 18/18/14 bytes of its registers 0x40..0x71.
         private static int ImageStart(string dev, int n, bool set)
         {
             if (dev == "BMA190" && n >= 1 && n <= 3)
@@ -222,6 +240,8 @@ namespace USBHIDDRIVER.USB
             // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
             if (dev == "BMA120" || dev == "BMA220")
                 return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
+            if (dev == "BMC050")
+                return 0x40 + 18 * (n - 1);
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
         }
