@@ -86,7 +86,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetLatchInterrupt(bool b_LatchInterruptCtrl)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetLatchInt;
+			string text = this.ts_BMA250SetLatchInt;
 			if (b_LatchInterruptCtrl)
 			{
 				// The parameter is appended after the command prefix, then ')' and CRLF close the
@@ -104,7 +104,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetWakeUpPause(CBMA250.te_BMA250WakeupPause e_Pause_sxr)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetWakeUpPause;
+			string text = this.ts_BMA250SetWakeUpPause;
 			text += string.Format("{0:X})\r\n", (byte)e_Pause_sxr);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -113,7 +113,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetMode(CBMA250.te_BMA250Modes e_Mode_sxr)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetMode;
+			string text = this.ts_BMA250SetMode;
 			// With {0:X} the value goes out as hex without padding: 12 becomes "C", while {0:D}
 			// would give "12". Values below 10 read the same either way. Each command's format has
 			// to match how the board parses it, so the X and D choices are not interchangeable.
@@ -125,7 +125,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetBandWidth(CBMA250.te_SetBMA250Bandwidth e_BW_sxr)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetBandwidth;
+			string text = this.ts_BMA250SetBandwidth;
 			text += string.Format("{0:D})\r\n", (byte)e_BW_sxr);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -134,7 +134,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetRange(CBMA250.te_BMA250Range e_Range_sxr)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetRange;
+			string text = this.ts_BMA250SetRange;
 			text += string.Format("{0:D})\r\n", (byte)e_Range_sxr);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -143,7 +143,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetLowGThreshold(byte LGThreshold)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetLGThreshold;
+			string text = this.ts_BMA250SetLGThreshold;
 			text += string.Format("{0:D})\r\n", LGThreshold);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -152,7 +152,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetLowGDuration(byte LGDuration)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetLGDuration;
+			string text = this.ts_BMA250SetLGDuration;
 			text += string.Format("{0:D})\r\n", LGDuration);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -161,7 +161,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetLowGHysteresis(byte LGHysteresis)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetLGHysteresis;
+			string text = this.ts_BMA250SetLGHysteresis;
 			text += string.Format("{0:D})\r\n", LGHysteresis);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -170,7 +170,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetLowGCountDown(CBMA250.te_BMA250CountDown eLGCountdown)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetLGCountDown;
+			string text = this.ts_BMA250SetLGCountDown;
 			text += string.Format("{0:X})\r\n", (byte)eLGCountdown);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -179,7 +179,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetHighGThreshold(byte HGThreshold)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetHGThreshold;
+			string text = this.ts_BMA250SetHGThreshold;
 			text += string.Format("{0:D})\r\n", HGThreshold);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -188,7 +188,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetHighGDuration(byte HGDuration)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetHGDuration;
+			string text = this.ts_BMA250SetHGDuration;
 			text += string.Format("{0:D})\r\n", HGDuration);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -197,7 +197,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetHighGHysteresis(byte HGHysteresis)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetHGHysteresis;
+			string text = this.ts_BMA250SetHGHysteresis;
 			text += string.Format("{0:D})\r\n", HGHysteresis);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -206,7 +206,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetHighGCountDown(CBMA250.te_BMA250CountDown eHGCountdown)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetHGCountDown;
+			string text = this.ts_BMA250SetHGCountDown;
 			text += string.Format("{0:X})\r\n", (byte)eHGCountdown);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -215,7 +215,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetTipTapThreshold(byte TipTapThreshold)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetTipTapThreshold;
+			string text = this.ts_BMA250SetTipTapThreshold;
 			text += string.Format("{0:D})\r\n", TipTapThreshold);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -224,7 +224,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetTipTapDuration(byte TipTapDuration)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetTipTapDuration;
+			string text = this.ts_BMA250SetTipTapDuration;
 			text += string.Format("{0:X})\r\n", TipTapDuration);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -233,7 +233,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetAnyMotionThreshold(byte AnyMotionThreshold)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetAnyMotionThreshold;
+			string text = this.ts_BMA250SetAnyMotionThreshold;
 			text += string.Format("{0:D})\r\n", AnyMotionThreshold);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -242,7 +242,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetAnyMotionDuration(CBMA250.te_BMA250AnyMotionDuration eAnyMotionDuration)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetAnyMotionDuration;
+			string text = this.ts_BMA250SetAnyMotionDuration;
 			text += string.Format("{0:X})\r\n", (byte)eAnyMotionDuration);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -262,7 +262,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetLGInterrupt;
+			string text = this.ts_BMA250SetLGInterrupt;
 			text += string.Format("{0:D})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -280,7 +280,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetHGInterrupt;
+			string text = this.ts_BMA250SetHGInterrupt;
 			text += string.Format("{0:D})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -298,7 +298,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetAdvancedInterrupt;
+			string text = this.ts_BMA250SetAdvancedInterrupt;
 			text += string.Format("{0:X})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -316,7 +316,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetAnyMotionInterrupt;
+			string text = this.ts_BMA250SetAnyMotionInterrupt;
 			text += string.Format("{0:D})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -325,9 +325,9 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetAnyInterrupt(int intInterrupt, bool bAnyIntrEnabled)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetAnyInterrupt;
-			// Sends two comma-separated arguments: the interrupt number and the enable flag.
-			text += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled);
+			string text = this.ts_BMA250SetAnyInterrupt;
+			// Sends two comma-separated arguments: the interrupt number and the enable flag (1 or 0).
+			text += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled ? 1 : 0);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
 			return result;
@@ -335,7 +335,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetInterruptMode(int intInterrupt)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetInterruptMode;
+			string text = this.ts_BMA250SetInterruptMode;
 			text += string.Format("{0:D})\r\n", intInterrupt);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -353,7 +353,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetAlertInterrupt;
+			string text = this.ts_BMA250SetAlertInterrupt;
 			text += string.Format("{0:X})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -371,7 +371,7 @@ namespace DevelopmentDesktop
 			{
 				b = 0;
 			}
-			string text = CBMA250.ts_BMA250SetTipTapInterrupt;
+			string text = this.ts_BMA250SetTipTapInterrupt;
 			text += string.Format("{0:D})\r\n", b);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -380,7 +380,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_ResetInterrupt()
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetResetInt;
+			string text = this.ts_BMA250SetResetInt;
 			// Reset commands send the prefix alone. Any closing characters must already be part of
 			// the constant.
 			byte[] array = this.ConvertStringToByteArray(text);
@@ -390,7 +390,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_ResetSensor()
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetResetSensor;
+			string text = this.ts_BMA250SetResetSensor;
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
 			return result;
@@ -398,7 +398,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_WriteRegister(byte v_RegAddress_u8r, byte v_RegData_u8r)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetReg;
+			string text = this.ts_BMA250SetReg;
 			// X2 pads both fields to two hex digits. Address 0x0F with data 0x03 goes out as
 			// "0F,03)\r\n".
 			text += string.Format("{0:X2},{1:X2})\r\n", v_RegAddress_u8r, v_RegData_u8r);
@@ -412,27 +412,27 @@ namespace DevelopmentDesktop
 			string text = CBMA250.ts_BMA250GetSelfTest0.CommandPortion;
 			// Arms the handshake before transmitting. b_CommandSent is cleared outside this method
 			// when the reply arrives, so setting it after the send could miss a fast reply.
-			CBMA250.s_BMA250GetSelfTest0.b_CommandSent = true;
-			CBMA250.s_BMA250GetSelfTest0.b_TimeOut = false;
-			CBMA250.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
+			this.s_BMA250GetSelfTest0.b_CommandSent = true;
+			this.s_BMA250GetSelfTest0.b_TimeOut = false;
+			this.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
 			byte[] array = this.ConvertStringToByteArray(text);
 			if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 			{
 				result.bTxSuccessful = true;
 				// Polls every 200 ms. The counter passes 1 on the second wake-up, so there are at
 				// most two waits (about 400 ms) and one resend after the first wait.
-				while (!CBMA250.s_BMA250GetSelfTest0.b_TimeOut && CBMA250.s_BMA250GetSelfTest0.b_CommandSent)
+				while (!this.s_BMA250GetSelfTest0.b_TimeOut && this.s_BMA250GetSelfTest0.b_CommandSent)
 				{
 					System.Threading.Thread.Sleep(200);
-					CBMA250.s_BMA250GetSelfTest0.V_TimeOutCounter_byte += 1;
-					if (CBMA250.s_BMA250GetSelfTest0.V_TimeOutCounter_byte > 1)
+					this.s_BMA250GetSelfTest0.V_TimeOutCounter_byte += 1;
+					if (this.s_BMA250GetSelfTest0.V_TimeOutCounter_byte > 1)
 					{
-						CBMA250.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
-						CBMA250.s_BMA250GetSelfTest0.b_TimeOut = true;
+						this.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
+						this.s_BMA250GetSelfTest0.b_TimeOut = true;
 					}
 					else
 					{
-						if (CBMA250.s_BMA250GetSelfTest0.b_CommandSent)
+						if (this.s_BMA250GetSelfTest0.b_CommandSent)
 						{
 							this.ProtocolHandler.M_TransmitCommandToBoard(array);
 						}
@@ -440,7 +440,7 @@ namespace DevelopmentDesktop
 				}
 				// A cleared b_CommandSent is the only sign that a response came. If the loop ended
 				// that way, ST0result holds the outcome.
-				if (!CBMA250.s_BMA250GetSelfTest0.b_CommandSent)
+				if (!this.s_BMA250GetSelfTest0.b_CommandSent)
 				{
 					result.bResponseRecd = true;
 					if (this.ST0result == 1)
@@ -448,11 +448,11 @@ namespace DevelopmentDesktop
 						// The pass flag is reset to 0 after being consumed, so a later run cannot
 						// report a stale pass.
 						this.ST0result = 0;
-						result.brivoNorResult = true;
+						result.bSTResult = true;
 					}
 					else
 					{
-						result.brivoNorResult = false;
+						result.bSTResult = false;
 					}
 				}
 				else
@@ -466,9 +466,9 @@ namespace DevelopmentDesktop
 			}
 			// The shared static handshake state is reset on every exit path, so the next self test
 			// starts clean even after a timeout or a failed send.
-			CBMA250.s_BMA250GetSelfTest0.b_TimeOut = false;
-			CBMA250.s_BMA250GetSelfTest0.b_CommandSent = false;
-			CBMA250.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
+			this.s_BMA250GetSelfTest0.b_TimeOut = false;
+			this.s_BMA250GetSelfTest0.b_CommandSent = false;
+			this.s_BMA250GetSelfTest0.V_TimeOutCounter_byte = 0;
 			return result;
 		}
 		public CBMA250.ts_STResponse BMA250_StartST1()
@@ -476,41 +476,41 @@ namespace DevelopmentDesktop
 			CBMA250.ts_STResponse result = default(CBMA250.ts_STResponse);
 			string text = CBMA250.ts_BMA250GetSelfTest1.CommandPortion;
 			// Same handshake as the first self test, using its own state and ST1result.
-			CBMA250.s_BMA250GetSelfTest1.b_CommandSent = true;
-			CBMA250.s_BMA250GetSelfTest1.b_TimeOut = false;
-			CBMA250.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
+			this.s_BMA250GetSelfTest1.b_CommandSent = true;
+			this.s_BMA250GetSelfTest1.b_TimeOut = false;
+			this.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
 			byte[] array = this.ConvertStringToByteArray(text);
 			if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 			{
 				result.bTxSuccessful = true;
-				while (!CBMA250.s_BMA250GetSelfTest1.b_TimeOut && CBMA250.s_BMA250GetSelfTest1.b_CommandSent)
+				while (!this.s_BMA250GetSelfTest1.b_TimeOut && this.s_BMA250GetSelfTest1.b_CommandSent)
 				{
 					System.Threading.Thread.Sleep(200);
-					CBMA250.s_BMA250GetSelfTest1.V_TimeOutCounter_byte += 1;
-					if (CBMA250.s_BMA250GetSelfTest1.V_TimeOutCounter_byte > 1)
+					this.s_BMA250GetSelfTest1.V_TimeOutCounter_byte += 1;
+					if (this.s_BMA250GetSelfTest1.V_TimeOutCounter_byte > 1)
 					{
-						CBMA250.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
-						CBMA250.s_BMA250GetSelfTest1.b_TimeOut = true;
+						this.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
+						this.s_BMA250GetSelfTest1.b_TimeOut = true;
 					}
 					else
 					{
-						if (CBMA250.s_BMA250GetSelfTest1.b_CommandSent)
+						if (this.s_BMA250GetSelfTest1.b_CommandSent)
 						{
 							this.ProtocolHandler.M_TransmitCommandToBoard(array);
 						}
 					}
 				}
-				if (!CBMA250.s_BMA250GetSelfTest1.b_CommandSent)
+				if (!this.s_BMA250GetSelfTest1.b_CommandSent)
 				{
 					result.bResponseRecd = true;
 					if (this.ST1result == 1)
 					{
 						this.ST1result = 0;
-						result.brivoNorResult = true;
+						result.bSTResult = true;
 					}
 					else
 					{
-						result.brivoNorResult = false;
+						result.bSTResult = false;
 					}
 				}
 				else
@@ -522,9 +522,9 @@ namespace DevelopmentDesktop
 			{
 				result.bTxSuccessful = false;
 			}
-			CBMA250.s_BMA250GetSelfTest1.b_TimeOut = false;
-			CBMA250.s_BMA250GetSelfTest1.b_CommandSent = false;
-			CBMA250.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
+			this.s_BMA250GetSelfTest1.b_TimeOut = false;
+			this.s_BMA250GetSelfTest1.b_CommandSent = false;
+			this.s_BMA250GetSelfTest1.V_TimeOutCounter_byte = 0;
 			return result;
 		}
 		public bool BMA250_StartReadingData(ushort v_Samplingtime_u16r)
@@ -538,7 +538,7 @@ namespace DevelopmentDesktop
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
 			CProtocol.b_ConnStatusTogglingFlag = true;
 			CProtocol.b_ConnectedStatus = true;
-			CBMA250.S_BMA250GetACCXYZ.b_CommandSent = true;
+			this.S_BMA250GetACCXYZ.b_CommandSent = true;
 			return result;
 		}
 		public bool BMA250_StopReadingData()
@@ -549,7 +549,7 @@ namespace DevelopmentDesktop
 			text += string.Format("0,0)\r\n", new object[0]);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
-			CBMA250.S_BMA250GetACCXYZ.b_CommandSent = false;
+			this.S_BMA250GetACCXYZ.b_CommandSent = false;
 			return result;
 		}
 		/// <summary>
@@ -560,7 +560,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_WriteImage(byte[] A_ImageRegister_U8R)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetImage0;
+			string text = this.ts_BMA250SetImage0;
 			int i = 0;
 			while (i < 13)
 			{
@@ -575,7 +575,7 @@ namespace DevelopmentDesktop
 				// failed transmit stops the sequence and returns false, and later frames are not
 				// sent.
 				System.Threading.Thread.Sleep(200);
-				text = CBMA250.ts_BMA250SetImage1;
+				text = this.ts_BMA250SetImage1;
 				i = 0;
 				while (i < 20)
 				{
@@ -587,7 +587,7 @@ namespace DevelopmentDesktop
 				if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 				{
 					System.Threading.Thread.Sleep(200);
-					text = CBMA250.ts_BMA250SetImage2;
+					text = this.ts_BMA250SetImage2;
 					i = 0;
 					while (i < 20)
 					{
@@ -599,7 +599,7 @@ namespace DevelopmentDesktop
 					if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 					{
 						System.Threading.Thread.Sleep(200);
-						text = CBMA250.ts_BMA250SetImage3;
+						text = this.ts_BMA250SetImage3;
 						i = 0;
 						while (i < 11)
 						{
@@ -646,28 +646,28 @@ namespace DevelopmentDesktop
 			this.BMA250Image0 = new byte[13];
 			string text = CBMA250.ts_BMA250GetImage0.CommandPortion;
 			byte[] array = this.ConvertStringToByteArray(text);
-			CBMA250.S_BMA250GetIMAGE0Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE0Command.b_CommandSent = true;
-			CBMA250.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE0Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE0Command.b_CommandSent = true;
+			this.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
 			if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 			{
 				// Each chunk gets an initial 100 ms, then polls every 50 ms until the counter
 				// exceeds 10. That is 11 polls, about 650 ms in all. The last chunk skips the
 				// initial 100 ms.
 				System.Threading.Thread.Sleep(100);
-				while (!CBMA250.S_BMA250GetIMAGE0Command.b_TimeOut && CBMA250.S_BMA250GetIMAGE0Command.b_CommandSent)
+				while (!this.S_BMA250GetIMAGE0Command.b_TimeOut && this.S_BMA250GetIMAGE0Command.b_CommandSent)
 				{
 					System.Threading.Thread.Sleep(50);
-					CBMA250.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte += 1;
-					if (CBMA250.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte > 10)
+					this.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte += 1;
+					if (this.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte > 10)
 					{
-						CBMA250.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
-						CBMA250.S_BMA250GetIMAGE0Command.b_TimeOut = true;
+						this.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
+						this.S_BMA250GetIMAGE0Command.b_TimeOut = true;
 					}
 				}
 				// Data is copied only when the reply cleared b_CommandSent. On timeout, bytes from
 				// this chunk and all later chunks stay zero.
-				if (!CBMA250.S_BMA250GetIMAGE0Command.b_CommandSent)
+				if (!this.S_BMA250GetIMAGE0Command.b_CommandSent)
 				{
 					int i = 0;
 					while (i < 13)
@@ -678,23 +678,23 @@ namespace DevelopmentDesktop
 					this.BMA250Image1 = new byte[20];
 					text = CBMA250.ts_BMA250GetImage1.CommandPortion;
 					array = this.ConvertStringToByteArray(text);
-					CBMA250.S_BMA250GetIMAGE1Command.b_TimeOut = false;
-					CBMA250.S_BMA250GetIMAGE1Command.b_CommandSent = true;
-					CBMA250.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
+					this.S_BMA250GetIMAGE1Command.b_TimeOut = false;
+					this.S_BMA250GetIMAGE1Command.b_CommandSent = true;
+					this.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
 					if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 					{
 						System.Threading.Thread.Sleep(100);
-						while (!CBMA250.S_BMA250GetIMAGE1Command.b_TimeOut && CBMA250.S_BMA250GetIMAGE1Command.b_CommandSent)
+						while (!this.S_BMA250GetIMAGE1Command.b_TimeOut && this.S_BMA250GetIMAGE1Command.b_CommandSent)
 						{
 							System.Threading.Thread.Sleep(50);
-							CBMA250.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte += 1;
-							if (CBMA250.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte > 10)
+							this.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte += 1;
+							if (this.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte > 10)
 							{
-								CBMA250.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
-								CBMA250.S_BMA250GetIMAGE1Command.b_TimeOut = true;
+								this.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
+								this.S_BMA250GetIMAGE1Command.b_TimeOut = true;
 							}
 						}
-						if (!CBMA250.S_BMA250GetIMAGE1Command.b_CommandSent)
+						if (!this.S_BMA250GetIMAGE1Command.b_CommandSent)
 						{
 							i = 0;
 							while (i < 20)
@@ -705,23 +705,23 @@ namespace DevelopmentDesktop
 							this.BMA250Image2 = new byte[20];
 							text = CBMA250.ts_BMA250GetImage2.CommandPortion;
 							array = this.ConvertStringToByteArray(text);
-							CBMA250.S_BMA250GetIMAGE2Command.b_TimeOut = false;
-							CBMA250.S_BMA250GetIMAGE2Command.b_CommandSent = true;
-							CBMA250.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
+							this.S_BMA250GetIMAGE2Command.b_TimeOut = false;
+							this.S_BMA250GetIMAGE2Command.b_CommandSent = true;
+							this.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
 							if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 							{
 								System.Threading.Thread.Sleep(100);
-								while (!CBMA250.S_BMA250GetIMAGE2Command.b_TimeOut && CBMA250.S_BMA250GetIMAGE2Command.b_CommandSent)
+								while (!this.S_BMA250GetIMAGE2Command.b_TimeOut && this.S_BMA250GetIMAGE2Command.b_CommandSent)
 								{
 									System.Threading.Thread.Sleep(50);
-									CBMA250.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte += 1;
-									if (CBMA250.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte > 10)
+									this.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte += 1;
+									if (this.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte > 10)
 									{
-										CBMA250.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
-										CBMA250.S_BMA250GetIMAGE2Command.b_TimeOut = true;
+										this.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
+										this.S_BMA250GetIMAGE2Command.b_TimeOut = true;
 									}
 								}
-								if (!CBMA250.S_BMA250GetIMAGE2Command.b_CommandSent)
+								if (!this.S_BMA250GetIMAGE2Command.b_CommandSent)
 								{
 									i = 0;
 									while (i < 20)
@@ -732,23 +732,23 @@ namespace DevelopmentDesktop
 									this.BMA250Image3 = new byte[11];
 									text = CBMA250.ts_BMA250GetImage3.CommandPortion;
 									array = this.ConvertStringToByteArray(text);
-									CBMA250.S_BMA250GetIMAGE3Command.b_TimeOut = false;
-									CBMA250.S_BMA250GetIMAGE3Command.b_CommandSent = true;
-									CBMA250.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
+									this.S_BMA250GetIMAGE3Command.b_TimeOut = false;
+									this.S_BMA250GetIMAGE3Command.b_CommandSent = true;
+									this.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
 									if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 									{
 										System.Threading.Thread.Sleep(100);
-										while (!CBMA250.S_BMA250GetIMAGE3Command.b_TimeOut && CBMA250.S_BMA250GetIMAGE3Command.b_CommandSent)
+										while (!this.S_BMA250GetIMAGE3Command.b_TimeOut && this.S_BMA250GetIMAGE3Command.b_CommandSent)
 										{
 											System.Threading.Thread.Sleep(50);
-											CBMA250.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte += 1;
-											if (CBMA250.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte > 10)
+											this.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte += 1;
+											if (this.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte > 10)
 											{
-												CBMA250.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
-												CBMA250.S_BMA250GetIMAGE3Command.b_TimeOut = true;
+												this.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
+												this.S_BMA250GetIMAGE3Command.b_TimeOut = true;
 											}
 										}
-										if (!CBMA250.S_BMA250GetIMAGE3Command.b_CommandSent)
+										if (!this.S_BMA250GetIMAGE3Command.b_CommandSent)
 										{
 											i = 0;
 											while (i < 11)
@@ -759,22 +759,22 @@ namespace DevelopmentDesktop
 											this.BMA250Image4 = new byte[14];
 											text = CBMA250.ts_BMA250GetImage4.CommandPortion;
 											array = this.ConvertStringToByteArray(text);
-											CBMA250.S_BMA250GetIMAGE4Command.b_TimeOut = false;
-											CBMA250.S_BMA250GetIMAGE4Command.b_CommandSent = true;
-											CBMA250.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
+											this.S_BMA250GetIMAGE4Command.b_TimeOut = false;
+											this.S_BMA250GetIMAGE4Command.b_CommandSent = true;
+											this.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
 											if (this.ProtocolHandler.M_TransmitCommandToBoard(array))
 											{
-												while (!CBMA250.S_BMA250GetIMAGE4Command.b_TimeOut && CBMA250.S_BMA250GetIMAGE4Command.b_CommandSent)
+												while (!this.S_BMA250GetIMAGE4Command.b_TimeOut && this.S_BMA250GetIMAGE4Command.b_CommandSent)
 												{
 													System.Threading.Thread.Sleep(50);
-													CBMA250.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte += 1;
-													if (CBMA250.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte > 10)
+													this.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte += 1;
+													if (this.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte > 10)
 													{
-														CBMA250.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
-														CBMA250.S_BMA250GetIMAGE4Command.b_TimeOut = true;
+														this.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
+														this.S_BMA250GetIMAGE4Command.b_TimeOut = true;
 													}
 												}
-												if (!CBMA250.S_BMA250GetIMAGE4Command.b_CommandSent)
+												if (!this.S_BMA250GetIMAGE4Command.b_CommandSent)
 												{
 													i = 0;
 													while (i < 14)
@@ -835,21 +835,21 @@ namespace DevelopmentDesktop
 			// The handshake state of all five chunks is reset whatever the outcome, including
 			// chunks never requested. bFlagImage is set even when the read failed, so callers must
 			// check b_readstatus.
-			CBMA250.S_BMA250GetIMAGE0Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
-			CBMA250.S_BMA250GetIMAGE0Command.b_CommandSent = false;
-			CBMA250.S_BMA250GetIMAGE1Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
-			CBMA250.S_BMA250GetIMAGE1Command.b_CommandSent = false;
-			CBMA250.S_BMA250GetIMAGE2Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
-			CBMA250.S_BMA250GetIMAGE2Command.b_CommandSent = false;
-			CBMA250.S_BMA250GetIMAGE3Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
-			CBMA250.S_BMA250GetIMAGE3Command.b_CommandSent = false;
-			CBMA250.S_BMA250GetIMAGE4Command.b_TimeOut = false;
-			CBMA250.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
-			CBMA250.S_BMA250GetIMAGE4Command.b_CommandSent = false;
+			this.S_BMA250GetIMAGE0Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE0Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE0Command.b_CommandSent = false;
+			this.S_BMA250GetIMAGE1Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE1Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE1Command.b_CommandSent = false;
+			this.S_BMA250GetIMAGE2Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE2Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE2Command.b_CommandSent = false;
+			this.S_BMA250GetIMAGE3Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE3Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE3Command.b_CommandSent = false;
+			this.S_BMA250GetIMAGE4Command.b_TimeOut = false;
+			this.S_BMA250GetIMAGE4Command.V_TimeOutCounter_byte = 0;
+			this.S_BMA250GetIMAGE4Command.b_CommandSent = false;
 			cRegisterVariable_BMA250.bFlagImage = true;
 			return result;
 		}
@@ -858,7 +858,7 @@ namespace DevelopmentDesktop
 			bool result = true;
 			// The first frame carries a leading 01 followed by bytes 0..7. The second carries
 			// bytes 8..21. The array must hold at least 22 bytes.
-			string text = CBMA250.ts_BMA250SetEEPROM1;
+			string text = this.ts_BMA250SetEEPROM1;
 			int i = 0;
 			while (i < 8)
 			{
@@ -877,7 +877,7 @@ namespace DevelopmentDesktop
 				// Waits 500 ms between the two EEPROM frames, longer than the 200 ms gap used for
 				// image frames. If the first send fails, the second frame is never sent.
 				System.Threading.Thread.Sleep(500);
-				text = CBMA250.ts_BMA250SetEEPROM2;
+				text = this.ts_BMA250SetEEPROM2;
 				i = 8;
 				while (i < 22)
 				{
@@ -900,7 +900,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_EnableEEW(byte EEW)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetEEW;
+			string text = this.ts_BMA250SetEEW;
 			text += string.Format("{0:X})\r\n", EEW);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -909,7 +909,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_SetOffsetFineTuning(byte Offset_FineTuning)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetOffsetFineTuning;
+			string text = this.ts_BMA250SetOffsetFineTuning;
 			text += string.Format("{0:X})\r\n", Offset_FineTuning);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);
@@ -918,7 +918,7 @@ namespace DevelopmentDesktop
 		public bool BMA250_EnableOffsetXYZ(byte En_Offset_XYZ)
 		{
 			bool result = true;
-			string text = CBMA250.ts_BMA250SetEnableOffsetXYZ;
+			string text = this.ts_BMA250SetEnableOffsetXYZ;
 			text += string.Format("{0:X})\r\n", En_Offset_XYZ);
 			byte[] array = this.ConvertStringToByteArray(text);
 			result = this.ProtocolHandler.M_TransmitCommandToBoard(array);

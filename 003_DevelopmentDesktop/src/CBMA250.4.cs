@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using USB_API;
 using System.IO.Ports;
 
 
@@ -853,7 +852,7 @@ namespace DevelopmentDesktop
                 CheckForDataAcquisition(sender, e);
 
             }
-            if (BMA250_SetAnyInterrupt((int)CBMA250.te_AnyIntrs.LOWG, chkHighGIntr.Checked) == false)
+            if (BMA250_SetAnyInterrupt((int)CBMA250.te_AnyIntrs.HIGHG, chkHighGIntr.Checked) == false)
             {
                 MessageBox.Show("Enable/Disable High-g-Interrupt Command failed \nPlease Retry", "Error");
             }

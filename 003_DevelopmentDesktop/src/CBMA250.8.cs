@@ -7,17 +7,9 @@ namespace DevelopmentDesktop
 {
     public partial class CBMA250 : CSensor
     {
-        private ComboBox cmbSleepdurmain;
-        private ComboBox cmbSelftestMain;
-        private ComboBox cmbLatchDurmain;
-        private ComboBox cmbSTSign;
         public static byte starten = 0;
-        CBMM050 Objparentcopy;
-        byte GRange;
         public static byte indexint = 0;
-        byte Sleep;
         private static byte prevOrientmode = 0;
-        private bool bManuallyChanged = false;
         #region Data Structure for Images (Register Map)
 
         public struct ts_BMA250ImageRegister
@@ -428,6 +420,42 @@ namespace DevelopmentDesktop
             YMaxYMin_Increment,
             YMaxYMin_DecimalPlaces
         }
+
+        /// <summary>
+        /// Interrupt numbers sent with SET_INT_ENABLE by the main interrupt boxes (the same
+        /// numbers the BMA222 window sends; the any-motion box sends TIPTAP).
+        /// </summary>
+        private enum te_AnyIntrs
+        {
+            LOWG = 0,
+            HIGHG = 1,
+            NEW_DATA = 4,
+            ADVANCED = 5,
+            ALERT = 9,
+            TIPTAP = 10
+        }
+
+        /// <summary>
+        /// Interrupt numbers sent with SET_INT_ENABLE by the high-g Y/Z, slope and tap boxes.
+        /// </summary>
+        private static class Interrupt
+        {
+            public const int HighG_Y = 2;
+            public const int HighG_Z = 3;
+            public const int Slope_X = 6;
+            public const int Slope_Y = 7;
+            public const int Slope_Z = 8;
+            public const int Tap_S = 11;
+        }
+
+        /// <summary>
+        /// Radix of the numbers in the board's replies.
+        /// </summary>
+        private enum Te_NumericFormat
+        {
+            E_DecimalValue = 10,
+            E_HexaValue = 16
+        }
         #endregion
 
         #region Properties
@@ -436,7 +464,6 @@ namespace DevelopmentDesktop
         /// "21" equals te_Target.BMA250.
         /// </summary>
         public string strSID = "21";
-        byte BMA250RegData = 0;
 
         #endregion
 

@@ -142,7 +142,6 @@ namespace DevelopmentDesktop
         private byte V_VddIOState_byte = 0;
         #endregion
         private te_StateMachine e_CurrentState = te_StateMachine.E_LookForTarget;
-        public string strSID = "";
         /// <summary>
         /// Default constructor for CBMA250 class.
         /// Calls methods to Initialize UI.
@@ -406,9 +405,9 @@ namespace DevelopmentDesktop
             objRingBuffer = new CRingBuffer<ts_BMA250Sample>();
             cbYAxisUnits.SelectedIndex = 0;
             this.eYAxisUnits = te_YAxisUnits.g;
-            BMA250_Plotter.eYUnit = (DevelopmentDesktop.GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
-            BMA250_Plotter_Intr1.eYUnit = (DevelopmentDesktop.GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
-            BMA250_Plotter_Intr2.eYUnit = (DevelopmentDesktop.GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
+            BMA250_Plotter.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
+            BMA250_Plotter_Intr1.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
+            BMA250_Plotter_Intr2.eYUnit = (GraphComponents_BMA250.Plotter.te_YAxisUnits)te_YAxisUnits.g;
 
             cbTimePerDiv.SelectedIndex = 6;
             this.TimePerDiv = 500;
@@ -848,25 +847,25 @@ namespace DevelopmentDesktop
             switch (STMode)
             {
                 case 0:
-                    cbOperationMode.SelectedIndex = (int)te_OpMode.NORMAL;
+                    cbOperationMode.SelectedIndex = (int)te_BMA250Modes.NORMAL;
                     e_OpMode = te_BMA250Modes.NORMAL;
                     BMA250_Plotter.bMinEnabled = true;
                     DataExportDlg.eOpMode = CDataExport_BMA250.OpMode.NormalPower;
                     break;
                 case 1:
-                    cbOperationMode.SelectedIndex = (int)te_OpMode.LOWPOWER;
+                    cbOperationMode.SelectedIndex = (int)te_BMA250Modes.LOWPOWER;
                     e_OpMode = te_BMA250Modes.LOWPOWER;
                     BMA250_Plotter.bMinEnabled = true;
                     DataExportDlg.eOpMode = CDataExport_BMA250.OpMode.LowPower;
                     break;
                 case 2:
-                    cbOperationMode.SelectedIndex = (int)te_OpMode.SUSPEND;
+                    cbOperationMode.SelectedIndex = (int)te_BMA250Modes.SUSPEND;
                     e_OpMode = te_BMA250Modes.SUSPEND;
                     BMA250_Plotter.bMinEnabled = false;
                     DataExportDlg.eOpMode = CDataExport_BMA250.OpMode.Suspend;
                     break;
                 default:
-                    cbOperationMode.SelectedIndex = (int)te_OpMode.NORMAL;
+                    cbOperationMode.SelectedIndex = (int)te_BMA250Modes.NORMAL;
                     e_OpMode = te_BMA250Modes.NORMAL;
                     BMA250_Plotter.bMinEnabled = true;
                     DataExportDlg.eOpMode = CDataExport_BMA250.OpMode.NormalPower;

@@ -197,7 +197,6 @@ namespace DevelopmentDesktop
         private ComboBox cmbSTSign;
         private Label labSelfTestSign;
         private Button BMMnavigbt;
-        private IContainer components;
 
         #endregion ControlBoxVariable
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using GlobalCommand;
 
 
-using BSTCommDB;
-using InterfaceDLLAdapter;
 
 namespace DevelopmentDesktop
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using USBHIDDRIVER;
-using GC_11;
 
 
 namespace DevelopmentDesktop

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using IxdeDex;
 using System.Globalization;
 using System.Timers;
-using MemMapUI;
 
 namespace DevelopmentDesktop
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using IxdeDex;
-using CBMA250;
 
 namespace DevelopmentDesktop {
     /// <summary>
@@ -8,7 +7,7 @@ namespace DevelopmentDesktop {
     /// go together as a txt, lbl and n set, so renaming one member of a set means renaming the
     /// others too.
     /// </summary>
-    public class CMemoryMap_BMA250 : Form {
+    public partial class CMemoryMap_BMA250 : Form {
         /// <summary>
         /// Chip IDs are kept as strings, so any check against them compares text rather than
         /// numbers: "21" and "0x21" would not match.
@@ -1025,7 +1024,7 @@ namespace DevelopmentDesktop {
         /// </summary>
         private byte[] A_TempRegisterValues;
         private byte[] A_EERegisterValues;
-        private ts_BMA250ImageRegister s_BMA250ImageRegister;
+        private CBMA250.ts_BMA250ImageRegister s_BMA250ImageRegister;
         /// <summary>
         /// Byte fields start at 0 and can only hold values from 0 to 255, so a value used as an
         /// index must stay inside the bounds of the list it selects from.
