@@ -442,8 +442,14 @@ namespace DevelopmentDesktop
 
             cbYAxisUnits.SelectedIndex = 0;
         }
+        /// <summary>
+        /// Takes the interrupt enables that InitializeParameters shows (low-g, high-g X) from the
+        /// register image last read.
+        /// </summary>
         private void ConvertRegData2Interpreted()
         {
+            byLowInt = RegVariable.GetParamValue(cRegisterVariable_BMA250.Int_Enable_2, RegVariable.P_EnLow);
+            byHighInt = RegVariable.GetParamValue(cRegisterVariable_BMA250.Int_Enable_2, RegVariable.P_EnHighX);
         }
         public ts_ReadByteWithStatus BMA250_ReadRegister(byte v_RegAddress_u8r)
         {

@@ -791,9 +791,9 @@ namespace DevelopmentDesktop
         private void btnTriggerOffset250_Click(object sender, EventArgs e)
         {
             if (bManuallyChanged) return;
-            // Passes a selection index from cmbCalTrigger to the owner, and a false result is
+            // Passes a selection index from cmbCalTrigger250 to the owner, and a false result is
             // reported.
-            bool test = ((CBMA250)Owner).BMA250TriggerSet(cmbCalTrigger.SelectedIndex);
+            bool test = ((CBMA250)Owner).BMA250TriggerSet(cmbCalTrigger250.SelectedIndex);
             if (!test)
             {
                 MessageBox.Show(" Trigger Set Failed", "Error");
