@@ -170,6 +170,14 @@ namespace DevelopmentDesktop
             // report success.
             switch (SID)
             {
+            case(int)CSensor.te_SensorID.BMA250:
+                objSensor = new CBMA250();
+                SetStreamingDataLen(te_StreamingDataLength.BMA250);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA250E:
             case(int)CSensor.te_SensorID.BMA253:
                 objSensor = new CBMA255();
@@ -261,10 +269,10 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
-            // Any other SID opens the BMA14x window until the other sensor windows are built.
+            // Any unlisted SID opens the BMA250 window with its 10-byte frame.
             default:
-                objSensor = new CBMA14x();
-                SetStreamingDataLen(te_StreamingDataLength.BMA14x);
+                objSensor = new CBMA250();
+                SetStreamingDataLen(te_StreamingDataLength.BMA250);
                 if (!objSensor.M_InitUI())
                 {
                     _bStatus = false;
