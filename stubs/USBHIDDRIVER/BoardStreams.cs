@@ -59,6 +59,10 @@ namespace USBHIDDRIVER.USB
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMA250 (SID 21, 10-bit axes), CBMA250.M_ProcessData_USB: 21, 0x07, X, Y, Z as signed 16-bit
+            // big-endian, then the four interrupt status bytes.
+            new Entry { Sid = 21, Command = "BMA250_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(21, t, 250),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
             // BMC050 (SID 18) and BMM150 (SID 9), CBMM050.M_ProcessData_USB: SID, 3 (magnetometer and
             // accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4; signed 16-bit
             // big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).

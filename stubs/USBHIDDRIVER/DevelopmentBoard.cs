@@ -37,6 +37,9 @@ namespace USBHIDDRIVER.USB
             // The BMA255/BMA280 windows' self tests (BMA255_GET_ST0/ST1): 1 = passed.
             { "BMA255_ST0", "1" },
             { "BMA255_ST1", "1" },
+            // The BMA250 window's self tests (BMA250_GET_ST0/ST1): 1 = passed.
+            { "BMA250_ST0", "1" },
+            { "BMA250_ST1", "1" },
             // BMC050 (BMM050 + BMA250): its chip IDs, passing self tests, one forced measurement.
             { "BMC050_ACCELCHIPID", "12" },
             { "BMC050_MAGCHIPID", "32" },
