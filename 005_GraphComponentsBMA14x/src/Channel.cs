@@ -41,6 +41,10 @@ namespace GraphComponents_BMA14x
         /// </summary>
         public int VDD = 3300;
         /// <summary>
+        /// Plotter.DigitalHalfRange overwrites this on every channel.
+        /// </summary>
+        public int DigitalHalfRange;
+        /// <summary>
         /// Raw min and max are kept beside their pixels so the plotter can recompute the pixels
         /// when the unit, range or VDD changes.
         /// </summary>
@@ -296,6 +300,8 @@ namespace GraphComponents_BMA14x
         {
             // Must stay identical to Plotter.ConvertYAxisValue, because new samples use this copy
             // and recalculated ones use the plotter's.
+            if (this.DigitalHalfRange != 0 && this.eYUnit != Plotter.te_YAxisUnits.LSB)
+                return v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2 ? 9.80665f : 1f);
             if (this.eYUnit == Plotter.te_YAxisUnits.Volts)
             {
                 return (float)((float)v_fAccInLSB * this.VDD / 65536000f);

@@ -89,7 +89,7 @@ namespace GraphComponents_BMA14x
         /// <exclude/>
         public enum te_GRange { G_2, G_4 };
         /// <exclude/>
-        public enum te_YAxisUnits { Volts, g, LSB };
+        public enum te_YAxisUnits { Volts, g, LSB, MeterPerSec2 };
         #endregion Non-Public Events
 
         #region Plotter properties and definitions
@@ -636,6 +636,9 @@ namespace GraphComponents_BMA14x
         /// </summary>
         private float ConvertYAxisValue(float v_fAccInLSB)
         {
+            // A digital sensor's signed count is a fraction of its GRange; 9.80665 m/s² per g.
+            if (this.DigitalHalfRange != 0 && this.eYUnit != te_YAxisUnits.LSB)
+                return v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == te_YAxisUnits.MeterPerSec2 ? 9.80665f : 1f);
             // Example: 32768 with VDD 3300 gives 32768 * 3300 / 65536000 = 1.65.
             if (this.eYUnit == te_YAxisUnits.Volts)
             {
@@ -838,6 +841,36 @@ namespace GraphComponents_BMA14x
                 graphics.DrawString(g_aYAxisValues[i].g_strValue, this.Font, objYAxisTextBrush, g_aYAxisValues[i].g_ValueRect, sfYAxis);
                 graphics.DrawString("-", this.Font, objYAxisTextBrush, g_aYAxisValues[i].g_TickRect, sfYAxis);
             }
+        }
+
+        /// <summary>
+        /// Half the count range of a digital sensor (512 for 10-bit counts), pushed to every
+        /// channel like VDD. 0 keeps the analog conversion above; otherwise g is count / this x
+        /// GRange.
+        /// </summary>
+        public int DigitalHalfRange
+        {
+            get
+            {
+                return digitalHalfRange;
+            }
+            set
+            {
+                digitalHalfRange = value;
+                foreach (Channel channel in Channels)
+                {
+                    channel.DigitalHalfRange = value;
+                }
+            }
+        }
+        int digitalHalfRange;
+
+        /// <summary>
+        /// Rebuilds the drawn outline from the stored points, as the interrupt plots call it.
+        /// </summary>
+        public void UpdatePointsList()
+        {
+            RecalculateAndUpdate(false);
         }
     }
 }
