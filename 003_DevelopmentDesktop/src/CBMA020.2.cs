@@ -4,7 +4,7 @@ using System.Timers;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 using ACS_WBT_Tool;
 using BSTImports;
 using IxdeDex;
@@ -267,7 +267,7 @@ namespace DevelopmentDesktop
             SMB380_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
             SMB380_Plotter.GRange = GRange;
 
-            foreach (GraphComponents_SMB380.Channel ch in SMB380_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel ch in SMB380_Plotter.Channels)
             {
                 ch.GRange = GRange;
             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading;
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {
@@ -180,7 +180,7 @@ namespace DevelopmentDesktop
                     // Lamps show the combined status of the whole batch, not only of the last
                     // sample.
                     ActivateInterrupts(IntStatus_Accumulate);
-                    if (GraphComponents_SMB380.Gridline.bStartScrolling)
+                    if (GraphComponents_BMA14x.Gridline.bStartScrolling)
                     {
                         float totalGraduations;
 

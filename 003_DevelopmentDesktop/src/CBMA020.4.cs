@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Threading;
 
+using GraphComponents_BMA14x;
 using GraphComponents_SMB380;
 using DevelopmentDesktop.Properties;
 

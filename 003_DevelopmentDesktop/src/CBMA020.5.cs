@@ -244,10 +244,10 @@ namespace DevelopmentDesktop
             bDisplayData = true;
             // Marks the first pass and clears the scroll offset so the grid starts again from the
             // left edge.
-            GraphComponents_SMB380.Gridline.bFirstTime = true;
+            GraphComponents_BMA14x.Gridline.bFirstTime = true;
             SMB380_Plotter.Reset();
             
-            GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
             
             SMB380_Plotter.Start();
             SMB380_Plotter_Intr.Reset();
@@ -313,9 +313,9 @@ namespace DevelopmentDesktop
             }
             bDisplayData = false;
             // In continuous mode the scroll is halted so the graph freezes where it is.
-            if ((GraphComponents_SMB380.Gridline.ContinuousScroll == true) && (GraphComponents_SMB380.Gridline.bStartScrolling == true))
-                GraphComponents_SMB380.Gridline.bStartScrolling = false;
-            GraphComponents_SMB380.Gridline.bFirstTime = false;
+            if ((GraphComponents_BMA14x.Gridline.ContinuousScroll == true) && (GraphComponents_BMA14x.Gridline.bStartScrolling == true))
+                GraphComponents_BMA14x.Gridline.bStartScrolling = false;
+            GraphComponents_BMA14x.Gridline.bFirstTime = false;
             SMB380_Plotter.Stop();
             SMB380_Plotter_Intr.Stop();
             ConnectedStatusTimer.Enabled = false;
@@ -392,12 +392,12 @@ namespace DevelopmentDesktop
             if (ProtocolHandler.GetBoardConnStatus())
             {
                 LED_ConnStatus.Active = true;
-                GraphComponents_SMB380.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;
             }
             else
             {
                 LED_ConnStatus.Active = false;
-                GraphComponents_SMB380.Gridline.bConnectionStatus = false;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = false;
             }
         }
         #endregion
@@ -415,10 +415,10 @@ namespace DevelopmentDesktop
                 case GraphScrollMode.Sweep:
                     SMB380_Plotter.SetContinuousScroll(true);
                     SMB380_Plotter_Intr.SetContinuousScroll(true);
-                    GraphComponents_SMB380.Gridline.ContinuousScroll = true;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
                     tgContinuousSweep.Image = global::DevelopmentDesktop.Properties.Resources.Joystick_Left;
                     SMB380_Plotter.Reset();
-                    GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                     SMB380_Plotter.Start();
                     SMB380_Plotter.UpdateDisplay();
                     SMB380_Plotter_Intr.Reset();
@@ -430,10 +430,10 @@ namespace DevelopmentDesktop
                 case GraphScrollMode.Continuous:
                     SMB380_Plotter.SetContinuousScroll(false);
                     SMB380_Plotter_Intr.SetContinuousScroll(false);
-                    GraphComponents_SMB380.Gridline.ContinuousScroll = false;
+                    GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
                     tgContinuousSweep.Image = global::DevelopmentDesktop.Properties.Resources.Joystick_Right;
                     SMB380_Plotter.Reset();
-                    GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                     SMB380_Plotter.Start();
                     SMB380_Plotter.UpdateDisplay();
                     SMB380_Plotter_Intr.Reset();
@@ -451,10 +451,10 @@ namespace DevelopmentDesktop
         {
             SMB380_Plotter.SetContinuousScroll(true);
             SMB380_Plotter_Intr.SetContinuousScroll(true);
-            GraphComponents_SMB380.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
             tgContinuousSweep.Image = global::DevelopmentDesktop.Properties.Resources.Joystick_Left;
             SMB380_Plotter.Reset();
-            GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
             SMB380_Plotter.Start();
             SMB380_Plotter.UpdateDisplay();
             SMB380_Plotter_Intr.Reset();
@@ -470,10 +470,10 @@ namespace DevelopmentDesktop
         {
             SMB380_Plotter.SetContinuousScroll(false);
             SMB380_Plotter_Intr.SetContinuousScroll(false);
-            GraphComponents_SMB380.Gridline.ContinuousScroll = false;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = false;
             tgContinuousSweep.Image = global::DevelopmentDesktop.Properties.Resources.Joystick_Right;
             SMB380_Plotter.Reset();
-            GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
             SMB380_Plotter.Start();
             SMB380_Plotter.UpdateDisplay();
             SMB380_Plotter_Intr.Reset();
@@ -547,7 +547,7 @@ namespace DevelopmentDesktop
                 // Plots restart from zero offset so traces from the old mode are not mixed in.
                 SMB380_Plotter.Reset();
                 
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                 
                 SMB380_Plotter.Start();
                 SMB380_Plotter_Intr.Reset();
@@ -584,7 +584,7 @@ namespace DevelopmentDesktop
 
                 SMB380_Plotter.Reset();
                 
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                 
                 SMB380_Plotter.Start();
                 SMB380_Plotter_Intr.Reset();
@@ -620,7 +620,7 @@ namespace DevelopmentDesktop
 
                 SMB380_Plotter.Reset();
                 
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                 
                 SMB380_Plotter.Start();
                 SMB380_Plotter_Intr.Reset();
@@ -656,7 +656,7 @@ namespace DevelopmentDesktop
 
                 SMB380_Plotter.Reset();
                 
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0.0F;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0F;
                 
                 SMB380_Plotter.Start();
                 SMB380_Plotter_Intr.Reset();

@@ -7,7 +7,7 @@ using System.Diagnostics;                   //Stopwatch for timing
 using IxdeDex;
 using GraphNamespace;
 using BRIVONOR_SMB380_Lib;
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 using UI_Components;
 using CustomEventArgs;
 
@@ -291,7 +291,7 @@ namespace DevelopmentDesktop
                     SMB380_Plotter.GRange = GRange;
                     // Every channel gets the new range as well as the plotter itself, so each
                     // channel scales its own samples the same way.
-                    foreach (GraphComponents_SMB380.Channel c in SMB380_Plotter.Channels)
+                    foreach (GraphComponents_BMA14x.Channel c in SMB380_Plotter.Channels)
                         c.GRange = GRange;
 
                     //Set Flags for Plotter update
@@ -306,7 +306,7 @@ namespace DevelopmentDesktop
                     SMB380_Plotter.Reset();
                     // The shared gridline offset is cleared between Reset and Start so the
                     // restarted plot begins at the left edge.
-                    GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     SMB380_Plotter.Start();
                     SMB380_Plotter_Intr.Reset();
                     SMB380_Plotter_Intr.Start();
@@ -478,7 +478,7 @@ namespace DevelopmentDesktop
 
                     //Restart Display
                     SMB380_Plotter.Reset();
-                    GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                     SMB380_Plotter.Start();
                     SMB380_Plotter_Intr.Reset();
                     SMB380_Plotter_Intr.Start();

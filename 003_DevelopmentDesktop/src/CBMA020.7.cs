@@ -8,7 +8,7 @@ using USBHIDDRIVER;
 using System.Threading;
 using System.Drawing;
 using BST;
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {
@@ -549,8 +549,8 @@ namespace DevelopmentDesktop
                 // The X range covers ten divisions. For example, 500 ms per division gives a 5000
                 // ms window. The interrupt plotter is given the same window so both plots stay
                 // aligned in time.
-                GraphComponents_SMB380.Plotter.MyXRangeInMs = TimePerDiv * 10;
-                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_SMB380.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter.MyXRangeInMs = TimePerDiv * 10;
+                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
 
 
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);    //Set the plot settings
@@ -560,7 +560,7 @@ namespace DevelopmentDesktop
                 objRingBuffer.M_ClearBuffer();
 
                 SMB380_Plotter.Reset();
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 SMB380_Plotter.Start();
 
 
@@ -626,7 +626,7 @@ namespace DevelopmentDesktop
                         nYMin.Increment = 0.20M;
                         nYMin.DecimalPlaces = 2;
                     }
-                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.E_UNIT_IN_G;
+                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
                     SMB380_Plotter.GraduationsY = 20;
                     break;
                 case 1:
@@ -672,7 +672,7 @@ namespace DevelopmentDesktop
                         nYMin.DecimalPlaces = 2;
                         nYMin.Increment = 0.20M;
                     }
-                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.E_UNIT_IN_MeterPerSec2;
+                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.MeterPerSec2;
                     SMB380_Plotter.GraduationsY = 20;
                     break;
                 case 2:
@@ -689,14 +689,14 @@ namespace DevelopmentDesktop
                     nYMin.Value = -512;
                     nYMin.DecimalPlaces = 0;
                     nYMin.Increment = 16;
-                    SMB380_Plotter.eYUnit = GraphComponents_SMB380.Plotter.te_YAxisUnits.E_UNIT_IN_LSB;
+                    SMB380_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                     SMB380_Plotter.GraduationsY = 16;
                     break;
                 // The default branch only sets the unit. It leaves the limits and graduations as
                 // they were.
                 default:
                     eYAxisUnits = YAxisUnits.g;
-                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.E_UNIT_IN_G;
+                    SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
                     break;
 
             }

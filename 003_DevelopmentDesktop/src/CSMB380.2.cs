@@ -217,7 +217,7 @@ namespace DevelopmentDesktop
             SMB380_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
             // The plotter and every channel get the same range, so their scaling agrees.
             SMB380_Plotter.GRange = GRange;
-            foreach (GraphComponents_SMB380.Channel ch in SMB380_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel ch in SMB380_Plotter.Channels)
             {
                 ch.GRange = GRange;
             }
@@ -230,7 +230,7 @@ namespace DevelopmentDesktop
             // Order matters here. Reset the plot, zero the gridline scroll offset, then start, so
             // scrolling begins from the left edge.
             SMB380_Plotter.Reset();
-            GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
             SMB380_Plotter.Start();
             SMB380_Plotter_Intr.Reset();
             SMB380_Plotter_Intr.Start();
@@ -694,22 +694,22 @@ namespace DevelopmentDesktop
                     // LEDs reflect the OR of the whole batch, not only the last sample.
                     ActivateInterrupts(TempStatus);
 
-                    if (GraphComponents_SMB380.Gridline.bStartScrolling == true)
+                    if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                     {
                         // Offset is the width of one grid division. The scroll offset advances
                         // each refresh and wraps modulo this width, so gridlines shift by less
                         // than one division. The constant 684 is the same in all three terms.
                         float Offset = Convert.ToSingle(Convert.ToSingle(684) / Convert.ToSingle(SMB380_Plotter.GraduationsX));
-                        GraphComponents_SMB380.Gridline.V_stInitialOffset += Convert.ToSingle(684) / (GraphComponents_SMB380.Plotter.MyXRangeInMs - SMB380_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
-                        if (GraphComponents_SMB380.Plotter.MyXRangeInMs <= 1000)
+                        GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(684) / (GraphComponents_BMA14x.Plotter.MyXRangeInMs - SMB380_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs);
+                        if (GraphComponents_BMA14x.Plotter.MyXRangeInMs <= 1000)
                         {
                             // Short X ranges of up to 1000 ms get an extra advance on top of the
                             // normal one.
-                            GraphComponents_SMB380.Gridline.V_stInitialOffset += Convert.ToSingle(684) / (2000 - SMB380_Plotter.PlotRate) * 100;
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset += Convert.ToSingle(684) / (2000 - SMB380_Plotter.PlotRate) * 100;
                         }
-                        if (GraphComponents_SMB380.Gridline.V_stInitialOffset >= Offset)
+                        if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= Offset)
                         {
-                            GraphComponents_SMB380.Gridline.V_stInitialOffset %= Offset;
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset %= Offset;
                         }
                     }
 
@@ -736,9 +736,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax(ts_SMB380SampleMinMax s_SMB380SampleMinMax)
         {
-            GraphComponents_SMB380.Channel.ts_PtMinMax tsntPoint;
+            GraphComponents_BMA14x.Channel.ts_PtMinMax tsntPoint;
 
-            tsntPoint = new GraphComponents_SMB380.Channel.ts_PtMinMax();
+            tsntPoint = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsntPoint.fMax = Convert.ToSingle(s_SMB380SampleMinMax.v_sACCX_Max);
             tsntPoint.fMin = Convert.ToSingle(s_SMB380SampleMinMax.v_sACCX_Min);
             SMB380_Plotter.Channels[0].s_PtMinMax = tsntPoint;
@@ -769,9 +769,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph(ts_SMB380Sample s_SMB380Sample)
         {
-            GraphComponents_SMB380.Channel.ts_PtMinMax tsntPoint;
+            GraphComponents_BMA14x.Channel.ts_PtMinMax tsntPoint;
 
-            tsntPoint = new GraphComponents_SMB380.Channel.ts_PtMinMax();
+            tsntPoint = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsntPoint.fMin = 0;
 
             tsntPoint.fMax = Convert.ToSingle(s_SMB380Sample.v_ACCX_S16r);

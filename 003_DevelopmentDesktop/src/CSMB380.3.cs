@@ -253,6 +253,18 @@ namespace DevelopmentDesktop
             dLGHysteresisInG = LGHysteresis * GRange / 32.0;
             dHGHysteresisInG = HGHysteresis * GRange / 32.0;
         }
+
+        /// <summary>
+        /// Shows the g values of the thresholds and hystereses again, after a range change.
+        /// </summary>
+        private void UpdateThresholdSettings()
+        {
+            txtLGThreshold_g.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", dLGThresholdInG) + " g ";
+            txtLGHysteresis_g.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", dLGHysteresisInG) + " g ";
+            txtHGThreshold_g.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", dHGThresholdInG) + " g ";
+            txtHGHysteresis_g.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", dHGHysteresisInG) + " g ";
+            txtAnyMotionThreshold_g.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", dAnyMotionThresholdInG) + " g ";
+        }
         #endregion
         #region SendCommandsToHardware
 

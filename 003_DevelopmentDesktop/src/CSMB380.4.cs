@@ -7,8 +7,8 @@ namespace DevelopmentDesktop
     using System.Threading;
     using System.Windows.Forms;
     using System.Xml.Serialization;
+    using GraphComponents_BMA14x;
     using GraphComponents_SMB380;
-    using MemoryMapStructure_SMB380;
     using Properties;
 
     public partial class CSMB380 : CSensor
@@ -857,7 +857,7 @@ namespace DevelopmentDesktop
             this.cbYAxisUnits.SelectedIndex = 0;
             this.eYAxisUnits = CSMB380.YAxisUnits.g;
             SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
-            SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.ms2;
+            SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.MeterPerSec2;
             this.cbTimePerDiv.SelectedIndex = 2;
             this.TimePerDiv = 500;
             // 0x1388 is 5000 ms, which is ten divisions at the 500 ms per division chosen just

@@ -5,10 +5,8 @@ using System;
 using System.Timers;
 using System.IO;
 
-using GraphComponents_SMB380;
-using CSMB380_USB_Interface_DLL_dotNET;
+using GraphComponents_BMA14x;
 using IxdeDex;
-using ProtocolList;
 
 namespace DevelopmentDesktop
 {

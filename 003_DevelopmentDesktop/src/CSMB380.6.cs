@@ -180,7 +180,7 @@ namespace DevelopmentDesktop
                 SMB380_Plotter.Reset();
                 // The grid offset is cleared between Reset and Start so the restarted trace starts
                 // at the left edge of the grid.
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 SMB380_Plotter.Start();
 
                 // The interrupt plot is restarted as well, so both plots keep the same time base.
@@ -960,8 +960,8 @@ namespace DevelopmentDesktop
             if (dr != System.Windows.Forms.DialogResult.OK)
                 return;
 
-            ((GraphComponents_SMB380.Graph)SMB380_Plotter).GraphAreaColor = ColorSelector.Color;
-            ((GraphComponents_SMB380.Graph)SMB380_Plotter_Intr).GraphAreaColor = ColorSelector.Color;
+            ((GraphComponents_BMA14x.Graph)SMB380_Plotter).GraphAreaColor = ColorSelector.Color;
+            ((GraphComponents_BMA14x.Graph)SMB380_Plotter_Intr).GraphAreaColor = ColorSelector.Color;
             // The graph area colour is applied to both plots so they keep the same look.
             lblGraphColor.BackColor = ColorSelector.Color;
             if (btnStop.Enabled == false)
@@ -1013,8 +1013,8 @@ namespace DevelopmentDesktop
                 e_TimePerDiv = (te_TimePerDiv)cbTimePerDiv.SelectedIndex;
                 // The x range covers ten divisions. For example, 500 ms per division gives 5000
                 // ms.
-                GraphComponents_SMB380.Plotter.MyXRangeInMs = TimePerDiv * 10;
-                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_SMB380.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter.MyXRangeInMs = TimePerDiv * 10;
+                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
 
                 // The ring buffer is cleared before the restart so samples taken at the old time
@@ -1022,7 +1022,7 @@ namespace DevelopmentDesktop
                 objRingBuffer.M_ClearBuffer();
                 SMB380_Plotter.Reset();
                 // As in the bandwidth change, the offset is cleared between Reset and Start.
-                GraphComponents_SMB380.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 SMB380_Plotter.Start();
 
                 SMB380_Plotter_Intr.Reset();

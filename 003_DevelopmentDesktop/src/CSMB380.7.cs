@@ -5,10 +5,7 @@ using System.Threading;
 using System.IO;
 using System.Diagnostics;
 
-using GUIComponents_SMB380;
-using GraphComponents_SMB380;
-using DevelopmentDesktop.Common.Components;
-using Common;
+using GraphComponents_BMA14x;
 using System.Drawing.Drawing2D;
 
 namespace DevelopmentDesktop
@@ -74,7 +71,7 @@ namespace DevelopmentDesktop
 						nYMin.Increment = Convert.ToDecimal(0.20);
 						nYMin.DecimalPlaces = 2;
 					}
-					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.eg;
+					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
 					SMB380_Plotter.GraduationsY = 20;
 					break;
 				case 1:
@@ -121,7 +118,7 @@ namespace DevelopmentDesktop
 						nYMin.DecimalPlaces = 2;
 						nYMin.Increment = Convert.ToDecimal(0.20);
 					}
-					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.eMeterPerSec2;
+					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.MeterPerSec2;
 					SMB380_Plotter.GraduationsY = 20;
 					break;
 
@@ -141,7 +138,7 @@ namespace DevelopmentDesktop
 					nYMin.DecimalPlaces = 0;
 					nYMin.Increment = Convert.ToDecimal(16);
 	
-					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.eLSB;
+					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.LSB;
 					SMB380_Plotter.GraduationsY = 16;
 					break;
 
@@ -149,7 +146,7 @@ namespace DevelopmentDesktop
 				// were.
 				default:
 					eYAxisUnits = CSMB380.YAxisUnits.g;
-					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.eg;
+					SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
 					break;
 			}
 			bMinMaxModified = false;

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 #endregion
 
 
@@ -124,7 +124,7 @@ namespace DevelopmentDesktop
             this.chkLowGIntr = new System.Windows.Forms.CheckBox();
             this.pAccPlot = new System.Windows.Forms.Panel();
             this.SMB380_Plotter_Intr = new GraphComponents_SMB380.Plotter_Interrupt();
-            this.SMB380_Plotter = new GraphComponents_SMB380.Plotter();
+            this.SMB380_Plotter = new GraphComponents_BMA14x.Plotter();
             this.pWakeUpBW = new System.Windows.Forms.Panel();
             this.lblBandwidth = new System.Windows.Forms.Label();
             this.lblWakeUpPause = new System.Windows.Forms.Label();
@@ -1409,7 +1409,7 @@ namespace DevelopmentDesktop
             // 
             this.SMB380_Plotter_Intr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.SMB380_Plotter_Intr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.SMB380_Plotter_Intr.eYUnit = GraphComponents_SMB380.Plotter.te_YAxisUnits.Bit;
+            this.SMB380_Plotter_Intr.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
             this.SMB380_Plotter_Intr.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SMB380_Plotter_Intr.GraduationsX = 10;
             this.SMB380_Plotter_Intr.GraduationsY = 1;
@@ -1420,7 +1420,7 @@ namespace DevelopmentDesktop
             this.SMB380_Plotter_Intr.GraphMarginRight = 20;
             this.SMB380_Plotter_Intr.GraphMarginTop = 8;
             this.SMB380_Plotter_Intr.GridlineColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(102)))));
-            this.SMB380_Plotter_Intr.Gridlines = GraphComponents_SMB380.GridStyles.NoGridlines;
+            this.SMB380_Plotter_Intr.Gridlines = GraphComponents_BMA14x.GridStyles.None;
             this.SMB380_Plotter_Intr.Location = new System.Drawing.Point(3, 438);
             this.SMB380_Plotter_Intr.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.SMB380_Plotter_Intr.Name = "SMB380_Plotter_Intr";
@@ -1436,7 +1436,7 @@ namespace DevelopmentDesktop
             // 
             this.SMB380_Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(161)))), ((int)(((byte)(188)))));
             this.SMB380_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.SMB380_Plotter.eYUnit = GraphComponents_SMB380.Plotter.te_YAxisUnits.m_Per_s2;
+            this.SMB380_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.MeterPerSec2;
             this.SMB380_Plotter.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SMB380_Plotter.GraduationsX = 10;
             this.SMB380_Plotter.GraduationsY = 20;
@@ -1447,7 +1447,7 @@ namespace DevelopmentDesktop
             this.SMB380_Plotter.GraphMarginRight = 20;
             this.SMB380_Plotter.GraphMarginTop = 10;
             this.SMB380_Plotter.GridlineColor = System.Drawing.Color.Gray;
-            this.SMB380_Plotter.Gridlines = GraphComponents_SMB380.GridStyles.Both;
+            this.SMB380_Plotter.Gridlines = GraphComponents_BMA14x.GridStyles.Grid;
             this.SMB380_Plotter.Location = new System.Drawing.Point(3, 2);
             this.SMB380_Plotter.Margin = new System.Windows.Forms.Padding(0);
             this.SMB380_Plotter.MaximumValue = 0F;

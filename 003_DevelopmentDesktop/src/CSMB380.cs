@@ -325,7 +325,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.ToolStripMenuItem setVDDVDDIOToolStripMenuItem;
         private System.Windows.Forms.PictureBox tgContinuousSweep;
         private Led LED_ConnStatus;
-        private GraphComponents_SMB380.Plotter SMB380_Plotter;
+        private GraphComponents_BMA14x.Plotter SMB380_Plotter;
         private System.ComponentModel.BackgroundWorker bgwUpdateData;
         private System.Windows.Forms.ColorDialog ColorSelector;
         private System.Windows.Forms.Panel pDetectedSensor;

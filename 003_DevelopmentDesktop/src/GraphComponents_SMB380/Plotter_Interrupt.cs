@@ -1,10 +1,18 @@
 namespace GraphComponents_SMB380
 {
     /// <summary>
-    /// Adds no members of its own, so the interrupt plot behaves exactly like its Plotter base; it
-    /// exists as a separate type for the interrupt graph control.
+    /// The interrupt plot: a GraphComponents_BMA14x plotter that draws one 0/1 trace on its first
+    /// channel.
     /// </summary>
-    public class Plotter_Interrupt : Plotter
+    public class Plotter_Interrupt : GraphComponents_BMA14x.Plotter
     {
+        public Plotter_Interrupt()
+        {
+            for (int i = 1; i < Channels.Count; i++)
+                Channels[i].Enabled = false;
+            MinimumValue = 0;
+            MaximumValue = 1;
+            V_bUpdateYAxis = true;
+        }
     }
 }
