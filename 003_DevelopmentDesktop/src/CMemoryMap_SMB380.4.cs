@@ -116,7 +116,85 @@ namespace DevelopmentDesktop
     private String V_strAnyMotionDur;
     private String V_strBandwidth;
 
+    /// <summary>
+    /// Set while UpdateUI writes the controls, so the handlers that check it ignore those writes.
+    /// </summary>
+    private bool bManuallyChanged;
+    /// <summary>
+    /// Image 1 (22 bytes, 00h..15h) followed by image 2 (13 bytes, 16h..22h).
+    /// </summary>
+    private byte[] A_SMB380ImageRegisters = new byte[35];
+
     #endregion
+
+    public CMemoryMap_SMB380()
+    {
+      InitializeComponent();
+    }
+
+    /// <summary>
+    /// Reads both images through the owning CSMB380, as Read Image does, and decodes them. The
+    /// register model is new to this dialog, so its bit descriptions are assigned here. Returns
+    /// false if either read fails.
+    /// </summary>
+    public bool MemoryMapDlgInit()
+    {
+      s_SMB380ImageRegister1 = ((CSMB380)(this.Owner)).SMB380_ReadImage1();
+      System.Threading.Thread.Sleep(500);
+      s_SMB380ImageRegister2 = ((CSMB380)(this.Owner)).SMB380_ReadImage2();
+
+      if (s_SMB380ImageRegister1.b_readstatus == false || s_SMB380ImageRegister2.b_readstatus == false)
+        return false;
+
+      Array.Copy(s_SMB380ImageRegister1.A_ImageRegister_U8R, 0, A_SMB380ImageRegisters, 0, 22);
+      Array.Copy(s_SMB380ImageRegister2.A_ImageRegister_U8R, 0, A_SMB380ImageRegisters, 22, 13);
+
+      RegVariable.AssignBitDesc();
+      RegVariable.AssignRegisterValues(A_SMB380ImageRegisters);
+      RegVariable.InitializeEETempRegisterValues();
+      ConvertRegData2Interpreted();
+      return true;
+    }
+
+    /// <summary>
+    /// The EEPROM group: gain and offset (16h..1Dh) and the EEPROM registers E2Bh..E3Dh, which are
+    /// written only with EEPROM write enabled.
+    /// </summary>
+    private void EnableControls_EEW()
+    {
+      SetEnabled_EEW(true);
+    }
+
+    private void DisableControls_EEW()
+    {
+      SetEnabled_EEW(false);
+    }
+
+    private void SetEnabled_EEW(bool v_bEnabled)
+    {
+      Control[] a_Controls = { nGainX, nGainY, nGainZ, nGainT, nOffsetX, nOffsetY, nOffsetZ, nOffsetT,
+        n16h, n17h, n18h, n19h, n1Ah, n1Bh, n1Ch, n1Dh,
+        nE2Bh, nE2Ch, nE2Dh, nE2Eh, nE2Fh, nE30h, nE31h, nE32h, nE33h, nE34h, nE35h,
+        nE36h, nE37h, nE38h, nE39h, nE3Ah, nE3Bh, nE3Ch, nE3Dh,
+        btnWriteEEPROMIntr, btnWriteEEPROMBinary };
+      foreach (Control c in a_Controls)
+        c.Enabled = v_bEnabled;
+    }
+
+    /// <summary>
+    /// In sleep or wake-up mode the shadow setting and the EEPROM group cannot be changed; out of
+    /// it the shadow setting is free again and the callers set the EEPROM group by EEW.
+    /// </summary>
+    private void EnableControls_Sleep()
+    {
+      chkShadowDisabled.Enabled = true;
+    }
+
+    private void DisableControls_Sleep()
+    {
+      chkShadowDisabled.Enabled = false;
+      DisableControls_EEW();
+    }
 
 
 
@@ -267,7 +345,7 @@ namespace DevelopmentDesktop
 
       EEWFlag = RegVariable.GetParamValue(CRegisterVariable_SMB380.Temp_TRIM3_REG, RegVariable.P_EE_W_Flag);
 
-      IxdalinTrimInfo = RegVariable.GetParamValue(CRegisterVariable_SMB380.Temp_TRIM2_REG, RegVariable.P_IxdalinTrimInfo);
+      IxdalinTrimInfo = RegVariable.GetParamValue(CRegisterVariable_SMB380.Temp_TRIM2_REG, RegVariable.P_BoschTrimInfo);
       
       // The g conversions below multiply by byGRange, so the range settings are refreshed before
       // any threshold is scaled.

@@ -327,17 +327,17 @@ namespace DevelopmentDesktop
         {
             switch (GRange)
             {
-                case (byte)RegVariable.RangeInG.RANGE_2G:
+                case (byte)CRegisterVariable_SMB380.RangeInG.RANGE_2G:
                     {
                         byGRange = 2;
                         break;
                     }
-                case (byte)RegVariable.RangeInG.RANGE_4G:
+                case (byte)CRegisterVariable_SMB380.RangeInG.RANGE_4G:
                     {
                         byGRange = 4;
                         break;
                     }
-                case (byte)RegVariable.RangeInG.RANGE_8G:
+                case (byte)CRegisterVariable_SMB380.RangeInG.RANGE_8G:
                     {
                         byGRange = 8;
                         break;

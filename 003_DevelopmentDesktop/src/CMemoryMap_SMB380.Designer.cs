@@ -282,7 +282,6 @@ namespace DevelopmentDesktop
         private byte[] A_EERegisterValues;
         private CSMB380.ts_SMB380ImageRegister1 s_SMB380ImageRegister1;
         private CSMB380.ts_SMB380ImageRegister2 s_SMB380ImageRegister2;
-        public CRegisterVariable_SMB380 RegVariable;
 
         /// <summary>
         /// Required designer variable.

@@ -178,6 +178,14 @@ namespace DevelopmentDesktop
                 }
                 SetStreamingDataLen(te_StreamingDataLength.BMA14x);
                 break;
+            case(int)CSensor.te_SensorID.BMA150:
+                objSensor = new CSMB380();
+                SetStreamingDataLen(te_StreamingDataLength.BMA150);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();

@@ -651,5 +651,10 @@ namespace DevelopmentDesktop
 			Sleep  = GetParamValue( CTRL1_REG, P_Sleep ); 
 			Wakeup = GetParamValue( CTRL4_REG, P_Wakeup );
 		}
+
+		/// <summary>
+		/// Range codes of CTRL3 (14h) bits 3..4.
+		/// </summary>
+		public enum RangeInG { RANGE_2G = 0, RANGE_4G = 1, RANGE_8G = 2 }
 	}
 }
