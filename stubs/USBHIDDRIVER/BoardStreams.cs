@@ -25,6 +25,14 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // SMB380/BMA150 (SID 3) and BMA020 (SID 11), CSMB380/CBMA020.M_ProcessData_USB: tag, 0x07, then X, Y, Z
+            // as 10-bit two's complement in 16-bit big-endian words, then the interrupt status (0x80 = INT pin).
+            new Entry { Sid = 3, Command = "SMB380_GET_ACCEL_XYZ",
+                        BuildFrame = t => Status(Frame(0x03, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            new Entry { Sid = 11, Command = "BMA020_GET_ACCEL_XYZ",
+                        BuildFrame = t => Status(Frame(0x0B, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
         };
 
         internal static Entry Find(byte sid, string command)
@@ -46,6 +54,21 @@ namespace USBHIDDRIVER.USB
                 f[2 + 2 * i] = (byte)(values[i] >> 8);
                 f[3 + 2 * i] = (byte)values[i];
             }
+            return f;
+        }
+
+        // The wave as a 10-bit two's complement count (about +-250 around 0).
+        internal static int Acc10(double t, int channel)
+        {
+            return ((Wave(t, channel) - 32768) / 32) & 0x3FF;
+        }
+
+        // The frame with a status byte appended: 0x80 (interrupt pin) while the fourth wave is high.
+        internal static byte[] Status(byte[] frame, double t)
+        {
+            byte[] f = new byte[frame.Length + 1];
+            Buffer.BlockCopy(frame, 0, f, 0, frame.Length);
+            f[frame.Length] = (byte)(Wave(t, 3) > 36768 ? 0x80 : 0);
             return f;
         }
 

@@ -179,6 +179,10 @@ namespace USBHIDDRIVER.USB
             else if (key.StartsWith("IMAGE") && key.Length > 5 && char.IsDigit(key[5]))
             {
                 int start = ImageStart(int.Parse(key.Substring(5)));
+                // SMB380 and BMA020: IMAGE1 reads 00h..15h but writes the control registers from 0Ah;
+                // IMAGE2 is 16h..22h.
+                if (dev == "SMB380" || dev == "BMA020")
+                    start = key == "IMAGE1" ? (set ? 0x0A : 0) : 0x16;
                 if (set)
                 {
                     string hex = args[0];
@@ -200,7 +204,10 @@ namespace USBHIDDRIVER.USB
                 string setting = dev + "_" + key;
                 string value;
                 if (set)
+                {
                     settings[setting] = string.Join(",", args);
+                    BoardRegisterFields.Apply(dev, key, args, registers);
+                }
                 else
                     Reply(setting + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
             }
