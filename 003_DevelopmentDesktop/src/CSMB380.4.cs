@@ -858,6 +858,9 @@ namespace DevelopmentDesktop
             this.eYAxisUnits = CSMB380.YAxisUnits.g;
             SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
             SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.MeterPerSec2;
+            // The plotter's fourth channel is unused here; X, Y and Z are 10-bit counts.
+            SMB380_Plotter.Channels[3].Enabled = false;
+            SMB380_Plotter.DigitalHalfRange = 512;
             this.cbTimePerDiv.SelectedIndex = 2;
             this.TimePerDiv = 500;
             // 0x1388 is 5000 ms, which is ten divisions at the 500 ms per division chosen just
