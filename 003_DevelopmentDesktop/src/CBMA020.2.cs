@@ -5,8 +5,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
 using GraphComponents_BMA14x;
-using ACS_WBT_Tool;
-using BSTImports;
 using IxdeDex;
 
 namespace DevelopmentDesktop
@@ -16,7 +14,6 @@ namespace DevelopmentDesktop
         private System.ComponentModel.IContainer components = null;
 
         // Variables Added for the control articles
-        public enum YAxisUnits { g, MeterPerSec2, LSB };
 
         YAxisUnits eYAxisUnits = YAxisUnits.g;
         
@@ -25,7 +22,6 @@ namespace DevelopmentDesktop
         int NoOfSamplesToWaitFor = 10;
         int RefreshRateInMs = 200;
 
-        enum GraphScrollMode { Continuous, Page };
         GraphScrollMode eScrollMode = GraphScrollMode.Continuous;
 
         bool bProcessData = true;

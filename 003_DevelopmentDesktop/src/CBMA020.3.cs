@@ -14,7 +14,7 @@ namespace DevelopmentDesktop
         {
             // Holds the lock shared with the background worker so the ring buffer is not read
             // while it is being filled.
-            lock (CSensor.st_objBGWorkerProtect)
+            lock (st_objBGWorkerProtect)
             {
                 int bufferCntForDisp = objRingBuffer.M_GetBufferCountForDisp();
                 int NoOfDispPts = NoOfSamples;

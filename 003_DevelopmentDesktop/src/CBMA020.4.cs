@@ -1031,6 +1031,9 @@ namespace DevelopmentDesktop
             eYAxisUnits = YAxisUnits.g; //g
             SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g; //g
             SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.LSB; //LSB
+            // The plotter's fourth channel is unused here; X, Y and Z are 10-bit counts.
+            SMB380_Plotter.Channels[3].Enabled = false;
+            SMB380_Plotter.DigitalHalfRange = 512;
 
            cbTimePerDiv.SelectedIndex = 2; //500ms
             TimePerDiv = 500;

@@ -5,11 +5,7 @@ using System.Threading;                     //For sleeping thread.
 using System.Diagnostics;                   //Stopwatch for timing
 
 using IxdeDex;
-using GraphNamespace;
-using BRIVONOR_SMB380_Lib;
 using GraphComponents_BMA14x;
-using UI_Components;
-using CustomEventArgs;
 
 
 namespace DevelopmentDesktop

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using USBHIDDRIVER;
 using System.Threading;
 using System.Drawing;
-using BST;
 using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop

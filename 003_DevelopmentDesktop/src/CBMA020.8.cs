@@ -6,6 +6,34 @@ namespace DevelopmentDesktop
 	// Device Constants
 	public partial class CBMA020 : CSensor
 	{
+		/// <summary>
+		/// Bits of the interrupt status byte that ends each streamed frame.
+		/// </summary>
+		private enum te_INT_Status : byte
+		{
+			HGS = 0x01,
+			LGS = 0x02,
+			HG_INT = 0x04,
+			LG_INT = 0x08,
+			ALERT = 0x10,
+			FIRST_DATA = 0x80,
+		}
+
+		private enum te_YesNo : byte
+		{
+			NO = 0,
+			YES = 1,
+		}
+
+		/// <summary>
+		/// The board's ST0 reply: 1 for a pass.
+		/// </summary>
+		private enum te_SelfTestResult : byte
+		{
+			SET_FAIL_ANYLOW = 0,
+			SET_PASS_ANYLOW = 1,
+		}
+
 		private enum te_SMB380AnyMotionDuration : int
 		{
 			SAMPLE1 = 0,

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Timers;
 using USBHIDDRIVER;
-using GraphComponents;
 namespace DevelopmentDesktop
 {
     public partial class CBMA020 : CSensor

@@ -186,6 +186,14 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
+            case(int)CSensor.te_SensorID.BMA020:
+                objSensor = new CBMA020();
+                SetStreamingDataLen(te_StreamingDataLength.BMA020);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }                
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();
