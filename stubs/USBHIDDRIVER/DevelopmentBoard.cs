@@ -71,6 +71,7 @@ namespace USBHIDDRIVER.USB
                     stream = null;
                     openPayload = null;
                     regionPayloads.Clear();
+                    Array.Clear(registers, 0, registers.Length);
                     blockId = 0;
                     upperRegion = false;
                     HIDUSBDevice.objUSBRingBuffer.Clear();
