@@ -778,17 +778,17 @@ namespace DevelopmentDesktop
                     GRangeInByte = 0;
                     if (eYAxisUnits == YAxisUnits.g)
                     {
-                        // In g units at ±2g, the axis spans ±20.00 in steps of 2.00.
-                        nYMax.Maximum = 2000e-2M;
-                        nYMax.Minimum = -2000e-2M;
-                        nYMax.Value = 2000e-2M;
-                        nYMax.Increment = 200e-2M;
+                        // In g units at ±2g, the axis spans ±2.00 in steps of 0.20.
+                        nYMax.Maximum = 200e-2M;
+                        nYMax.Minimum = -200e-2M;
+                        nYMax.Value = 200e-2M;
+                        nYMax.Increment = 20e-2M;
                         nYMax.DecimalPlaces = 2;
 
-                        nYMin.Maximum = 2000e-2M;
-                        nYMin.Minimum = -2000e-2M;
-                        nYMin.Value = -2000e-2M;
-                        nYMin.Increment = 200e-2M;
+                        nYMin.Maximum = 200e-2M;
+                        nYMin.Minimum = -200e-2M;
+                        nYMin.Value = -200e-2M;
+                        nYMin.Increment = 20e-2M;
                         nYMin.DecimalPlaces = 2;
                     }
                     else if (eYAxisUnits == YAxisUnits.MeterPerSec2)
@@ -830,16 +830,16 @@ namespace DevelopmentDesktop
                     GRangeInByte = 1;
                     if (eYAxisUnits == YAxisUnits.g)
                     {
-                        nYMax.Maximum = 4000e-2M;
-                        nYMax.Minimum = -4000e-2M;
-                        nYMax.Value = 4000e-2M;
-                        nYMax.Increment = 200e-2M;
+                        nYMax.Maximum = 400e-2M;
+                        nYMax.Minimum = -400e-2M;
+                        nYMax.Value = 400e-2M;
+                        nYMax.Increment = 20e-2M;
                         nYMax.DecimalPlaces = 2;
 
-                        nYMin.Maximum = 4000e-2M;
-                        nYMin.Minimum = -4000e-2M;
-                        nYMin.Value = -4000e-2M;
-                        nYMin.Increment = 200e-2M;
+                        nYMin.Maximum = 400e-2M;
+                        nYMin.Minimum = -400e-2M;
+                        nYMin.Value = -400e-2M;
+                        nYMin.Increment = 20e-2M;
                         nYMin.DecimalPlaces = 2;
                     }
                     else if (eYAxisUnits == YAxisUnits.MeterPerSec2)
@@ -877,16 +877,16 @@ namespace DevelopmentDesktop
                     GRangeInByte = 2;
                     if (eYAxisUnits == YAxisUnits.g)
                     {
-                        nYMax.Maximum = 8000e-2M;
-                        nYMax.Minimum = -8000e-2M;
-                        nYMax.Value = 8000e-2M;
-                        nYMax.Increment = 200e-2M;
+                        nYMax.Maximum = 800e-2M;
+                        nYMax.Minimum = -800e-2M;
+                        nYMax.Value = 800e-2M;
+                        nYMax.Increment = 20e-2M;
                         nYMax.DecimalPlaces = 2;
 
-                        nYMin.Maximum = 8000e-2M;
-                        nYMin.Minimum = -8000e-2M;
-                        nYMin.Value = -8000e-2M;
-                        nYMin.Increment = 200e-2M;
+                        nYMin.Maximum = 800e-2M;
+                        nYMin.Minimum = -800e-2M;
+                        nYMin.Value = -800e-2M;
+                        nYMin.Increment = 20e-2M;
                         nYMin.DecimalPlaces = 2;
                     }
                     else if (eYAxisUnits == YAxisUnits.MeterPerSec2)
@@ -924,16 +924,16 @@ namespace DevelopmentDesktop
                     GRangeInByte = 0;
                     if (eYAxisUnits == YAxisUnits.g)
                     {
-                        nYMax.Maximum = 2000e-2M;
-                        nYMax.Minimum = -2000e-2M;
-                        nYMax.Value = 2000e-2M;
-                        nYMax.Increment = 200e-2M;
+                        nYMax.Maximum = 200e-2M;
+                        nYMax.Minimum = -200e-2M;
+                        nYMax.Value = 200e-2M;
+                        nYMax.Increment = 20e-2M;
                         nYMax.DecimalPlaces = 2;
 
-                        nYMin.Maximum = 2000e-2M;
-                        nYMin.Minimum = -2000e-2M;
-                        nYMin.Value = -2000e-2M;
-                        nYMin.Increment = 200e-2M;
+                        nYMin.Maximum = 200e-2M;
+                        nYMin.Minimum = -200e-2M;
+                        nYMin.Value = -200e-2M;
+                        nYMin.Increment = 20e-2M;
                         nYMin.DecimalPlaces = 2;
                     }
                     else if (eYAxisUnits == YAxisUnits.MeterPerSec2)
