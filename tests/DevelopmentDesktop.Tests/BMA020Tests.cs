@@ -49,6 +49,12 @@ namespace DevelopmentDesktop.Tests
                 Harness.Find<ComboBox>(window, "cbWakeUp").SelectedIndex = 1;
                 Harness.Find<CheckBox>(window, "chkLowGIntr").Checked = true;
                 Harness.Find<NumericUpDown>(window, "nLGThreshold").Value = 50;
+                Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = true;
+                Harness.Find<NumericUpDown>(window, "nHGThreshold").Value = 120;
+                Harness.Find<CheckBox>(window, "chkAdvancedIntr").Checked = true;
+                Harness.Find<CheckBox>(window, "chkAnyMotionIntr").Checked = true;
+                Harness.Find<NumericUpDown>(window, "nAnyMotionThreshold").Value = 30;
+                Harness.Find<CheckBox>(window, "chkLatchIntr").Checked = true;
                 Harness.Find<TrackBar>(window, "tbOpMode").Value = 1;
                 Harness.Raise(window, "tbOpMode_Scroll");
                 Assert.Equal("1", Harness.BoardSetting("BMA020_RANGE"));
@@ -60,6 +66,11 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(1, Harness.Find<ComboBox>(window, "cbWakeUp").SelectedIndex);
                 Assert.True(Harness.Find<CheckBox>(window, "chkLowGIntr").Checked);
                 Assert.Equal(50, Harness.Find<NumericUpDown>(window, "nLGThreshold").Value);
+                Assert.True(Harness.Find<CheckBox>(window, "chkHighGIntr").Checked);
+                Assert.Equal(120, Harness.Find<NumericUpDown>(window, "nHGThreshold").Value);
+                Assert.True(Harness.Find<CheckBox>(window, "chkAnyMotionIntr").Checked);
+                Assert.Equal(30, Harness.Find<NumericUpDown>(window, "nAnyMotionThreshold").Value);
+                Assert.True(Harness.Find<CheckBox>(window, "chkLatchIntr").Checked);
                 Assert.Equal(1, Harness.Find<TrackBar>(window, "tbOpMode").Value);
             }
             finally { Harness.Close(window); }
