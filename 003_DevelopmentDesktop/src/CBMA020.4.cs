@@ -10,7 +10,6 @@ using System.Diagnostics;
 using System.Threading;
 
 using GraphComponents_BMA14x;
-using GraphComponents_SMB380;
 using DevelopmentDesktop.Properties;
 
 

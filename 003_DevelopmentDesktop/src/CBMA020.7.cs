@@ -549,7 +549,7 @@ namespace DevelopmentDesktop
                 // ms window. The interrupt plotter is given the same window so both plots stay
                 // aligned in time.
                 GraphComponents_BMA14x.Plotter.MyXRangeInMs = TimePerDiv * 10;
-                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
 
 
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);    //Set the plot settings

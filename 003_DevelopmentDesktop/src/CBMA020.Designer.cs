@@ -104,7 +104,7 @@ namespace DevelopmentDesktop
             this.nLGThreshold = new DevelopmentDesktop.BST_NumericUpDown();
             this.chkLowGIntr = new System.Windows.Forms.CheckBox();
             this.pAccPlot = new System.Windows.Forms.Panel();
-            this.SMB380_Plotter_Intr = new GraphComponents_SMB380.Plotter_Interrupt();
+            this.SMB380_Plotter_Intr = new GraphComponents_BMA14x.Plotter_Interrupt();
             this.SMB380_Plotter = new GraphComponents_BMA14x.Plotter();
             this.pWakeUpBW = new System.Windows.Forms.Panel();
             this.lblBandwidth = new System.Windows.Forms.Label();

@@ -8,7 +8,6 @@ namespace DevelopmentDesktop
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using GraphComponents_BMA14x;
-    using GraphComponents_SMB380;
     using Properties;
 
     public partial class CSMB380 : CSensor
@@ -857,7 +856,7 @@ namespace DevelopmentDesktop
             this.cbYAxisUnits.SelectedIndex = 0;
             this.eYAxisUnits = CSMB380.YAxisUnits.g;
             SMB380_Plotter.eYUnit = Plotter.te_YAxisUnits.g;
-            SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.MeterPerSec2;
+            SMB380_Plotter_Intr.eYUnit = Plotter.te_YAxisUnits.LSB;
             // The plotter's fourth channel is unused here; X, Y and Z are 10-bit counts.
             SMB380_Plotter.Channels[3].Enabled = false;
             SMB380_Plotter.DigitalHalfRange = 512;

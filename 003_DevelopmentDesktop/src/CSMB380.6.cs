@@ -1014,7 +1014,7 @@ namespace DevelopmentDesktop
                 // The x range covers ten divisions. For example, 500 ms per division gives 5000
                 // ms.
                 GraphComponents_BMA14x.Plotter.MyXRangeInMs = TimePerDiv * 10;
-                GraphComponents_SMB380.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
 
                 // The ring buffer is cleared before the restart so samples taken at the old time

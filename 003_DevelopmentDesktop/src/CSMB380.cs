@@ -335,7 +335,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.CheckBox chkZAxis;
         private System.Windows.Forms.CheckBox chkXAxis;
         private System.Windows.Forms.CheckBox chkYAxis;
-        private GraphComponents_SMB380.Plotter_Interrupt SMB380_Plotter_Intr;
+        private GraphComponents_BMA14x.Plotter_Interrupt SMB380_Plotter_Intr;
         private System.Windows.Forms.ToolStripMenuItem interfaceSelectionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerAccessToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem enableEEPROMWriteToolStripMenuItem;

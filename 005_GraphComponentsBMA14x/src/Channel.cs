@@ -35,11 +35,12 @@ namespace GraphComponents_BMA14x
         private Rectangle graphArea;
         public Plotter.te_YAxisUnits eYUnit;
         public Plotter.te_GRange e_GRange;
-        public byte GRange = 2;
+        public double GRange = 2;
         /// <summary>
         /// Plotter.VDD overwrites this on every channel.
         /// </summary>
         public int VDD = 3300;
+        public Plotter.te_SensorInterface? eSensorInterface;
         /// <summary>
         /// Plotter.DigitalHalfRange overwrites this on every channel.
         /// </summary>
@@ -298,10 +299,12 @@ namespace GraphComponents_BMA14x
         /// </summary>
         private float ConvertYAxisValue(float v_fAccInLSB)
         {
+            if (this.eSensorInterface != null)
+                return Plotter.ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
             // Must stay identical to Plotter.ConvertYAxisValue, because new samples use this copy
             // and recalculated ones use the plotter's.
             if (this.DigitalHalfRange != 0 && this.eYUnit != Plotter.te_YAxisUnits.LSB)
-                return v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2 ? 9.80665f : 1f);
+                return (float)(v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2 ? 9.80665 : 1));
             if (this.eYUnit == Plotter.te_YAxisUnits.Volts)
             {
                 return (float)((float)v_fAccInLSB * this.VDD / 65536000f);
@@ -332,6 +335,14 @@ namespace GraphComponents_BMA14x
                 }
                 
                 return local_value;
+            }
+            else if (this.eYUnit == Plotter.te_YAxisUnits.YUnit_g || this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2)
+            {
+                // Digital 14-bit output: 8192 counts are GRange g, e.g. 4096 at GRange 2 gives 1 g.
+                float fInG = (float)(v_fAccInLSB / 8192f * this.GRange);
+                if (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2)
+                    return fInG * 9.80665f;
+                return fInG;
             }
             else
             {

@@ -10,7 +10,7 @@ namespace GraphComponents_BMA14x
     /// <summary>
     /// Plotter class is a time vs values graph.
     /// </summary>
-    public class Plotter : Graph
+    public partial class Plotter : Graph
     {
         #region Private member variables
 
@@ -63,7 +63,7 @@ namespace GraphComponents_BMA14x
         /// per paint.
         /// </summary>
         int SweeplineatChannel = 0;
-        public byte GRange = 2;
+        public double GRange = 2;
         public bool bMinEnabled = true;
         int WritePointerPos_X = 0;
 
@@ -89,7 +89,11 @@ namespace GraphComponents_BMA14x
         /// <exclude/>
         public enum te_GRange { G_2, G_4 };
         /// <exclude/>
-        public enum te_YAxisUnits { Volts, g, LSB, MeterPerSec2 };
+        /// <summary>
+        /// Volts and g convert the analog output by VDD; YUnit_g and MeterPerSec2 scale a digital
+        /// output by GRange.
+        /// </summary>
+        public enum te_YAxisUnits { Volts, g, LSB, YUnit_g, MeterPerSec2 };
         #endregion Non-Public Events
 
         #region Plotter properties and definitions
@@ -538,7 +542,9 @@ namespace GraphComponents_BMA14x
                         // channel is drawn.
                         if (V_bUpdateYAxis && this.CurrentState == Plotter.PlotterState.Stopped)
                             this.RecalculateAndUpdate(true);
-                        if (channel.Enabled == true)
+                        // A channel no sample reaches (the fourth under a three-axis sensor) has
+                        // no outline to draw.
+                        if (channel.Enabled == true && channel.MinMaxPointsList.Length > 1)
                         {
                             GraphicsPath objGp = new GraphicsPath();
                             // With bMinEnabled the list holds maxima left to right, then minima
@@ -636,9 +642,11 @@ namespace GraphComponents_BMA14x
         /// </summary>
         private float ConvertYAxisValue(float v_fAccInLSB)
         {
+            if (this.eSensorInterface != null)
+                return ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
             // A digital sensor's signed count is a fraction of its GRange; 9.80665 m/s² per g.
             if (this.DigitalHalfRange != 0 && this.eYUnit != te_YAxisUnits.LSB)
-                return v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == te_YAxisUnits.MeterPerSec2 ? 9.80665f : 1f);
+                return (float)(v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == te_YAxisUnits.MeterPerSec2 ? 9.80665 : 1));
             // Example: 32768 with VDD 3300 gives 32768 * 3300 / 65536000 = 1.65.
             if (this.eYUnit == te_YAxisUnits.Volts)
             {
@@ -672,6 +680,14 @@ namespace GraphComponents_BMA14x
                 }
                 
                 return local_value;
+            }
+            else if (this.eYUnit == te_YAxisUnits.YUnit_g || this.eYUnit == te_YAxisUnits.MeterPerSec2)
+            {
+                // Digital 14-bit output: 8192 counts are GRange g, e.g. 4096 at GRange 2 gives 1 g.
+                float fInG = (float)(v_fAccInLSB / 8192f * this.GRange);
+                if (this.eYUnit == te_YAxisUnits.MeterPerSec2)
+                    return fInG * 9.80665f;
+                return fInG;
             }
             else
             {
@@ -715,7 +731,7 @@ namespace GraphComponents_BMA14x
             return YPixel;
         }
 
-        void CalculateGraphArea()
+        public void CalculateGraphArea()
         {
             // Calculate the graph area for this graph, based on margins.
             this.GraphArea = new Rectangle(this.ClientRectangle.Left + graphMarginLeft, this.ClientRectangle.Top + graphMarginTop, this.ClientRectangle.Width - graphMarginRight - graphMarginLeft, this.ClientRectangle.Height - graphMarginBottom - graphMarginTop);
@@ -821,7 +837,7 @@ namespace GraphComponents_BMA14x
                     // decimals, g two and raw counts none.
                     if (this.eYUnit == te_YAxisUnits.Volts)
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", currentvalue_g);
-                    else if (this.eYUnit == te_YAxisUnits.g)
+                    else if (this.eYUnit != te_YAxisUnits.LSB)
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", currentvalue_g);
                     else
                         ValueOnGrid = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F0}", currentvalue_g);
@@ -845,8 +861,7 @@ namespace GraphComponents_BMA14x
 
         /// <summary>
         /// Half the count range of a digital sensor (512 for 10-bit counts), pushed to every
-        /// channel like VDD. 0 keeps the analog conversion above; otherwise g is count / this x
-        /// GRange.
+        /// channel like VDD. When set, g is count / this x GRange; 0 leaves the other conversions.
         /// </summary>
         public int DigitalHalfRange
         {
@@ -864,13 +879,5 @@ namespace GraphComponents_BMA14x
             }
         }
         int digitalHalfRange;
-
-        /// <summary>
-        /// Rebuilds the drawn outline from the stored points, as the interrupt plots call it.
-        /// </summary>
-        public void UpdatePointsList()
-        {
-            RecalculateAndUpdate(false);
-        }
     }
 }
