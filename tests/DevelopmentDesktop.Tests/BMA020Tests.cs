@@ -202,6 +202,7 @@ namespace DevelopmentDesktop.Tests
                 {
                     Assert.Equal(Harness.BoardSetting("BOARD_VDD").Split(',')[0], Harness.Find<TextBox>(dialog, "txtVDD").Text);
                     Harness.Find<TextBox>(dialog, "txtVDD").Text = "2500";
+                    Harness.Raise(dialog, "txtVDD_Leave");
                     Harness.Find<Button>(dialog, "btnOK").PerformClick();
                 });
                 Harness.Field<ToolStripMenuItem>(window, "setVDDVDDIOToolStripMenuItem").PerformClick();
