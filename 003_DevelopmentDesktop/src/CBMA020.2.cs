@@ -4,9 +4,7 @@ using System.Timers;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
-using GraphComponents_SMB380;
-using ACS_WBT_Tool;
-using BSTImports;
+using GraphComponents_BMA14x;
 using IxdeDex;
 
 namespace DevelopmentDesktop
@@ -16,7 +14,6 @@ namespace DevelopmentDesktop
         private System.ComponentModel.IContainer components = null;
 
         // Variables Added for the control articles
-        public enum YAxisUnits { g, MeterPerSec2, LSB };
 
         YAxisUnits eYAxisUnits = YAxisUnits.g;
         
@@ -25,7 +22,6 @@ namespace DevelopmentDesktop
         int NoOfSamplesToWaitFor = 10;
         int RefreshRateInMs = 200;
 
-        enum GraphScrollMode { Continuous, Page };
         GraphScrollMode eScrollMode = GraphScrollMode.Continuous;
 
         bool bProcessData = true;
@@ -267,7 +263,7 @@ namespace DevelopmentDesktop
             SMB380_Plotter.MaximumValue = Convert.ToSingle(nYMax.Value);
             SMB380_Plotter.GRange = GRange;
 
-            foreach (GraphComponents_SMB380.Channel ch in SMB380_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel ch in SMB380_Plotter.Channels)
             {
                 ch.GRange = GRange;
             }

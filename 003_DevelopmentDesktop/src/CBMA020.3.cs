@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading;
-using GraphComponents_SMB380;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {
@@ -14,7 +14,7 @@ namespace DevelopmentDesktop
         {
             // Holds the lock shared with the background worker so the ring buffer is not read
             // while it is being filled.
-            lock (CSensor.st_objBGWorkerProtect)
+            lock (st_objBGWorkerProtect)
             {
                 int bufferCntForDisp = objRingBuffer.M_GetBufferCountForDisp();
                 int NoOfDispPts = NoOfSamples;
@@ -180,7 +180,7 @@ namespace DevelopmentDesktop
                     // Lamps show the combined status of the whole batch, not only of the last
                     // sample.
                     ActivateInterrupts(IntStatus_Accumulate);
-                    if (GraphComponents_SMB380.Gridline.bStartScrolling)
+                    if (GraphComponents_BMA14x.Gridline.bStartScrolling)
                     {
                         float totalGraduations;
 

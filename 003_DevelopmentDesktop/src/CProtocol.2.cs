@@ -183,6 +183,14 @@ namespace DevelopmentDesktop
                 objSensor = new CBMP085();
                 SetStreamingDataLen(te_StreamingDataLength.BMP085);
                 break;
+            case(int)CSensor.te_SensorID.BMA150:
+                objSensor = new CSMB380();
+                SetStreamingDataLen(te_StreamingDataLength.BMA150);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMC050:
             case(int)CSensor.te_SensorID.BMM150:
             case(int)CSensor.te_SensorID.BMA182:
@@ -194,6 +202,14 @@ namespace DevelopmentDesktop
                 {
                     _bStatus = false;
                 }
+                break;
+            case(int)CSensor.te_SensorID.BMA020:
+                objSensor = new CBMA020();
+                SetStreamingDataLen(te_StreamingDataLength.BMA020);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }                
                 break;
             case(int)CSensor.te_SensorID.BMA190:
                 objSensor = new CBMA190();
