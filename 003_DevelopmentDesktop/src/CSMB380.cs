@@ -325,7 +325,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.ToolStripMenuItem setVDDVDDIOToolStripMenuItem;
         private System.Windows.Forms.PictureBox tgContinuousSweep;
         private Led LED_ConnStatus;
-        private GraphComponents_SMB380.Plotter SMB380_Plotter;
+        private GraphComponents_BMA14x.Plotter SMB380_Plotter;
         private System.ComponentModel.BackgroundWorker bgwUpdateData;
         private System.Windows.Forms.ColorDialog ColorSelector;
         private System.Windows.Forms.Panel pDetectedSensor;
@@ -335,7 +335,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.CheckBox chkZAxis;
         private System.Windows.Forms.CheckBox chkXAxis;
         private System.Windows.Forms.CheckBox chkYAxis;
-        private GraphComponents_SMB380.Plotter_Interrupt SMB380_Plotter_Intr;
+        private GraphComponents_BMA14x.Plotter_Interrupt SMB380_Plotter_Intr;
         private System.Windows.Forms.ToolStripMenuItem interfaceSelectionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerAccessToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem enableEEPROMWriteToolStripMenuItem;

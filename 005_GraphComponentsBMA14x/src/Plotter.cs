@@ -644,6 +644,9 @@ namespace GraphComponents_BMA14x
         {
             if (this.eSensorInterface != null)
                 return ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
+            // A digital sensor's signed count is a fraction of its GRange; 9.80665 m/s² per g.
+            if (this.DigitalHalfRange != 0 && this.eYUnit != te_YAxisUnits.LSB)
+                return (float)(v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == te_YAxisUnits.MeterPerSec2 ? 9.80665 : 1));
             // Example: 32768 with VDD 3300 gives 32768 * 3300 / 65536000 = 1.65.
             if (this.eYUnit == te_YAxisUnits.Volts)
             {
@@ -855,5 +858,26 @@ namespace GraphComponents_BMA14x
                 graphics.DrawString("-", this.Font, objYAxisTextBrush, g_aYAxisValues[i].g_TickRect, sfYAxis);
             }
         }
+
+        /// <summary>
+        /// Half the count range of a digital sensor (512 for 10-bit counts), pushed to every
+        /// channel like VDD. When set, g is count / this x GRange; 0 leaves the other conversions.
+        /// </summary>
+        public int DigitalHalfRange
+        {
+            get
+            {
+                return digitalHalfRange;
+            }
+            set
+            {
+                digitalHalfRange = value;
+                foreach (Channel channel in Channels)
+                {
+                    channel.DigitalHalfRange = value;
+                }
+            }
+        }
+        int digitalHalfRange;
     }
 }

@@ -63,6 +63,14 @@ namespace USBHIDDRIVER.USB
             // big-endian, then the four interrupt status bytes.
             new Entry { Sid = 21, Command = "BMA250_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(21, t, 250),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // SMB380/BMA150 (SID 3) and BMA020 (SID 11), CSMB380/CBMA020.M_ProcessData_USB: tag, 0x07, then X, Y, Z
+            // as 10-bit two's complement in 16-bit big-endian words, then the interrupt status (0x80 = INT pin).
+            new Entry { Sid = 3, Command = "SMB380_GET_ACCEL_XYZ",
+                        BuildFrame = t => Status(Frame(0x03, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            new Entry { Sid = 11, Command = "BMA020_GET_ACCEL_XYZ",
+                        BuildFrame = t => Status(Frame(0x0B, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
             // BMC050 (SID 18) and BMM150 (SID 9), CBMM050.M_ProcessData_USB: SID, 3 (magnetometer and
             // accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4; signed 16-bit
             // big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).
@@ -112,6 +120,21 @@ namespace USBHIDDRIVER.USB
             byte[] f = Frame(sid, 0x07, axes);
             Array.Resize(ref f, 12);
             f[11] = (byte)(((int)t % 4) << 4);
+            return f;
+        }
+
+        // The wave as a 10-bit two's complement count (about +-250 around 0).
+        internal static int Acc10(double t, int channel)
+        {
+            return ((Wave(t, channel) - 32768) / 32) & 0x3FF;
+        }
+
+        // The frame with a status byte appended: 0x80 (interrupt pin) while the fourth wave is high.
+        internal static byte[] Status(byte[] frame, double t)
+        {
+            byte[] f = new byte[frame.Length + 1];
+            Buffer.BlockCopy(frame, 0, f, 0, frame.Length);
+            f[frame.Length] = (byte)(Wave(t, 3) > 36768 ? 0x80 : 0);
             return f;
         }
 

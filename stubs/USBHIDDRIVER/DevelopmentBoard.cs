@@ -88,6 +88,7 @@ namespace USBHIDDRIVER.USB
                     stream = null;
                     openPayload = null;
                     regionPayloads.Clear();
+                    Array.Clear(registers, 0, registers.Length);
                     blockId = 0;
                     upperRegion = false;
                     HIDUSBDevice.objUSBRingBuffer.Clear();
@@ -224,6 +225,7 @@ namespace USBHIDDRIVER.USB
                     settings[setting] = string.Join(",", args);
                     // Also kept under its first argument, for a GET that names it (BMC050_GET_THRESHOLD(1)).
                     settings[setting + "(" + args[0] + ")"] = settings[setting];
+                    BoardRegisterFields.Apply(dev, key, args, registers);
                 }
                 else if (!settings.TryGetValue(setting + "(" + args[0] + ")", out value))
                     Reply(dev + "_" + key.ToUpperInvariant() + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
@@ -243,6 +245,9 @@ namespace USBHIDDRIVER.USB
             // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
             if (dev == "BMA120" || dev == "BMA220")
                 return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
+            // SMB380/BMA020: IMAGE1 reads from 00h but writes the control registers from 0Ah; IMAGE2 is 16h..22h.
+            if (dev == "SMB380" || dev == "BMA020")
+                return n == 1 ? (set ? 0x0A : 0x00) : 0x16;
             if (dev == "BMC050")
                 return 0x40 + 18 * (n - 1);
             int[] first = { 0, 13, 33, 53 };
