@@ -232,6 +232,18 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
+            case(int)CSensor.te_SensorID.BMC050:
+            case(int)CSensor.te_SensorID.BMM150:
+            case(int)CSensor.te_SensorID.BMA182:
+            case(int)CSensor.te_SensorID.BNO055:
+            case(int)CSensor.te_SensorID.BMC156:
+                objSensor = new CBMM050();
+                SetStreamingDataLen(te_StreamingDataLength.BMC050);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             case(int)CSensor.te_SensorID.BMA020:
                 objSensor = new CBMA020();
                 SetStreamingDataLen(te_StreamingDataLength.BMA020);
