@@ -6,9 +6,8 @@ namespace DevelopmentDesktop
 	public partial class CBMA250 : CSensor
 	{
 		/// <summary>
-		/// Only the NORMAL and LOWPOWER modes change the controls here. Any other mode leaves the
-		/// controls and the Start button as they were, apart from the mode selector, which is
-		/// always re-enabled.
+		/// The mode selector is always re-enabled. Low power disables the controls and Start,
+		/// suspend disables the controls but keeps Start enabled.
 		/// </summary>
 		private void Enable_Controls_EEW()
 		{
@@ -28,7 +27,7 @@ namespace DevelopmentDesktop
 				}
 				else
 				{
-					if (this.e_OpMode == CBMA250.te_BMA250Modes.LOWPOWER)
+					if (this.e_OpMode == CBMA250.te_BMA250Modes.SUSPEND)
 					{
 						this.DisableControls();
 						this.btnStart.Enabled = true;

@@ -241,6 +241,7 @@ namespace DevelopmentDesktop.Tests
         [Fact]
         public void EepromWrite_MenuEnablesIt_AndTheMemoryMapWritesBothParts()
         {
+            lock (BoardSettings()) BoardSettings()["BMA250_MODE"] = "2";   // suspend
             CBMA250 window = Open();
             try
             {
@@ -252,10 +253,17 @@ namespace DevelopmentDesktop.Tests
                 Harness.Field<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
                 Assert.Matches("^01[0-9A-F]{16}$", Harness.BoardSetting("BMA250_EEPROM1"));
                 Assert.Matches("^[0-9A-F]{28}$", Harness.BoardSetting("BMA250_EEPROM2"));
+                // Read back with EEPROM write on, suspend locks the settings and keeps Start.
+                Assert.False(Harness.Find<ComboBox>(window, "cbRange").Enabled);
+                Assert.True(Harness.Find<Button>(window, "btnStart").Enabled);
                 Assert.Equal("0", Sent("BMA250_EEW", () => eew.PerformClick()));
                 Assert.Equal("Enable EEPROM &Write", eew.Text);
             }
-            finally { Close(window); }
+            finally
+            {
+                lock (BoardSettings()) BoardSettings()["BMA250_MODE"] = "0";
+                Close(window);
+            }
         }
 
         [Fact]
