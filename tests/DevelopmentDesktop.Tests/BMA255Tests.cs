@@ -118,10 +118,11 @@ namespace DevelopmentDesktop.Tests
         [Fact]
         public void MemoryMapReadsTheImage_WritesChangesAndReadsThemBack()
         {
+            // A new board session starts from cleared registers: set them once the window is open.
+            CBMA255 window = Open();
             byte[] registers = BoardRegisters();
             registers[0x10] = 0x0A;
             registers[0x3F] = 0x00;
-            CBMA255 window = Open();
             try
             {
                 Harness.WhenShown<CMemoryMap_BMA255>(map =>

@@ -96,10 +96,11 @@ namespace DevelopmentDesktop.Tests
         [Fact]
         public void MemoryMapReadsTheImage_WritesChangesAndReadsThemBack()
         {
+            // A new board session starts from cleared registers: set them once the window is open.
+            CBMA280 window = Open();
             byte[] registers = BMA255Tests.BoardRegisters();
             registers[0x10] = 0x0A;
             registers[0x3F] = 0x00;
-            CBMA280 window = Open();
             try
             {
                 Harness.WhenShown<CMemoryMap_BMA280>(map =>
