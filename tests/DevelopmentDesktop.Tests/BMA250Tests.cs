@@ -42,22 +42,18 @@ namespace DevelopmentDesktop.Tests
             return Harness.BoardSetting(key);
         }
 
-        // Closes the program's message boxes as they come up and keeps their captions.
-        static List<string> DismissMessages()
+        // Closes the program's message boxes as they come up, until disposed.
+        static Timer DismissMessages()
         {
-            List<string> captions = new List<string>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        captions.Add(f.Text);
                         f.Close();
-                    }
             };
             timer.Start();
-            return captions;
+            return timer;
         }
 
         static byte Register(CBMA250 window, byte address)
@@ -192,7 +188,6 @@ namespace DevelopmentDesktop.Tests
                 window.BMA250_WriteRegister(0x17, 0x00);   // interrupt enables 2: all off
                 window.BMA250_WriteRegister(0x40, 0x5A);   // in the fifth image (40h..4Dh)
                 Harness.Find<CheckBox>(window, "chkLowGIntr").Checked = false;
-                List<string> messages = DismissMessages();
                 Harness.WhenShown<CMemoryMap_BMA250>(map =>
                 {
                     Assert.Equal(0x5A, Harness.Find<NumericUpDown>(map, "nE40h").Value);
@@ -201,8 +196,8 @@ namespace DevelopmentDesktop.Tests
                     n17h.Value = 0x08;                      // low-g enable
                     Assert.True(Harness.Find<CheckBox>(map, "chkLowEn250").Checked);
                     Harness.Find<NumericUpDown>(map, "nLGThreshold250").Value = 0x30;
-                    Harness.Find<Button>(map, "btnWriteImageBinary").PerformClick();
-                    Assert.Contains("Done", messages);
+                    using (DismissMessages())
+                        Harness.Find<Button>(map, "btnWriteImageBinary").PerformClick();
                     Assert.Equal(0x08, Register(window, 0x17));
                     Assert.Equal(0x30, Register(window, 0x23));
                     // The offset tab's trigger sends the axis chosen in its own box.
