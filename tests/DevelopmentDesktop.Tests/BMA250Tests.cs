@@ -73,7 +73,8 @@ namespace DevelopmentDesktop.Tests
                 Plotter plotter = Harness.Field<Plotter>(window, "BMA250_Plotter");
                 Harness.Find<Button>(window, "btnStart").PerformClick();
                 Assert.True(window.GetDataStreamingStatus());
-                Assert.True(Harness.PumpUntil(() => plotter.Channels[0].Points.M_GetBufferCountForDisp() > 20));
+                // At the lowest bandwidth a sample comes every 64 ms.
+                Assert.True(Harness.PumpUntil(() => plotter.Channels[0].Points.M_GetBufferCountForDisp() > 20, 15000));
                 int count = plotter.Channels[0].Points.M_GetBufferCountForDisp();
                 float[] x = Enumerable.Range(0, count).Select(i => plotter.Channels[0].Points[i].fMax).ToArray();
                 // The board's wave, 10-bit counts within half of full scale.
