@@ -16,6 +16,9 @@ namespace DevelopmentDesktop.Tests
         public static CProtocol.te_SIDCommandResponse Connect(string sid)
         {
             Environment.SetEnvironmentVariable("DD_BOARD_SID", sid);
+            // Each test starts from the board's own supplies, whatever an earlier test applied.
+            Settings()["BOARD_VDD"] = "3300,1";
+            Settings()["BOARD_VDDIO"] = "1800,1";
             CDevelopmentDesktop.objCProtocol = new CProtocol();
             return CDevelopmentDesktop.objCProtocol.InitialBoardCommunication(CProtocol.te_CommInterface.E_USB, "COM1");
         }
@@ -98,11 +101,16 @@ namespace DevelopmentDesktop.Tests
             timer.Start();
         }
 
+        private static Dictionary<string, string> Settings()
+        {
+            Type board = typeof(USBHIDDRIVER.USB.HIDUSBDevice).Assembly.GetType("USBHIDDRIVER.USB.DevelopmentBoard");
+            return (Dictionary<string, string>)board.GetField("settings", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        }
+
         /// <summary>What the stand-in board stored for a SET command (e.g. "BMA140_MODE").</summary>
         public static string BoardSetting(string key)
         {
-            Type board = typeof(USBHIDDRIVER.USB.HIDUSBDevice).Assembly.GetType("USBHIDDRIVER.USB.DevelopmentBoard");
-            Dictionary<string, string> settings = (Dictionary<string, string>)board.GetField("settings", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Dictionary<string, string> settings = Settings();
             lock (settings)
             {
                 string value;
