@@ -19,7 +19,7 @@ namespace DevelopmentDesktop
                     {
                         eYAxisUnits = te_YAxisUnits.LSB;
                         ChangeYMinYMaxProperties(te_GRange.G_ALL, te_YAxisUnits.LSB);
-                        BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.LSB;
+                        BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                         BMG160_Plotter.GraduationsY = 16;
                         break;
                     }
@@ -42,7 +42,7 @@ namespace DevelopmentDesktop
                             ChangeYMinYMaxProperties(te_GRange.G_62, te_YAxisUnits.DegreePerSec);
                         else if (GRange == 6)
                             ChangeYMinYMaxProperties(te_GRange.G_31, te_YAxisUnits.DegreePerSec);
-                        BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.DegreePerSec;
+                        BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec;
                         BMG160_Plotter.GraduationsY = 20;
                         break;
                     }
@@ -51,7 +51,7 @@ namespace DevelopmentDesktop
                     {
                         eYAxisUnits = te_YAxisUnits.DegreePerSec;
 
-                        BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.DegreePerSec;
+                        BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec;
                         break;
                     }
             }
@@ -79,31 +79,6 @@ namespace DevelopmentDesktop
 
         }
 
-        private void btnAccelerometer_Click(object sender, EventArgs e)
-        {
-            // Hidden first so that only the opening notice is visible while the next window is
-            // prepared.
-            this.Hide();
-            // The new window receives the current combined-sensor object and this window, so it
-            // can hand control back.
-            ObjBMA = new BMA255(ObjBMI, this);
-            ObjMessageForm.label1.Text = "Opening BMI055 Development Desktop Evaluation Software - Accelerometer Mode";
-            ObjMessageForm.Width = 575;
-            ObjMessageForm.Height = 101;
-            Message();
-            ObjBMA.Show();
-        }
-
-        private void btnIMU_Click(object sender, EventArgs e)
-        {
-            this.Hide();
-            ObjBMI = new CBMI055(ObjBMA, this);
-            ObjMessageForm.label1.Text = "Opening BMI055 Development Desktop Evaluation Software";
-            ObjMessageForm.Width = 455;
-            ObjMessageForm.Height = 101;
-            Message();
-            ObjBMI.Show();
-        }
         private void Message()
         {
             // ShowDialog blocks until the notice is closed. The target window is shown only after

@@ -1,5 +1,5 @@
 using System;
-using GraphComponents_BMA190;
+using GraphComponents_BMA14x;
 using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
@@ -1066,7 +1066,7 @@ namespace DevelopmentDesktop
             // Created once. The SID is read at creation and not refreshed on later opens.
             if (fSetVddVddIO == null)
             {
-                fSetVddVddIO = new cSetVddVddIO1();
+                fSetVddVddIO = new cSetVddVddIO();
                 fSetVddVddIO.Owner = this;
                 fSetVddVddIO.g_bySID = ProtocolHandler.GetSID();
                 fSetVddVddIO.BackColor = SystemColors.ControlLightLight;
@@ -1092,7 +1092,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void communicationInterfaceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CCommInterface1 ObjCommInterface = new CCommInterface1();
+            CCommInterface ObjCommInterface = new CCommInterface();
             ObjCommInterface.BackColor = System.Drawing.SystemColors.ControlLightLight;
             ObjCommInterface.ShowDialog();
             if (ObjCommInterface.V_bIsInterfaceSelected == true)

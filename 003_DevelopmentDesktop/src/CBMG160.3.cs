@@ -1,13 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GC_08;
-using GC_11;
-using GC_10;
-using GraphComponents_BMA190;
-using ci.mitevex.lca;
-using LCA_Core;
-using LCA_ServiceReference;
+using GraphComponents_BMA14x;
 
 namespace DevelopmentDesktop
 {
@@ -62,7 +56,7 @@ namespace DevelopmentDesktop
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // A new About dialog is created and shown modally on each click.
-            help AboutDlg = new help();
+            cCopyrights AboutDlg = new cCopyrights();
             AboutDlg.ShowDialog();
         }
         /// <summary>

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using USBHID;
 using System.Runtime.InteropServices;
 using System.Threading;
-using GraphComponents_BMA190;
-using I2C_Component;
-using DevelopmentDesktop.Forms.DataExportDialog;
+using GraphComponents_BMA14x;
 using DevelopmentDesktop;
 
 namespace DevelopmentDesktop
@@ -17,84 +14,6 @@ namespace DevelopmentDesktop
     /// </summary>
     public partial class CBMG160 : CSensor
     {
-        #region Definitions
-
-        /// <summary>
-        ///  Definition for BMG160 parameters as sent from board
-        /// </summary>
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
-        public struct ts_BMG160Sample
-        {
-            /// <summary>
-            /// register BMG160_RATE_X_LSB_ADDR - Holds x axis data of angular rate for bit 15 downto 8 for BMG160 sensor
-            /// </summary>
-            public Byte LSB_Xdata;
-            /// <summary>
-            /// register BMG160_RATE_X_MSB_ADDR - Holds x axis data of angular rate for bit 7 downto 0 for BMG160 sensor
-            /// </summary>
-            public Byte MSB_Xdata;
-            /// <summary>
-            /// register BMG160_RATE_Y_LSB_ADDR - Holds Y axis data of angular rate for bit 15 downto 8 for BMG160 sensor
-            /// </summary>
-            public Byte LSB_Ydata;
-            /// <summary>
-            ///  register BMG160_RATE_Y_MSB_ADDR - Holds Y axis data of angular rate for bit 7 downto 0 for BMG160 sensor
-            /// </summary>
-            public Byte MSB_Ydata;
-            /// <summary>
-            /// register BMG160_RATE_Z_LSB_ADDR - Holds Z axis data of angular rate for bit 15 downto 8 for BMG160 sensor
-            /// </summary>
-            public Byte LSB_Zdata;
-            /// <summary>
-            /// register BMG160_RATE_Z_MSB_ADDR - Holds Z axis data of angular rate for bit 7 downto 0 for BMG160 sensor
-            /// </summary>
-            public Byte MSB_Zdata;
-            /// <summary>
-            /// static clock counter time value in milli seconds
-            /// </summary>
-            public uint[] i2clkMilliSec;
-            /// <summary>
-            /// static clock counter time value in nano seconds
-            /// </summary>
-            public uint[] i2clknanoSec;
-        }
-
-        /// <summary>
-        ///  Definition for FIFO parameters as sent from board 
-        /// </summary>
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
-        public struct ts_FIFOData
-        {
-            /// <summary>
-            /// static data of 9999 data points which takes care of total number of data points in FIFO
-            /// </summary>
-            public ts_BMG160Sample[] Data;
-        }
-
-        /// <summary>
-        /// Enum to indicate that the graph should scroll continuously.
-        /// </summary>
-        /// <seealso cref="CBMG160.GraphScrollMode"/>
-        private enum GraphScrollMode
-        {
-            Continuous,
-            StopGraph,
-            Erase,
-            None
-
-        };
-
-        /// <summary>
-        /// Enum to indicate the current YAxis of the graph plot.
-        /// </summary>        
-        public enum te_YAxisUnits
-        {             
-            Volts=0,      
-            DegreePerSec=3                        
-        }
-     
-        #endregion
-
         /// <summary>
         /// This method assigns the Graph Values for Y-Axis and GridLine Separator for Fast Low Power Mode and Low Power Mode(25Hz,50Hz)  
         /// </summary>    
@@ -706,9 +625,7 @@ namespace DevelopmentDesktop
             eYAxisUnits = te_YAxisUnits.DegreePerSec;
 
 
-            // This cast relies on Plotter.te_YAxisUnits sharing the numeric values here: Volts=0
-            // and DegreePerSec=3.
-            BMG160_Plotter.eYUnit = (Plotter.te_YAxisUnits)eYAxisUnits;
+            BMG160_Plotter.eYUnit = Plotter.te_YAxisUnits.DegreePerSec;
 
             // Index 6 corresponds to 500 ms per division. The X range of 5000 ms equals 10
             // divisions of 500 ms, so both must change together.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using GraphComponents_BMA190;
+using GraphComponents_BMA14x;
 using System.Drawing;
 
 namespace DevelopmentDesktop
@@ -329,7 +329,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph(ts_BMG160Sample s_S_ACCXYZ)
         {
-            GraphComponents_BMA190.Channel.ts_PtMinMax sSample = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax sSample = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             sSample.fMin = 0;
             sSample.fMax = Convert.ToSingle(s_S_ACCXYZ.v_ACCX_S16r);
             BMG160_Plotter.Channels[0].s_PtMinMax = sSample;
@@ -390,7 +390,7 @@ namespace DevelopmentDesktop
         {
             // Draws one min/max point per channel. The interrupt plots and lights use bits 0x01
             // and 0x02 of v_IntStatus2_u8r, which the caller fills from status byte 6.
-            GraphComponents_BMA190.Channel.ts_PtMinMax sSample = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax sSample = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             sSample.fMax = Convert.ToSingle(s_BMG160SampleMinMax.v_sACCX_Max);
             sSample.fMin = Convert.ToSingle(s_BMG160SampleMinMax.v_sACCX_Min);
             BMG160_Plotter.Channels[0].s_PtMinMax = sSample;
@@ -434,7 +434,7 @@ namespace DevelopmentDesktop
         {
             // Same as UpdateGraph_MinMax, but for the long time-per-division path, with the images
             // loaded from the startup folder.
-            GraphComponents_BMA190.Channel.ts_PtMinMax sSample = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax sSample = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             sSample.fMax = Convert.ToSingle(s_BMG160SampleMinMax_HigherTimePerDiv.v_sACCX_Max);
             sSample.fMin = Convert.ToSingle(s_BMG160SampleMinMax_HigherTimePerDiv.v_sACCX_Min);
             BMG160_Plotter.Channels[0].s_PtMinMax = sSample;

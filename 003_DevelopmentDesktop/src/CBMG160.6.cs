@@ -78,8 +78,8 @@ namespace DevelopmentDesktop
         public void ActivateInterrupts( CBMG160.ts_BMG160_InterruptStatus BMG160IntStatus)
         {
              // _ts_MinMax is created here but not used again in this method.
-             GraphComponents_BMA190.Channel.ts_PtMinMax _ts_MinMax;
-             _ts_MinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+             GraphComponents_BMA14x.Channel.ts_PtMinMax _ts_MinMax;
+             _ts_MinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             
              if(this.GetInterruptBitValue(BMG160IntStatus.v_IntStatus1_u8r,0x80)==true) 
             pbTurn2.BackgroundImage = Properties.Resources.GreenLed;
@@ -650,11 +650,11 @@ namespace DevelopmentDesktop
             bDisplayData = true;
             // Gridline state is static and shared by all plotters, so it is reset once before the
             // plotters restart.
-            GraphComponents_BMA190.Gridline.bFirstTime = true;
+            GraphComponents_BMA14x.Gridline.bFirstTime = true;
             BMG160_Plotter.Reset();
             BMG160_Plotter_Intr1.Reset();
             BMG160_Plotter_Intr2.Reset();
-            GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;                        
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;                        
             BMG160_Plotter.Start();
 
             BMG160_Plotter_Intr1.Start();

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 using DevelopmentDesktop.Properties;
-using DevelopmentDesktop.MemoryMap; //for memory map
 
 namespace DevelopmentDesktop
 {
@@ -1135,10 +1134,10 @@ namespace DevelopmentDesktop
             // Clearing bDisplayData lets the display loop leave on its own, without the main
             // thread blocking on it.
             bDisplayData = false; //Chk for keep code in loop with out blocking the main thread
-            if ((GraphComponents_BMA190.Gridline.ContinuousScroll) && (GraphComponents_BMA190.Gridline.bStartScrolling == true))
-                GraphComponents_BMA190.Gridline.bStartScrolling = false;
+            if ((GraphComponents_BMA14x.Gridline.ContinuousScroll) && (GraphComponents_BMA14x.Gridline.bStartScrolling == true))
+                GraphComponents_BMA14x.Gridline.bStartScrolling = false;
 
-            GraphComponents_BMA190.Gridline.bFirstTime = false;
+            GraphComponents_BMA14x.Gridline.bFirstTime = false;
 
             BMG160_Plotter.Stop();
             BMG160_Plotter_Intr1.Stop();

@@ -2,7 +2,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using GraphComponents_BMA190;
+using GraphComponents_BMA14x;
 using IxdeDex;
 using System.Threading;
 #endregion

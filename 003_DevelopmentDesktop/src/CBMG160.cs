@@ -4,7 +4,7 @@ using System.Threading;
 using IxdeDex;
 using System.Timers;
 using System.Media;
-using GraphComponents_BMA190;
+using GraphComponents_BMA14x;
 
 
 namespace DevelopmentDesktop
@@ -91,10 +91,8 @@ namespace DevelopmentDesktop
         private cREGVal_BMG160 RegVariable;
         private CDataExport_BMG160 DataExportDlg;
         bool st_bDataStreamingStatus = false;
-        private cSetVddVddIO1 fSetVddVddIO;
+        private cSetVddVddIO fSetVddVddIO;
         private CRegisterAccess_BMG160 RegisterAccessDlg;
-        private BMA255 ObjBMA;
-        private CBMI055 ObjBMI;
         private C_BMG160FIFO FIFODlg;
 
 
@@ -326,8 +324,8 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.GroupBox groupBox2;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr1;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr2;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMG160_Plotter_Intr1;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMG160_Plotter_Intr2;
         private System.Windows.Forms.Label lblBandwidth;
         private System.Windows.Forms.ComboBox cbBandwidth;
         private System.Windows.Forms.ComboBox cbRange;
@@ -371,7 +369,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label label3;
-        private GraphComponents_BMA190.Plotter BMG160_Plotter;
+        private GraphComponents_BMA14x.Plotter BMG160_Plotter;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label9;
         private BST_NumericUpDown nYMax;
@@ -491,50 +489,6 @@ namespace DevelopmentDesktop
             // Set after the graph constants are assigned. The flag is static, so it affects every
             // plotter.
             Plotter.bBmg160Sensor = true;
-        }
-
-        /// <summary>
-        /// This overload chooses the gyroscope-mode setup from the board's reported SID. With "6"
-        /// it keeps the BMI055 object and starts the state machine at E_LookForTarget1. Any other
-        /// SID keeps the BMA255 object and leaves the state at its E_LookForTarget default.
-        /// </summary>
-        public CBMG160(CBMI055 ObjBMI055, BMA255 ObjBMA255)
-        {
-            strSID = ProtocolHandler.GetSID().ToString();
-            if (strSID == "6")
-            {
-                ObjBMI = ObjBMI055;
-                // CProtocol.objSensor is set before InitializeComponent and M_InitUI run, so any
-                // protocol code reached during setup already sees this form.
-                CProtocol.objSensor = this;
-                InitializeComponent();
-                InitializeChildDialogSettings();
-                label3.Text = "BMI055 Development Desktop Evaluation Software - Gyroscope Mode";
-                this.Text = "Development Desktop - BMI055 ";
-
-                AssignYMaxYMinConstants();
-                // The Plotter flag is static on the type, so setting it here changes every
-                // plotter, not just this form's.
-                Plotter.bBmg160Sensor = true;
-                AssignGraphParam();
-
-                M_InitUI();
-
-                e_CurrentState = te_StateMachine.E_LookForTarget1;
-            }
-            else
-            {
-                ObjBMA = ObjBMA255;
-                CProtocol.objSensor = this;
-                InitializeComponent();
-                InitializeChildDialogSettings();
-
-                AssignYMaxYMinConstants();
-                Plotter.bBmg160Sensor = true;
-                AssignGraphParam();
-
-                M_InitUI();
-            }
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using App_Utils;
 using System.Threading;
 using System.Drawing.Drawing2D;
 namespace DevelopmentDesktop

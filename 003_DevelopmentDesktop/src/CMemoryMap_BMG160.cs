@@ -41,9 +41,6 @@ namespace DevelopmentDesktop
             // Reads the register image from the owning form, so Owner must be set to a CBMG160
             // before this is called or the cast throws.
             s_BMG160ImageRegister = ((CBMG160)Owner).BMG160_ReadImage();
-            // b_readstatus is forced to true here, so the check below always takes the else branch
-            // and the image is accepted whatever the read reported.
-            s_BMG160ImageRegister.b_readstatus = true;
             if (!s_BMG160ImageRegister.b_readstatus)
             {
                blResult = false;
@@ -323,9 +320,9 @@ namespace DevelopmentDesktop
                 // write.
                 System.Threading.Thread.Sleep(500);
                 // This flag is set only around the read-back call and cleared right after it.
-                cRegisterVariable_BMA255.bFlagWrite = true;
+                cREGVal_BMG160.bFlagWrite = true;
                 s_BMG160ImageRegister = ((CBMG160)Owner).BMG160_ReadImage();
-                cRegisterVariable_BMA255.bFlagWrite = false;
+                cREGVal_BMG160.bFlagWrite = false;
                 if (!s_BMG160ImageRegister.b_readstatus)
                 {
                     this.Cursor = Cursors.Default;

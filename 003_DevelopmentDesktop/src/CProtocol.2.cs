@@ -186,6 +186,15 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
+             case (int)CSensor.te_SensorID.BMG160:
+                objSensor = new CBMG160();
+                // Uses the BMP085 length of 14, which matches te_StreamingDataLength.BMG160.
+                SetStreamingDataLen(te_StreamingDataLength.BMP085);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
             // Any other SID opens the BMA14x window until the other sensor windows are built.
             default:
                 objSensor = new CBMA14x();

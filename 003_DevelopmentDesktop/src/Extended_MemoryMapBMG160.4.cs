@@ -685,10 +685,10 @@ namespace DevelopmentDesktop
                 // CBMG160 as its Owner.
                 System.Threading.Thread.Sleep(500);
                 //Reads back after 500ms so that the device is properly configured and time to wake up with the configured settings.
-                cRegisterVariable_BMA255.bFlagWrite = true;
+                cREGVal_BMG160.bFlagWrite = true;
                 s_BMG160ImageRegister = ((CBMG160)Owner).BMG160_ReadImage();
 
-                cRegisterVariable_BMA255.bFlagWrite = false;
+                cREGVal_BMG160.bFlagWrite = false;
 
                 // Every early return restores the cursor and re-enables the form, because the
                 // common restore at the end is not reached on those paths.

@@ -335,6 +335,11 @@ namespace GraphComponents_BMA14x
                     return fInG * 9.80665f;
                 return fInG;
             }
+            else if (this.eYUnit == Plotter.te_YAxisUnits.DegreePerSec)
+            {
+                // Gyroscope 16-bit output: 32768 counts are 2000 deg/s at range step 0, halving per step.
+                return (float)(v_fAccInLSB / 32768f * 2000 / Math.Pow(2, this.GRange));
+            }
             else
             {
                 //LSB

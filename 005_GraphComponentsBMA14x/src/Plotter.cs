@@ -69,7 +69,7 @@ namespace GraphComponents_BMA14x
 
         #region Graphic Objects
         // Objects used for drawing the graph.
-        SolidBrush objBGGraphBrush;
+        public SolidBrush objBGGraphBrush;
         Pen objSweepLinePen;
         StringFormat sfYAxis;
         Brush objYAxisTextBrush;
@@ -91,9 +91,9 @@ namespace GraphComponents_BMA14x
         /// <exclude/>
         /// <summary>
         /// Volts and g convert the analog output by VDD; YUnit_g and MeterPerSec2 scale a digital
-        /// output by GRange.
+        /// output by GRange; DegreePerSec scales a gyroscope's output by its range step GRange.
         /// </summary>
-        public enum te_YAxisUnits { Volts, g, LSB, YUnit_g, MeterPerSec2 };
+        public enum te_YAxisUnits { Volts, g, LSB, YUnit_g, MeterPerSec2, DegreePerSec };
         #endregion Non-Public Events
 
         #region Plotter properties and definitions
@@ -684,6 +684,11 @@ namespace GraphComponents_BMA14x
                     return fInG * 9.80665f;
                 return fInG;
             }
+            else if (this.eYUnit == te_YAxisUnits.DegreePerSec)
+            {
+                // Gyroscope 16-bit output: 32768 counts are 2000 deg/s at range step 0, halving per step.
+                return (float)(v_fAccInLSB / 32768f * 2000 / Math.Pow(2, this.GRange));
+            }
             else
             {
                 //LSB
@@ -853,5 +858,11 @@ namespace GraphComponents_BMA14x
                 graphics.DrawString("-", this.Font, objYAxisTextBrush, g_aYAxisValues[i].g_TickRect, sfYAxis);
             }
         }
+
+        /// <summary>
+        /// Set by the BMG160 window when it builds its plots; static, so it is shared by every
+        /// Plotter. It is only stored.
+        /// </summary>
+        public static bool bBmg160Sensor = false;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.VisualBasic.PowerPacks (not on NuGet, not in Mono): ShapeContainer, Shape and
-// LineShape with the members the program's designer code uses; the container draws its lines.
+// LineShape with the members the program's designer code uses; the container draws its lines and passes
+// clicks on to the line under the mouse.
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,6 +23,15 @@ namespace Microsoft.VisualBasic.PowerPacks
             base.OnPaint(e);
             foreach (Shape shape in Shapes)
                 shape.Draw(e.Graphics);
+        }
+
+        // A click on the container is a click on each shape under the mouse.
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            foreach (Shape shape in Shapes)
+                if (shape.HitTest(e.Location))
+                    shape.OnClick();
         }
     }
 
@@ -69,6 +79,16 @@ namespace Microsoft.VisualBasic.PowerPacks
         }
 
         internal abstract void Draw(Graphics graphics);
+
+        public event System.EventHandler Click;
+
+        internal abstract bool HitTest(Point point);
+
+        internal void OnClick()
+        {
+            if (Click != null)
+                Click(this, System.EventArgs.Empty);
+        }
     }
 
     public class LineShape : Shape
@@ -86,6 +106,13 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
             using (Pen pen = new Pen(BorderColor))
                 graphics.DrawLine(pen, x1, y1, x2, y2);
+        }
+
+        // Within 3 pixels of the line's bounding box.
+        internal override bool HitTest(Point point)
+        {
+            return point.X >= System.Math.Min(x1, x2) - 3 && point.X <= System.Math.Max(x1, x2) + 3
+                && point.Y >= System.Math.Min(y1, y2) - 3 && point.Y <= System.Math.Max(y1, y2) + 3;
         }
     }
 }

@@ -30,6 +30,12 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
                         BuildFrame = t => Frame(0x0C, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
+            // BMG160 (SID 27), CBMG160.M_ProcessData_USB: 0x1B 0x07, then X, Y, Z as 16-bit signed big-endian and
+            // the six interrupt status bytes (none set). Started by (7,-1,rate), stopped by (7,0,0).
+            new Entry { Sid = 27, Command = "BMG160_GET_RATEDATA",
+                        BuildFrame = t => Frame(0x1B, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0, 0),
+                        IsStart = args => args.Length > 1 && args[1] != "0",
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)

@@ -164,9 +164,22 @@ namespace USBHIDDRIVER.USB
             if (!set && op != "GET_")
                 return;
 
-            if (dev == "BOARD" && key == "SID")
+            List<byte[]> bmg160 = dev == "BMG160" ? BoardBMG160.Answer(set, key, args, settings) : null;
+            if (bmg160 != null)
+            {
+                ClosePayload();
+                foreach (byte[] payload in bmg160)
+                    AddPayload(payload);
+                FlushRegion();
+            }
+            else if (dev == "BOARD" && key == "SID")
             {
                 Reply("BOARD_SID(" + sid + ")");
+            }
+            else if (dev == "BOARD" && key == "IO")
+            {
+                // An IO pin (hex) and its level, both decimal; the pins stay low.
+                Reply("BOARD_IO(" + Hex(args[0]) + ",0)");
             }
             else if (key == "REG")
             {
@@ -209,8 +222,11 @@ namespace USBHIDDRIVER.USB
         // Register address where image n begins: the 13/20/20/11-byte chunks 0x00..0x3F used by the
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
         // The BMA190 reads its images from 00h, 20h and 2Eh and writes image 1 (CtrlReg0..2) from 0Dh.
+        // The BMG160's images 0..7 are 16 bytes each.
         private static int ImageStart(string dev, int n, bool set)
         {
+            if (dev == "BMG160")
+                return 16 * n;
             if (dev == "BMA190" && n >= 1 && n <= 3)
                 return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
             int[] first = { 0, 13, 33, 53 };
