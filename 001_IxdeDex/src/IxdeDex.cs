@@ -173,7 +173,7 @@ namespace IxdeDex
 
         protected override void OnBackColorChanged(EventArgs e)
         {
-            base.OnParentBackColorChanged(e);
+            base.OnBackColorChanged(e);
             Invalidate();
         }
 

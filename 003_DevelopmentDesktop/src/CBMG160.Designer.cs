@@ -332,6 +332,7 @@ namespace DevelopmentDesktop
             {
                 lamps[i].Size = new Size(14, 14);
                 lamps[i].BackgroundImageLayout = ImageLayout.Stretch;
+                lamps[i].BorderStyle = BorderStyle.FixedSingle;
                 lamps[i].BackgroundImage = Properties.Resources.red1;
                 panel.Controls.Add(lamps[i]);
                 panel.Controls.Add(new Label { Text = captions[i], Width = 80 });

@@ -1,8 +1,9 @@
 // Part of the development board stand-in (DevelopmentBoard.cs): the BMG160 commands whose replies are not a
-// stored setting. The fast-offset axes are one bit each (X 1, Y 2, Z 4), set and read as a mask. The FIFO
-// holds 100 frames of the generated signal, each axis LSB first, then INT1 and INT2 (0) when tagged; it is
-// read as binary records [A0][axes code][packet 1..][50 bytes] (GET_FIFODATA) or as text chunks
-// G160_<axes>(25 bytes hex) (GET_FIFOX, GET_FIFOXYZI ...), as CBMG160.M_ProcessData_USB parses them.
+// stored setting. The FIFO watermark level is set in decimal and read in hex. The fast-offset axes are one
+// bit each (X 1, Y 2, Z 4), set and read as a mask. The FIFO holds 100 frames of the generated signal, each
+// axis LSB first, then INT1 and INT2 (0) when tagged; it is read as binary records [A0][axes code][packet
+// 1..][50 bytes] (GET_FIFODATA) or as text chunks G160_<axes>(25 bytes hex) (GET_FIFOX, GET_FIFOXYZI ...),
+// as CBMG160.M_ProcessData_USB parses them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +28,8 @@ namespace USBHIDDRIVER.USB
                 mask = args.Length > 1 && args[1] == "1" ? mask | bit : mask & ~bit;
                 settings["BMG160_FASTOFFSET"] = mask.ToString("X");
             }
+            else if (set && key == "FIFOWMLEVEL")
+                settings["BMG160_FIFOWMLEVEL"] = int.Parse(args[0]).ToString("X");   // set in decimal, read in hex
             else if (!set && key == "FIFOFRAMECOUNT")
                 payloads.Add(Text("BMG160_FIFOFRAMECOUNT(" + Frames.ToString("X") + ")"));
             else if (!set && key == "FIFODATA")
