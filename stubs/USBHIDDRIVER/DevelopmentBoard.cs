@@ -31,6 +31,9 @@ namespace USBHIDDRIVER.USB
         {
             { "BOARD_VDD", "3300,1" },
             { "BOARD_VDDIO", "1800,1" },
+            // BMP085 calibration EEPROM (32 bytes: byte 4 its CRC-8 as CPROMData checks it, bytes 10..31 the 11 coefficients).
+            { "BMP085_EEPROM1", "000000006A0000000000" },
+            { "BMP085_EEPROM2", "1F40FBB4C95080E861A84A38157C00328000D50809C4" },
         };
 
         // Region being filled, and where it goes.
@@ -229,8 +232,18 @@ namespace USBHIDDRIVER.USB
                 return 16 * n;
             if (dev == "BMA190" && n >= 1 && n <= 3)
                 return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
+            // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
+            if (dev == "BMA120" || dev == "BMA220")
+                return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
+        }
+
+        // A stored setting (e.g. "BMA120_INTERFACE"), or null; called with the board's lock held.
+        internal static string Setting(string name)
+        {
+            string value;
+            return settings.TryGetValue(name, out value) ? value : null;
         }
 
         private static byte Hex(string text)
