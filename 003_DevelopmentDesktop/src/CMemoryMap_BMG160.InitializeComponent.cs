@@ -852,9 +852,9 @@ namespace DevelopmentDesktop
             tabControlEX2.Dock = DockStyle.Fill;
             tabControlEX2.TabPages.Add(Page("General", txtChipID, txtRevID, txtRateX, txtRateY, txtRateZ, cmbRange, cmbBandWidth, cmbSleepdur, cmbAutoSleepDur, chkSuspend, chkfastPowerUp, chkDataHighBW, chkShadowdis));
             tabControlEX1.Dock = DockStyle.Fill;
-            TabPage binary = new TabPage("Binary View");
+            TabPage binary = new TabPage("Binary View") { BackColor = System.Drawing.Color.FromArgb(241, 241, 241) };
             binary.Controls.Add(tableLayoutPanel1);
-            TabPage interpreted = new TabPage("Interpreted View");
+            TabPage interpreted = new TabPage("Interpreted View") { BackColor = System.Drawing.Color.FromArgb(241, 241, 241) };
             interpreted.Controls.Add(tabControlEX2);
             tabControlEX1.TabPages.AddRange(new TabPage[] { binary, interpreted,
                 Page("Interrupt View", chKAnyZ, chkAnyInt1, chkAnyInt2, chkAnyX, chkAnyY, cmbAnyUnfilt, lblAnyAwake, lblAnySlope, lblAnyTh, nAnyAwakeDur, nAnySamples, nAnyTh, chkTurn1Int1, chkTurn1Int2, chkTurn1X, chkTurn1Y, chkTurn1Z, cmbTurn1Unfilt, lblTurn1AngRange, lblTurn1Angle, lblTurn1QuitTh, lblTurn1QuitTime, lblTurn1Th, nTurn1Angle, nTurn1AngleRange, nTurn1QuitTh, nTurn1QuitTime, nTurn1Th, chkTurn2Int1, chkTurn2Int2, chkTurn2X, chkTurn2Y, chkTurn2Z, cmbTurn2Unfilt, lblTurn2Ang, lblTurn2Th, nTurn2Angle, nTurn2Th, chkHighInt1, chkHighInt2, chkHighX, chkHighY, chkHighZ, chkTapHighAxis, cmbHighUnfilt, lblTapHighTime, nTapHighTime, lblHXDurTime, lblHXTh, lblHXThHy, nHXDur, nHXThHy, nHXth, lblHYDurTime, lblHYTh, lblHYThHy, nHYDur, nHYTh, nHYThHy, lblHZDurTime, lblHZTh, lblHZThHy, nHZDur, nHZTh, nHZThHy, chkConstInt1, chkConstInt2, chkConstX, chkConstY, chkConstZ, cmbConstUnfilt, lblConstDurTime, lblConstRange, lblConstTh, nConstDurTime, nConstRange, nConstTh, chkShakeInt1, chkShakeInt2, chkShakeX, chkShakeY, chkShakeZ, cmbShakeUnfilt, lblShakeBelowTh, lblShakeDurTime, lblShakeQuitTime, lblShakeShockTime, lblShakeTh, lblShakeTh2, nShakeBelowTh, nShakeDurTime, nShakeQuitTime, nShakeTh2, nshakeTh, lblTapShockIgnore, nShockTime, nTapShockIgnoreTime, nTapShockTime, chKDTapInt2, chKTapY, chkDTap, chkDTapInt1, chkSTapInt2, chkTapX, chkTapZ, cmbTapUnfilt, lblTapDurTime, lblTapQuit, lblTapTh, nTapDurTime, nTapQuitTime, nTapTh, chkStapEn, chkStapInt1, lbltapshock, chkDataEn, chkDataInt1, chkDataInt2, lblAutoDataLen, lblFastDatalen, chkLatchStatus, cmbLatchInt, cmbFastUnfilt, cmbSlowUnfilt, lblSlowDur, lblSlowTh),
@@ -1163,11 +1163,12 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// A scrolling page; a box or lamp comes after a caption made from its name.
+        /// A scrolling page in the views' light grey; a box or lamp comes after a caption made from
+        /// its name.
         /// </summary>
         private static TabPage Page(string text, params Control[] controls)
         {
-            TabPage page = new TabPage(text);
+            TabPage page = new TabPage(text) { BackColor = System.Drawing.Color.FromArgb(241, 241, 241) };
             FlowLayoutPanel panel = new FlowLayoutPanel();
             panel.Dock = DockStyle.Fill;
             panel.AutoScroll = true;

@@ -18,6 +18,16 @@ namespace DevelopmentDesktop.Tests
         }
 
         /// <summary>
+        /// Closes the window without its FormClosed handler, which ends every process whose name
+        /// begins with "Development" (the program's exit, and any other program instance on the machine).
+        /// </summary>
+        static void Close(CBMG160 window)
+        {
+            window.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), window, "CBMG160_FormClosed");
+            Harness.Close(window);
+        }
+
+        /// <summary>
         /// Answers the toolkit's own modal dialogs while alive: a file dialog gets FileName and its
         /// Open/Save button, a message box is closed and its caption kept.
         /// </summary>
@@ -81,7 +91,7 @@ namespace DevelopmentDesktop.Tests
                     Assert.InRange(plotter.Channels[0].Points[i].MaxPixel, plotter.GraphArea.Top + plotter.GraphArea.Height * 3 / 8, plotter.GraphArea.Bottom - plotter.GraphArea.Height * 3 / 8);
                 }
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -111,7 +121,7 @@ namespace DevelopmentDesktop.Tests
             {
                 Harness.Find<ComboBox>(window, "cbRange").SelectedIndex = 0;
                 Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex = 0;
-                Harness.Close(window);
+                Close(window);
             }
         }
 
@@ -168,7 +178,7 @@ namespace DevelopmentDesktop.Tests
             {
                 window.BMG160_SetResolution(CBMG160.te_BMG160Resolution.B14);
                 Harness.Find<CheckBox>(window, "chkfastX").Checked = false;
-                Harness.Close(window);
+                Close(window);
             }
         }
 
@@ -204,7 +214,9 @@ namespace DevelopmentDesktop.Tests
                         Assert.Equal(3m, Harness.Find<NumericUpDown>(dialog, "n10h").Value);
 
                         // The FIFO view: 100 frames of X, Y, Z, LSB first; frame 1 is X 0, Y 8000 (1F40h), Z 0.
+                        // The view asks for the FIFO mode once it is shown.
                         Harness.Find<TabControl>(dialog, "tabControlEX1").SelectedIndex = 4;
+                        Harness.Pump(500);
                         Button read = Harness.Find<Button>(dialog, "btnFIFORead");
                         read.PerformClick();
                         Assert.True(Harness.PumpUntil(() => read.Enabled));
@@ -225,7 +237,7 @@ namespace DevelopmentDesktop.Tests
                 window.BMG160_WriteRegister(0x0F, 0x00);
                 window.BMG160_WriteRegister(0x10, 0x00);
                 window.BMG160_SetFIFO_OperatingMode(CBMG160.te_BMG160_FIFO_OperatingMode.Bypass);
-                Harness.Close(window);
+                Close(window);
                 File.Delete(file);
             }
         }
@@ -238,16 +250,24 @@ namespace DevelopmentDesktop.Tests
             {
                 CDevelopmentDesktop.objCProtocol.DisposeProtocolResx();
                 bool shown = false;
-                Harness.WhenShown<CMemoryMap_BMG160>(dialog => shown = true);
+                using (Timer closer = new Timer { Interval = 100 })
                 using (SystemDialogs dialogs = new SystemDialogs())
                 {
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (CMemoryMap_BMG160 dialog in Application.OpenForms.OfType<CMemoryMap_BMG160>().ToArray())
+                        {
+                            shown = true;
+                            dialog.Close();
+                        }
+                    };
+                    closer.Start();
                     Menu(window, "memoryMapToolStripMenuItem");
                     Assert.Equal(new[] { "Initialization Failed" }, dialogs.Captions);
                 }
-                Harness.Pump(300);
                 Assert.False(shown);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -272,7 +292,7 @@ namespace DevelopmentDesktop.Tests
             finally
             {
                 window.BMG160_WriteRegister(0x3D, 0x00);
-                Harness.Close(window);
+                Close(window);
             }
         }
 
@@ -313,7 +333,7 @@ namespace DevelopmentDesktop.Tests
                 window.BMG160_SetFIFO_OperatingMode(CBMG160.te_BMG160_FIFO_OperatingMode.Bypass);
                 window.BMG160_SetFIFO_DataSelection(CBMG160.te_BMG160_FIFO_DataSelection.XYZ);
                 window.BMG160_SetFIFO_Tag(CBMG160.te_BMG160_FIFO_Tag.Clear);
-                Harness.Close(window);
+                Close(window);
             }
         }
 
@@ -337,7 +357,7 @@ namespace DevelopmentDesktop.Tests
                 Harness.Pump(1000);
                 Harness.Find<Button>(window, "btnStop").PerformClick();
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Contains(lines, l => l.StartsWith("# BMG160 Sensor ;\tBandwidth : 523 Hz ;\t Range : 2000 °/s ;"));
@@ -360,7 +380,7 @@ namespace DevelopmentDesktop.Tests
                 Menu(window, "setVDDVDDIOToolStripMenuItem");
                 Assert.Equal(2500, window.M_GetVDDVDDIO().g_usVdd);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
 
         [Fact]
@@ -378,7 +398,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(connected);
                 Assert.True(about);
             }
-            finally { Harness.Close(window); }
+            finally { Close(window); }
         }
     }
 }
