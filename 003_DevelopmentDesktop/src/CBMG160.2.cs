@@ -71,9 +71,9 @@ namespace DevelopmentDesktop
             {
                 bRet = false;
             }
-            S_BMG160GETFIFOMode.b_TimeOut = false;
-            S_BMG160GETFIFOMode.V_TimeOutCounter_byte = 0;
-            S_BMG160GETFIFOMode.b_CommandSent = false;
+            S_BMG160GetREGCommand.b_TimeOut = false;
+            S_BMG160GetREGCommand.V_TimeOutCounter_byte = 0;
+            S_BMG160GetREGCommand.b_CommandSent = false;
 
             // byTempFifoMode starts at 5, so 5 is returned whenever the query did not succeed.
             if (bRet)
