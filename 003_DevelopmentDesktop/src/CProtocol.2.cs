@@ -208,6 +208,14 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
+            case(int)CSensor.te_SensorID.BMA222E:
+                objSensor = new CBMA222();
+                SetStreamingDataLen(te_StreamingDataLength.BMA222);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
              case (int)CSensor.te_SensorID.BMG160:
                 objSensor = new CBMG160();
                 // Uses the BMP085 length of 14, which matches te_StreamingDataLength.BMG160.

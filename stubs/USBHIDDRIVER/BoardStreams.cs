@@ -45,6 +45,11 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 16, Command = "BMA220_GET_ACCEL_XYZ",
                         BuildFrame = t => new byte[] { 16, 0x07, Axis6(t, 0), Axis6(t, 1), Axis6(t, 2), 0, 0 },
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMA222E (SID 1), CBMA222.M_ProcessData_USB: 21 0x07, then X, Y, Z as 16-bit big-endian of which
+            // the parser takes the low byte (one signed byte per axis), and the four interrupt status bytes.
+            new Entry { Sid = 1, Command = "BMA222_GET_ACCEL_XYZ",
+                        BuildFrame = t => Frame(21, 0x07, (Wave(t, 0) - 32768) >> 8, (Wave(t, 1) - 32768) >> 8, (Wave(t, 2) - 32768) >> 8, 0, 0),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
             // BMG160 (SID 27), CBMG160.M_ProcessData_USB: 0x1B 0x07, then X, Y, Z as 16-bit signed big-endian and
             // the six interrupt status bytes (none set). Started by (7,-1,rate), stopped by (7,0,0).
             new Entry { Sid = 27, Command = "BMG160_GET_RATEDATA",
