@@ -183,6 +183,22 @@ namespace DevelopmentDesktop
                 objSensor = new CBMP085();
                 SetStreamingDataLen(te_StreamingDataLength.BMP085);
                 break;
+            case(int)CSensor.te_SensorID.BMA150:
+                objSensor = new CSMB380();
+                SetStreamingDataLen(te_StreamingDataLength.BMA150);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }
+                break;
+            case(int)CSensor.te_SensorID.BMA020:
+                objSensor = new CBMA020();
+                SetStreamingDataLen(te_StreamingDataLength.BMA020);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }                
+                break;
             case(int)CSensor.te_SensorID.BMA190:
                 objSensor = new CBMA190();
                 SetStreamingDataLen(te_StreamingDataLength.BMA190);

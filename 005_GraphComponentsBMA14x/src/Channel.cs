@@ -42,6 +42,10 @@ namespace GraphComponents_BMA14x
         public int VDD = 3300;
         public Plotter.te_SensorInterface? eSensorInterface;
         /// <summary>
+        /// Plotter.DigitalHalfRange overwrites this on every channel.
+        /// </summary>
+        public int DigitalHalfRange;
+        /// <summary>
         /// Raw min and max are kept beside their pixels so the plotter can recompute the pixels
         /// when the unit, range or VDD changes.
         /// </summary>
@@ -299,6 +303,8 @@ namespace GraphComponents_BMA14x
                 return Plotter.ConvertBMA120Value(this.eSensorInterface.Value, this.eYUnit, this.GRange, v_fAccInLSB);
             // Must stay identical to Plotter.ConvertYAxisValue, because new samples use this copy
             // and recalculated ones use the plotter's.
+            if (this.DigitalHalfRange != 0 && this.eYUnit != Plotter.te_YAxisUnits.LSB)
+                return (float)(v_fAccInLSB / this.DigitalHalfRange * this.GRange * (this.eYUnit == Plotter.te_YAxisUnits.MeterPerSec2 ? 9.80665 : 1));
             if (this.eYUnit == Plotter.te_YAxisUnits.Volts)
             {
                 return (float)((float)v_fAccInLSB * this.VDD / 65536000f);

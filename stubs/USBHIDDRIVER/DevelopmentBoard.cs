@@ -74,6 +74,7 @@ namespace USBHIDDRIVER.USB
                     stream = null;
                     openPayload = null;
                     regionPayloads.Clear();
+                    Array.Clear(registers, 0, registers.Length);
                     blockId = 0;
                     upperRegion = false;
                     HIDUSBDevice.objUSBRingBuffer.Clear();
@@ -216,7 +217,10 @@ namespace USBHIDDRIVER.USB
                 string setting = dev + "_" + key;
                 string value;
                 if (set)
+                {
                     settings[setting] = string.Join(",", args);
+                    BoardRegisterFields.Apply(dev, key, args, registers);
+                }
                 else
                     Reply(setting + "(" + (settings.TryGetValue(setting, out value) ? value : "0") + ")");
             }
@@ -235,6 +239,9 @@ namespace USBHIDDRIVER.USB
             // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
             if (dev == "BMA120" || dev == "BMA220")
                 return n == 1 ? (set ? 0x05 : 0x00) : (set ? 0x0D : 0x0B);
+            // SMB380/BMA020: IMAGE1 reads from 00h but writes the control registers from 0Ah; IMAGE2 is 16h..22h.
+            if (dev == "SMB380" || dev == "BMA020")
+                return n == 1 ? (set ? 0x0A : 0x00) : 0x16;
             int[] first = { 0, 13, 33, 53 };
             return n < first.Length ? first[n] : Math.Min(64 + 20 * (n - 4), registers.Length);
         }
