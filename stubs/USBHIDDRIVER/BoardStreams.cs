@@ -58,6 +58,12 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 11, Command = "BMA020_GET_ACCEL_XYZ",
                         BuildFrame = t => Status(Frame(0x0B, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMG160 (SID 27), CBMG160.M_ProcessData_USB: 0x1B 0x07, then X, Y, Z as 16-bit signed big-endian and
+            // the six interrupt status bytes (none set). Started by (7,-1,rate), stopped by (7,0,0).
+            new Entry { Sid = 27, Command = "BMG160_GET_RATEDATA",
+                        BuildFrame = t => Frame(0x1B, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0, 0),
+                        IsStart = args => args.Length > 1 && args[1] != "0",
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },   // sample time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)
