@@ -182,9 +182,22 @@ namespace USBHIDDRIVER.USB
             if (!set && op != "GET_")
                 return;
 
-            if (dev == "BOARD" && key == "SID")
+            List<byte[]> bmg160 = dev == "BMG160" ? BoardBMG160.Answer(set, key, args, settings) : null;
+            if (bmg160 != null)
+            {
+                ClosePayload();
+                foreach (byte[] payload in bmg160)
+                    AddPayload(payload);
+                FlushRegion();
+            }
+            else if (dev == "BOARD" && key == "SID")
             {
                 Reply("BOARD_SID(" + sid + ")");
+            }
+            else if (dev == "BOARD" && key == "IO")
+            {
+                // An IO pin (hex) and its level, both decimal; the pins stay low.
+                Reply("BOARD_IO(" + Hex(args[0]) + ",0)");
             }
             else if (key == "REG")
             {
@@ -238,8 +251,11 @@ namespace USBHIDDRIVER.USB
         // sensor windows' read/write-image code, then 20-byte chunks from 0x40.
         // The BMA190 reads its images from 00h, 20h and 2Eh and writes image 1 (CtrlReg0..2) from 0Dh.
         // The BMC050's images 1..3 are the 18/18/14 bytes of its registers 0x40..0x71.
+        // The BMG160's images 0..7 are 16 bytes each.
         private static int ImageStart(string dev, int n, bool set)
         {
+            if (dev == "BMG160")
+                return 16 * n;
             if (dev == "BMA190" && n >= 1 && n <= 3)
                 return set && n == 1 ? 0x0D : new[] { 0x00, 0x20, 0x2E }[n - 1];
             // BMA120/BMA220: IMAGE1 reads from 00h and IMAGE2 from 0Bh; the writes begin at 05h and 0Dh.
