@@ -480,7 +480,7 @@ namespace DevelopmentDesktop
         /// <param name="e">Event Args</param>
         private void communicationInterfaceSelectionToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            CCommInt_BMA255 fCommInt = new CCommInt_BMA255();
+            CCommInterface_BMI055 fCommInt = new CCommInterface_BMI055();
             fCommInt.ShowDialog();
             // The flag is reset so that a later cancel does not reapply settings. The graph is
             // then rebuilt for the new interface.
@@ -552,7 +552,7 @@ namespace DevelopmentDesktop
             // again.
             if (RegisterAccessDlg == null || RegisterAccessDlg.IsDisposed)
             {
-                RegisterAccessDlg = new RegisterAccess_BMA255();
+                RegisterAccessDlg = new CRegisterAccess_BMA255();
                 RegisterAccessDlg.Owner = this;
             }
             RegisterAccessDlg.usReadOutRateInHundredsOfus = (ushort)ReadOutRateInHundredsOfus;
@@ -620,7 +620,7 @@ namespace DevelopmentDesktop
         {
             if (CopyrightsDlg == null)
             {
-                CopyrightsDlg = new help();
+                CopyrightsDlg = new cCopyrights();
             }
             CopyrightsDlg.BackColor = Color.White;
             CopyrightsDlg.ShowDialog();

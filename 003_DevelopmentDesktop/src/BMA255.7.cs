@@ -8,82 +8,9 @@ namespace DevelopmentDesktop
 public partial class BMA255: CSensor
     {
         #region Global_Declarations
-
-        #region Enum
-        #region TimePerDiv
-        /* Enum te_TimePerDiv */
-        enum te_TimePerDiv
-        {
-            E_1_Sec = 0, //1s/Div
-            E_5_Sec, //5s/Div
-            E_10_Sec, //10s/Div
-            E_30_Sec, //30s/Div
-            E_1_Min, //1 Min/Div
-            E_5_Min,//5 Min/Div
-            E_10_Min, //10 Min/Div
-            E_20_Min, //20Min/Div
-            E_1_Hr, //1Hr/Div
-            E_10_Hr, //10Hr/Div
-            E_16_Hr, //16Hr/Div
-        };
-        #endregion
-        
-        /* Graph unit change for Y-Axis */
-        enum te_YAxisUnits
-        {
-            E_YAXIS_4mG = 0,
-            E_YAXIS_8mG,
-            E_YAXIS_LSB
-        }
-
-        enum te_GRange
-        {
-
-            E_GRANGE_2G = 0,
-            E_GRANGE_4G,
-            E_GRANGE_8G,
-            E_GRANGE_16G,
-        };
-
-        /* Enum te_Output_Data_Rate */
-        enum te_BMA255Bandwidth
-        {
-            BW1000 = 0,
-            BW500,
-            BW250,
-            BW125,
-            BW63,
-            BW32,
-            BW16,
-            BW8,
-        };
         #endregion
 
-        #region Structure_Declarations
 
-        #region BMA255_InterruptStatus
-        public struct ts_BMA255_InterruptStatus
-        {
-            /* bma255 interrupt status0 variable */
-            public byte v_IntStatus0_u8r;
-
-            /* bma255 interrupt status1 variable */
-            public byte v_IntStatus1_u8r;
-
-            /* bma255 interrupt status2 variable */
-            public byte v_IntStatus2_u8r;
-
-            /* bma255 interrupt status3 variable */
-            public byte v_IntStatus3_u8r;
-
-            /* bma255 interrupt status4 variable */
-            public byte v_IntStatus4_u8r;
-        }
-        #endregion
-
-        #endregion
-
-        #endregion
 
 
         #region GraphDataManipulationEvents

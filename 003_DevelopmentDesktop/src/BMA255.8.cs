@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
-using DataSetPublic;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Text;
-using GalaxyCore.GCI2CDLL;
-using HidUsbDriver;
 
 
 namespace DevelopmentDesktop
@@ -16,7 +13,7 @@ namespace DevelopmentDesktop
     /// Sensor handler for one accelerometer board family: decodes binary streamed samples and text
     /// command replies arriving in USB reports.
     /// </summary>
-    public class BMA255 : CSensor
+    public partial class BMA255 : CSensor
     {
 
         /// <summary>

@@ -208,11 +208,11 @@ namespace DevelopmentDesktop
         private Extended_MemoryMapBMA255 ExtMemoryMapBMAdlg = null;
         private CBMI055 ObjBMI = null;
         private CBMG160 ObjBMG = null;
-        private help CopyrightsDlg = null;
+        private cCopyrights CopyrightsDlg = null;
         private cRegisterVariable_BMA255 RegVariable;
         private DataExport_BMA255 DataExportDlg = null;
         private CBMA255SetVdd fSetVddVddIO = null;
-        private RegisterAccess_BMA255 RegisterAccessDlg = null;
+        private CRegisterAccess_BMA255 RegisterAccessDlg = null;
         private CSelftest_BMA255 SelfTestDlg = null;
 
         #endregion
@@ -618,11 +618,11 @@ namespace DevelopmentDesktop
             }
         }
 
-        public BMA255(RegisterAccess_BMA255 ObjRegaccess)
+        public BMA255(CRegisterAccess_BMA255 ObjRegaccess)
         {
             // A fresh dialog is always created, and the ObjRegaccess argument is not used. Unlike
             // the memory-map constructors, there is no init check before the dialog is shown.
-            RegisterAccessDlg = new RegisterAccess_BMA255();
+            RegisterAccessDlg = new CRegisterAccess_BMA255();
 
             /** set current sensor BMA255 reference **/
             DevelopmentDesktop.CProtocol.objSensor = this;

@@ -525,10 +525,6 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// Shared static lock used around the background worker.
-        /// </summary>
-        private static readonly object st_objBGWorkerProtect = new object();
-        /// <summary>
         /// Static, so one value is shared by every instance; it starts empty.
         /// </summary>
         public static string strSID = "";

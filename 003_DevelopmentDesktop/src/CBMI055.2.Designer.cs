@@ -4,55 +4,6 @@ namespace DevelopmentDesktop
 {
     public partial class CBMI055
     {
-        private System.Windows.Forms.Label lblAccelrange;
-        private System.Windows.Forms.ComboBox cbAccelRange;
-        private System.Windows.Forms.ComboBox cbAccelBandwidth;
-        private System.Windows.Forms.Label lblAccelbandwidth;
-        private System.Windows.Forms.ComboBox cbAccelYaxisunits;
-        private System.Windows.Forms.NumericUpDown n_AccelYMin;
-        private System.Windows.Forms.NumericUpDown n_AccelYMax;
-        private System.Windows.Forms.Label lblAccelY;
-        private System.Windows.Forms.Label lblAccelZ;
-        private System.Windows.Forms.CheckBox chkAccelXaxis;
-        private System.Windows.Forms.CheckBox chkAccelZaxis;
-        private System.Windows.Forms.CheckBox chkAccelYaxis;
-        private System.Windows.Forms.Label lblAccelX;
-        private System.Windows.Forms.ComboBox cbGyroBandwidth;
-        private System.Windows.Forms.ComboBox cbGyroRange;
-        private System.Windows.Forms.Button btnStart;
-        private System.Windows.Forms.Button btnStop;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr2;
-
-        private System.Windows.Forms.ToolStripMenuItem GyromemoryMapToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem GyroregisterAccessToolStripMenuItem;
-
-        private System.Windows.Forms.ToolStripMenuItem AccelmemoryMapToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem AccelregisterAccessToolStripMenuItem;
-
-        private System.Windows.Forms.ComboBox cbAccelTimePerDiv;
-        private GraphComponents_BMA250.Plotter BMA255_Plotter;
-        private GraphComponents_BMA250.Plotter_Interrupt BMA255_Plotter_Intr1;
-        private GraphComponents_BMA250.Plotter_Interrupt BMA255_Plotter_Intr2;
-        private System.Windows.Forms.ColorDialog AccelColorselector;
-        private GraphComponents_BMA190.Plotter BMG160_Plotter;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr1;
-        private System.Windows.Forms.ToolStripMenuItem extendedMemoryMapToolStripMenuItem;
-
-        private System.Windows.Forms.ToolStripMenuItem extendedMemoryMapBMAToolStripMenuItem;
-        private System.Windows.Forms.ComboBox cbGyroPowermode;
-
-        private CProtocol ProtocolHandler;
-
-        private bool bGPrevDeepSuspend = false;
-        private string strGyroPrevSelectedValue;
-        private int TimePerDiv;
-        private bool bInternallyModified = false;
-        private bool bManuallyChanged = false;
-
-        private byte GRange;
-
-        byte SGMode;
-
         private void UpdateModeAndEnableDisableCtrls(te_BMA255Modes BMA255Opmodes)
         {
             e_OpMode = BMA255Opmodes;

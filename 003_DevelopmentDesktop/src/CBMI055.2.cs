@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Xml.Serialization;
-using DevelopmentDesktop.GraphComponents_BMA190;
-using DevelopmentDesktop.GraphComponents_BMA250;
-using DevelopmentDesktop.GraphComponents_BMG160;
 using System.Timers;
 using System.CodeDom.Compiler;
 using System.Windows;
@@ -840,7 +837,7 @@ namespace DevelopmentDesktop
             // The dialog is created once and reused. Its SID is read only when it is created.
             if (ObjSetVdd == null)
             {
-                ObjSetVdd = new SetVdd();
+                ObjSetVdd = new CBMA255SetVdd();
                 ObjSetVdd.Owner = this;
                 ObjSetVdd.bySID = ProtocolHandler.GetSID();
             }

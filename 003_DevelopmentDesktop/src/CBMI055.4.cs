@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using BST_Communication;
 using GraphComponents_BMA250;
-using GraphPlot;
-using Helpers;
 using USBHIDDRIVER;
 
 namespace DevelopmentDesktop

@@ -7,7 +7,6 @@ namespace DevelopmentDesktop
 {
     public partial class CBMI055 : CSensor
     {
-        private CDataExport_BMI055 ODataExpBMI;
 
         /// <summary>
         /// Locked by the time-base handler while it swaps plot ranges and clears both ring buffers,
@@ -22,14 +21,9 @@ namespace DevelopmentDesktop
         /// </summary>
         public static CRingBuffer<ts_BMG160Sample> objGyroRingBuffer = new CRingBuffer<ts_BMG160Sample>();
 
-        te_TimePerDiv e_TimePerDiv;
-        te_BMA255Modes e_OpMode;
-        te_BMA255Bandwidth e_ActualBandwidth;
 
 
-        te_BMG160Modes g_OpMode;
 
-        te_YAxisUnits eYAxisUnits;
 
         private ts_BMG160GetOperationMode S_BMG160GetOperationMode = new ts_BMG160GetOperationMode();
     }

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ElneRix.BMA255;
-using Support.BusComm;
 using System.Linq;
 using System.ComponentModel;
 
 using GraphComponents_BMA250;
-using GraphComponents_BMA190;
 
 namespace DevelopmentDesktop
 {

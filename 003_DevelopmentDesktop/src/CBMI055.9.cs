@@ -712,7 +712,7 @@ namespace DevelopmentDesktop
 
         private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Chelp HelpPage = new Chelp();
+            cCopyrights HelpPage = new cCopyrights();
             HelpPage.ShowDialog();
         }
 

@@ -9,7 +9,7 @@ namespace DevelopmentDesktop
     {
         CProtocol ProtocolHandler = new CProtocol();
 
-        SetVdd ObjSetVdd;
+        CBMA255SetVdd ObjSetVdd;
         CDataExport_BMI055 ODataExpBMI;
         cREGVal_BMG160 ObjGyroRegValue = new cREGVal_BMG160();
         C_BMG160FIFO ObjBMGFIFO;
@@ -36,8 +36,6 @@ namespace DevelopmentDesktop
         byte[] by_BMG160_FIFOPartialData = new byte[25]; //25 for Gyro and
         public bool bl_Transmitstatus = false;
 
-        public static CRingBuffer<ts_BMA255Sample> objAccRingBuffer;
-        public static CRingBuffer<ts_BMG160Sample> objGyroRingBuffer;
 
         bool bPrevDeepSuspend = false; //** BMA255 Changes Changes to BMG160 DeepSuspend
         bool bGPrevDeepSuspend = false; //** BMA255 Changes Changes to BMG160 DeepSuspend
@@ -176,7 +174,6 @@ namespace DevelopmentDesktop
         ts_BMG160SampleMinMax_HigherTimePerDiv S_BMG160SampleForHigherTimePerDiv;
         ts_BMG160GetRange S_BMG160GetRange;
         ts_BMG160GetBandWidth S_BMG160GetBandWidth;
-        ts_BMG160GetOperationMode S_BMG160GetOperationMode;
 
         static ts_BoardGetVDD s_BoardGetVDD;
         static ts_BoardGetVDDIO s_BoardGetVDDIO;
@@ -225,7 +222,7 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.Label lblGyroZ;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Button btnStop;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr2;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMG160_Plotter_Intr2;
         private System.Windows.Forms.Button btnAccelerometer;
         private System.Windows.Forms.Button btnGyro;
         private System.Windows.Forms.Button button5;
@@ -253,10 +250,10 @@ namespace DevelopmentDesktop
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem;
         public System.ComponentModel.BackgroundWorker bgwUpdatedata;
-        private GraphComponents_BMA190.Plotter BMG160_Plotter;
+        private GraphComponents_BMA14x.Plotter BMG160_Plotter;
         private System.Windows.Forms.Label label3;
         public System.ComponentModel.BackgroundWorker bgGyroUpdate;
-        private GraphComponents_BMA190.Plotter_Interrupt BMG160_Plotter_Intr1;
+        private GraphComponents_BMA14x.Plotter_Interrupt BMG160_Plotter_Intr1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.ToolStripMenuItem extendedMemoryMapToolStripMenuItem;
@@ -389,17 +386,17 @@ namespace DevelopmentDesktop
             chkGyroXaxis.Checked = true;
             chkGyroYaxis.Checked = true;
             chkGyroZaxis.Checked = true;
-            GraphComponents_BMA190.Plotter.MyXRangeInMs = 5000;
-            GraphComponents_BMA190.Plotter_Interrupt.MyXRangeInMs = 5000;
+            GraphComponents_BMA14x.Plotter.MyXRangeInMs = 5000;
+            GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = 5000;
             RefreshRateInMs = 100;
-            GraphComponents_BMA190.Gridline.RefreshRateInMs = RefreshRateInMs;
+            GraphComponents_BMA14x.Gridline.RefreshRateInMs = RefreshRateInMs;
             // The gyro units combo is set before the enum field is set again. This is in case the
             // combo's change handler writes eGyroYAxisUnits; the line after forces it back to
             // degrees per second either way.
             cbGyroYaxisunits.SelectedIndex = 1;
             eGyroYAxisUnits = te_GyroYAxisUnits.DegreePerSec;
 
-            BMG160_Plotter.eYUnit = (GraphComponents_BMA190.Plotter.te_YAxisUnits)eGyroYAxisUnits;
+            BMG160_Plotter.eYUnit = (GraphComponents_BMA14x.Plotter.te_YAxisUnits)eGyroYAxisUnits;
                 
             #endregion
 
@@ -417,7 +414,7 @@ namespace DevelopmentDesktop
             }
             BMA255_Plotter_Intr1.Channels[0].GraphArea = BMA255_Plotter_Intr1.GraphArea;
             BMA255_Plotter_Intr2.Channels[0].GraphArea = BMA255_Plotter_Intr2.GraphArea;
-            foreach (GraphComponents_BMA190.Channel channel in BMG160_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel channel in BMG160_Plotter.Channels)
             {
                 channel.GraphArea = BMG160_Plotter.GraphArea;
             }

@@ -46,13 +46,13 @@ namespace DevelopmentDesktop
             // Only over E_COM with streaming running is the stream stopped, the write sent between
             // 2 ms pauses and streaming restarted. The restart runs even when the write fails.
             // Otherwise the write goes out directly.
-            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM && ((CBMA255)this.Owner).GetDataStreamingStatus())
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM && ((dynamic)this.Owner).GetDataStreamingStatus())
             {
-                ((CBMA255)this.Owner).M_StopDataAcquisition();
+                ((dynamic)this.Owner).M_StopDataAcquisition();
                 Thread.Sleep(2);
                 m_SendWriteCommand();
                 Thread.Sleep(2);
-                ((CBMA255)this.Owner).BMA255_StartReadingData(usReadOutRateInHundredsOfus);
+                ((dynamic)this.Owner).BMA255_StartReadingData(usReadOutRateInHundredsOfus);
             }
             else
                 m_SendWriteCommand();
@@ -60,7 +60,7 @@ namespace DevelopmentDesktop
 
         private void m_SendWriteCommand()
         {
-            if (((CBMA255)this.Owner).BMA255_WriteRegister(Address, Data))
+            if (((dynamic)this.Owner).BMA255_WriteRegister(Address, Data))
             {
                 bWriteRegDone = true;
             }
@@ -81,13 +81,13 @@ namespace DevelopmentDesktop
 
             // Same pause-and-resume sequence as for writing. Streaming restarts whatever the read
             // returned.
-            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM && ((CBMA255)this.Owner).GetDataStreamingStatus())
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM && ((dynamic)this.Owner).GetDataStreamingStatus())
             {
-                ((CBMA255)this.Owner).M_StopDataAcquisition();
+                ((dynamic)this.Owner).M_StopDataAcquisition();
                 Thread.Sleep(2);
                 m_SendReadCommand();
                 Thread.Sleep(2);
-                ((CBMA255)this.Owner).BMA255_StartReadingData(usReadOutRateInHundredsOfus);
+                ((dynamic)this.Owner).BMA255_StartReadingData(usReadOutRateInHundredsOfus);
             }
             else 
                 m_SendReadCommand();
@@ -95,9 +95,9 @@ namespace DevelopmentDesktop
 
         private void m_SendReadCommand()
         {
-            CBMA255.ts_ReadByteWithStatus data;
+            dynamic data;
             // The result carries a status flag, the echoed address and the data byte.
-            data = ((CBMA255)this.Owner).BMA255_ReadRegister(Address);
+            data = ((dynamic)this.Owner).BMA255_ReadRegister(Address);
             if (data.b_ReadStatus)
             {
                 // The response must echo the requested address. On a mismatch the data control

@@ -5,10 +5,6 @@ namespace DevelopmentDesktop
 	public partial class Extended_MemoryMapBMA255 : Form
 	{
 		/// <summary>
-		/// Required designer variable.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-		/// <summary>
 		/// This is the only control declared public. Code outside the form can therefore reach and
 		/// change it, while every other control here stays private to the form.
 		/// </summary>
