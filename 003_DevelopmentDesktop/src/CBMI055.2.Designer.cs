@@ -172,7 +172,7 @@ namespace DevelopmentDesktop
                     }
 
                     BMG160_Plotter.Reset();
-                    GraphComponents_BMA190.Gridline.V_stInitialOffset = 0.0f;
+                    GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0.0f;
                     BMG160_Plotter.Start();
                     BMG160_Plotter_Intr1.Reset();
                     BMG160_Plotter_Intr1.Start();
@@ -331,8 +331,8 @@ namespace DevelopmentDesktop
                 BMA255_Plotter_Intr2.Start();
 
                 //Also update the time-figures on the GYRO_Plotters
-                GraphComponents_BMA190.Plotter.MyXRangeInMs = 10 * TimePerDiv;
-                GraphComponents_BMA190.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA190.Plotter.MyXRangeInMs;
+                GraphComponents_BMA14x.Plotter.MyXRangeInMs = 10 * TimePerDiv;
+                GraphComponents_BMA14x.Plotter_Interrupt.MyXRangeInMs = GraphComponents_BMA14x.Plotter.MyXRangeInMs;
                 SetGyroPlotSettings(e_ActualBandwidth, e_TimePerDiv);
 
                 //Clear all GYRO-buffers

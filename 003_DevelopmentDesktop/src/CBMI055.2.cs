@@ -482,7 +482,7 @@ namespace DevelopmentDesktop
                 // The plotter and each channel get the raw range code, not the value in deg/s.
                 BMG160_Plotter.GRange = Gyro_range;
 
-                foreach (GraphComponents_BMA190.Channel localChannel in BMG160_Plotter.Channels)
+                foreach (GraphComponents_BMA14x.Channel localChannel in BMG160_Plotter.Channels)
                 {
                     localChannel.GRange = Gyro_range;
                 }
@@ -598,7 +598,7 @@ namespace DevelopmentDesktop
             BMG160_Plotter.MaximumValue = Convert.ToSingle(n_GyroYMax.Value);
             BMG160_Plotter.GRange = Gyro_range;
 
-            foreach (GraphComponents_BMA190.Channel localChannel in BMG160_Plotter.Channels)
+            foreach (GraphComponents_BMA14x.Channel localChannel in BMG160_Plotter.Channels)
             {
                 localChannel.GRange = Gyro_range;
             }
@@ -872,13 +872,13 @@ namespace DevelopmentDesktop
             if (ProtocolHandler.GetBoardConnStatus() == true)
             {
                 pbConnectionstatus.BackgroundImage = new Bitmap(Application.StartupPath + "\\GreenLed.JPG");
-                GraphComponents_BMA190.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;
                 GraphComponents_BMA250.Gridline.bConnectionStatus = true;
             }
             else
             {
                 pbConnectionstatus.BackgroundImage = new Bitmap(Application.StartupPath + "\\red1.jpg");
-                GraphComponents_BMA190.Gridline.bConnectionStatus = true;
+                GraphComponents_BMA14x.Gridline.bConnectionStatus = true;
                 GraphComponents_BMA250.Gridline.bConnectionStatus = true;
             }
         }

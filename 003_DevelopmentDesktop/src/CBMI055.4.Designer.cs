@@ -89,12 +89,12 @@ namespace DevelopmentDesktop
             this.extendedMemoryMapBMAToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.BMG160_Plotter_Intr1 = new GraphComponents_BMA190.Plotter_Interrupt();
-            this.BMG160_Plotter = new GraphComponents_BMA190.Plotter();
+            this.BMG160_Plotter_Intr1 = new GraphComponents_BMA14x.Plotter_Interrupt();
+            this.BMG160_Plotter = new GraphComponents_BMA14x.Plotter();
             this.BMA255_Plotter_Intr2 = new GraphComponents_BMA250.Plotter_Interrupt();
             this.BMA255_Plotter_Intr1 = new GraphComponents_BMA250.Plotter_Interrupt();
             this.BMA255_Plotter = new GraphComponents_BMA250.Plotter();
-            this.BMG160_Plotter_Intr2 = new GraphComponents_BMA190.Plotter_Interrupt();
+            this.BMG160_Plotter_Intr2 = new GraphComponents_BMA14x.Plotter_Interrupt();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbConnectionstatus)).BeginInit();
             this.groupBox2.SuspendLayout();
@@ -995,7 +995,7 @@ namespace DevelopmentDesktop
             // BMG160_Plotter_Intr1
             // 
             this.BMG160_Plotter_Intr1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMG160_Plotter_Intr1.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.G;
+            this.BMG160_Plotter_Intr1.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
             this.BMG160_Plotter_Intr1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMG160_Plotter_Intr1.GraduationsX = 10;
             this.BMG160_Plotter_Intr1.GraduationsY = 1;
@@ -1006,7 +1006,7 @@ namespace DevelopmentDesktop
             this.BMG160_Plotter_Intr1.GraphMarginRight = 20;
             this.BMG160_Plotter_Intr1.GraphMarginTop = 20;
             this.BMG160_Plotter_Intr1.GridlineColor = System.Drawing.Color.Gray;
-            this.BMG160_Plotter_Intr1.Gridlines = GraphComponents_BMA190.GridStyles.None;
+            this.BMG160_Plotter_Intr1.Gridlines = GraphComponents_BMA14x.GridStyles.None;
             this.BMG160_Plotter_Intr1.Location = new System.Drawing.Point(311, 291);
             this.BMG160_Plotter_Intr1.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMG160_Plotter_Intr1.Name = "BMG160_Plotter_Intr1";
@@ -1022,7 +1022,7 @@ namespace DevelopmentDesktop
             // 
             this.BMG160_Plotter.AutoSize = true;
             this.BMG160_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.DegreePerSecond;
+            this.BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec;
             this.BMG160_Plotter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMG160_Plotter.GraduationsX = 10;
             this.BMG160_Plotter.GraduationsY = 8;
@@ -1033,7 +1033,7 @@ namespace DevelopmentDesktop
             this.BMG160_Plotter.GraphMarginRight = 10;
             this.BMG160_Plotter.GraphMarginTop = 0;
             this.BMG160_Plotter.GridlineColor = System.Drawing.Color.Gray;
-            this.BMG160_Plotter.Gridlines = GraphComponents_BMA190.GridStyles.Both;
+            this.BMG160_Plotter.Gridlines = GraphComponents_BMA14x.GridStyles.Grid;
             this.BMG160_Plotter.Location = new System.Drawing.Point(311, 83);
             this.BMG160_Plotter.Margin = new System.Windows.Forms.Padding(10, 3, 3, 3);
             this.BMG160_Plotter.MaximumValue = 32768F;
@@ -1051,7 +1051,7 @@ namespace DevelopmentDesktop
             // BMA255_Plotter_Intr2
             // 
             this.BMA255_Plotter_Intr2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMA255_Plotter_Intr2.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.G;
+            this.BMA255_Plotter_Intr2.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
             this.BMA255_Plotter_Intr2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA255_Plotter_Intr2.GraduationsX = 10;
             this.BMA255_Plotter_Intr2.GraduationsY = 1;
@@ -1077,7 +1077,7 @@ namespace DevelopmentDesktop
             // BMA255_Plotter_Intr1
             // 
             this.BMA255_Plotter_Intr1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMA255_Plotter_Intr1.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.G;
+            this.BMA255_Plotter_Intr1.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
             this.BMA255_Plotter_Intr1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA255_Plotter_Intr1.GraduationsX = 10;
             this.BMA255_Plotter_Intr1.GraduationsY = 1;
@@ -1103,7 +1103,7 @@ namespace DevelopmentDesktop
             // BMA255_Plotter
             // 
             this.BMA255_Plotter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMA255_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.M_S2;
+            this.BMA255_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
             this.BMA255_Plotter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMA255_Plotter.GraduationsX = 10;
             this.BMA255_Plotter.GraduationsY = 8;
@@ -1114,7 +1114,7 @@ namespace DevelopmentDesktop
             this.BMA255_Plotter.GraphMarginRight = 20;
             this.BMA255_Plotter.GraphMarginTop = 20;
             this.BMA255_Plotter.GridlineColor = System.Drawing.Color.Gray;
-            this.BMA255_Plotter.Gridlines = GraphComponents_BMA250.GridStyles.Both;
+            this.BMA255_Plotter.Gridlines = GraphComponents_BMA250.GridStyles.Grid;
             this.BMA255_Plotter.Location = new System.Drawing.Point(311, 393);
             this.BMA255_Plotter.MaximumValue = 2F;
             this.BMA255_Plotter.MinimumValue = -2F;
@@ -1131,7 +1131,7 @@ namespace DevelopmentDesktop
             // BMG160_Plotter_Intr2
             // 
             this.BMG160_Plotter_Intr2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BMG160_Plotter_Intr2.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.G;
+            this.BMG160_Plotter_Intr2.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
             this.BMG160_Plotter_Intr2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMG160_Plotter_Intr2.GraduationsX = 10;
             this.BMG160_Plotter_Intr2.GraduationsY = 1;
@@ -1142,7 +1142,7 @@ namespace DevelopmentDesktop
             this.BMG160_Plotter_Intr2.GraphMarginRight = 10;
             this.BMG160_Plotter_Intr2.GraphMarginTop = 8;
             this.BMG160_Plotter_Intr2.GridlineColor = System.Drawing.Color.Gray;
-            this.BMG160_Plotter_Intr2.Gridlines = GraphComponents_BMA190.GridStyles.None;
+            this.BMG160_Plotter_Intr2.Gridlines = GraphComponents_BMA14x.GridStyles.None;
             this.BMG160_Plotter_Intr2.Location = new System.Drawing.Point(311, 341);
             this.BMG160_Plotter_Intr2.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.BMG160_Plotter_Intr2.Name = "BMG160_Plotter_Intr2";

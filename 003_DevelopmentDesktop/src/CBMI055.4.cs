@@ -464,32 +464,32 @@ namespace DevelopmentDesktop
         /// </summary>
         private void ChangeYMinYMaxProperties(te_GRange e_GRange, te_YAxisUnits e_YAxisUnits)
         {
-            n_AccelYMax.Maximum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYaxisProperties.YMax_Of_Max];
-            n_AccelYMax.Minimum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYaxisProperties.YMax_Of_Min];
-            n_AccelYMax.Value = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYaxisProperties.YMax_Def];
-            n_AccelYMax.Increment = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYaxisProperties.YMax_Inc];
-            n_AccelYMax.DecimalPlaces = (int)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYaxisProperties.YMax_Dec];
+            n_AccelYMax.Maximum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMax_Maximum];
+            n_AccelYMax.Minimum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMax_Minimum];
+            n_AccelYMax.Value = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMax_Value];
+            n_AccelYMax.Increment = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_Increment];
+            n_AccelYMax.DecimalPlaces = (int)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_DecimalPlaces];
             //for ymin
-            n_AccelYMin.Maximum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMinYaxisProperties.YMin_Of_Max];
-            n_AccelYMin.Minimum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMinYaxisProperties.YMin_Of_Min];
-            n_AccelYMin.Value = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMinYaxisProperties.YMin_Def];
-            n_AccelYMin.Increment = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMinYaxisProperties.YMin_Inc];
-            n_AccelYMin.DecimalPlaces = (int)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMinYaxisProperties.YMin_Dec];
+            n_AccelYMin.Maximum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMin_Maximum];
+            n_AccelYMin.Minimum = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMin_Minimum];
+            n_AccelYMin.Value = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMin_Value];
+            n_AccelYMin.Increment = (decimal)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_Increment];
+            n_AccelYMin.DecimalPlaces = (int)A_YMaxYMin[(int)e_GRange, (int)e_YAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_DecimalPlaces];
         }
         private void ChangeYMinYMaxProperties_Gyro(te_GyroRange e_GRange, te_GyroYAxisUnits eGyroYAxisUnits)
         {
             //for ymax
-            n_GyroYMax.Maximum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYaxisProperties.YMax_Of_Max];
-            n_GyroYMax.Minimum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYaxisProperties.YMax_Of_Min];
-            n_GyroYMax.Value = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYaxisProperties.YMax_Def];
-            n_GyroYMax.Increment = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYaxisProperties.YMax_Inc];
-            n_GyroYMax.DecimalPlaces = (int)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYaxisProperties.YMax_Dec];
+            n_GyroYMax.Maximum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMax_Maximum];
+            n_GyroYMax.Minimum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMax_Minimum];
+            n_GyroYMax.Value = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMax_Value];
+            n_GyroYMax.Increment = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_Increment];
+            n_GyroYMax.DecimalPlaces = (int)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_DecimalPlaces];
             //for ymin
-            n_GyroYMin.Maximum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMinYaxisProperties.YMin_Of_Max];
-            n_GyroYMin.Minimum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMinYaxisProperties.YMin_Of_Min];
-            n_GyroYMin.Value = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMinYaxisProperties.YMin_Def];
-            n_GyroYMin.Increment = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMinYaxisProperties.YMin_Inc];
-            n_GyroYMin.DecimalPlaces = (int)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMinYaxisProperties.YMin_Dec];
+            n_GyroYMin.Maximum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMin_Maximum];
+            n_GyroYMin.Minimum = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMin_Minimum];
+            n_GyroYMin.Value = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMin_Value];
+            n_GyroYMin.Increment = (decimal)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_Increment];
+            n_GyroYMin.DecimalPlaces = (int)A_GYMaxYMin[(int)e_GRange, (int)eGyroYAxisUnits, (int)te_YMaxYMinProperties.YMaxYMin_DecimalPlaces];
         }
         /// <summary>
         /// Sets the refresh period, the poll count and the plot count from a_dGraphParam. PlotRate
@@ -497,9 +497,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void SetPlotSettings(te_BMA255Bandwidth e_ActualBandwidth, te_TimePerDiv e_TimePerDiv)
         {
-            RefreshRateInMs = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.REFRESH_RATE];
-            NoOfSamplesToWaitFor = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.NO_OF_SAMPLES_TO_POLL_FOR];
-            NoOfSamplesToPlot = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.NO_OF_SAMPLES_TO_PLOT];
+            RefreshRateInMs = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_RefreshRateInMs];
+            NoOfSamplesToWaitFor = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToWaitFor];
+            NoOfSamplesToPlot = (int)a_dGraphParam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToPlot];
             // NoOfSamplesToPlot must be non-zero here, otherwise PlotRate becomes infinity.
             BMA255_Plotter.PlotRate = (float)((float)RefreshRateInMs / ((float)NoOfSamplesToPlot));
             BMA255_Plotter_Intr1.PlotRate = (float)((float)RefreshRateInMs / ((float)NoOfSamplesToPlot));
@@ -511,9 +511,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void SetGyroPlotSettings(te_BMA255Bandwidth e_ActualBandwidth, te_TimePerDiv e_TimePerDiv)
         {
-            RefreshRateInMs = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.REFRESH_RATE];
-            NoOfSamplesToWaitFor_Gyro = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.NO_OF_SAMPLES_TO_POLL_FOR];
-            iNoOfSamplesToPlot_Gyro = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_Param.NO_OF_SAMPLES_TO_PLOT];
+            RefreshRateInMs = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_RefreshRateInMs];
+            NoOfSamplesToWaitFor_Gyro = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToWaitFor];
+            iNoOfSamplesToPlot_Gyro = (int)a_dgyrographparam[(int)e_ActualBandwidth, (int)e_TimePerDiv, (int)te_GraphParam.E_NoOfSamplesToPlot];
             // PlotRate here divides by NoOfSamplesToPlot, not by iNoOfSamplesToPlot_Gyro.
             BMG160_Plotter.PlotRate = (float)((float)RefreshRateInMs / ((float)NoOfSamplesToPlot));
             BMG160_Plotter_Intr1.PlotRate = (float)((float)RefreshRateInMs / ((float)NoOfSamplesToPlot));
@@ -528,35 +528,35 @@ namespace DevelopmentDesktop
         {
             switch (cbAccelBandwidth.SelectedIndex)
             {
-                case (int)te_Bandwidth.BW_781:
+                case (int)te_BMA255Bandwidth.BW781:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW781;
                     Global.TempAccBw = 7.81;
                     ReadOutRateInHz = 15.63;
                     ReadOutRateInHundredsOfus = 640;
                     e_ActualBandwidth = te_BMA255Bandwidth.BW781;
                     break;
-                case (int)te_Bandwidth.BW_1563:
+                case (int)te_BMA255Bandwidth.BW1563:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW1563;
                     Global.TempAccBw = 15.63;
                     ReadOutRateInHz = 31.26;
                     ReadOutRateInHundredsOfus = 320;
                     e_ActualBandwidth = te_BMA255Bandwidth.BW1563;
                     break;
-                case (int)te_Bandwidth.BW_3125:
+                case (int)te_BMA255Bandwidth.BW3125:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW3125;
                     Global.TempAccBw = 31.25;
                     ReadOutRateInHz = 62.5;
                     ReadOutRateInHundredsOfus = 160;
                     e_ActualBandwidth = te_BMA255Bandwidth.BW3125;
                     break;
-                case (int)te_Bandwidth.BW_625:
+                case (int)te_BMA255Bandwidth.BW625:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW625;
                     Global.TempAccBw = 62.5;
                     ReadOutRateInHz = 125;
                     ReadOutRateInHundredsOfus = 80;
                     e_ActualBandwidth = te_BMA255Bandwidth.BW625;
                     break;
-                case (int)te_Bandwidth.BW_125:
+                case (int)te_BMA255Bandwidth.BW125:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW125;
                     // On the serial interface, settings of 125 Hz and above are still sent to the
                     // board as chosen. The readout and plotting, however, are capped at the 62.5
@@ -577,7 +577,7 @@ namespace DevelopmentDesktop
                         e_ActualBandwidth = te_BMA255Bandwidth.BW125;
                     }
                     break;
-                case (int)te_Bandwidth.BW_250:
+                case (int)te_BMA255Bandwidth.BW250:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW250;
                     if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
                     {
@@ -593,7 +593,7 @@ namespace DevelopmentDesktop
                         e_ActualBandwidth = te_BMA255Bandwidth.BW250;
                     }
                     break;
-                case (int)te_Bandwidth.BW_500:
+                case (int)te_BMA255Bandwidth.BW500:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW500;
                     if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
                     {
@@ -609,7 +609,7 @@ namespace DevelopmentDesktop
                         e_ActualBandwidth = te_BMA255Bandwidth.BW500;
                     }
                     break;
-                case (int)te_Bandwidth.BW_1000:
+                case (int)te_BMA255Bandwidth.BW1000:
                     e_Bandwidth_sxr = te_SetBMA255Bandwidth.BW1000;
                     if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
                     {
@@ -641,48 +641,48 @@ namespace DevelopmentDesktop
         {
             switch (cbGyroBandwidth.SelectedIndex)
             {
-                case (int)te_Gyro_Bandwidth.BWNoFilt:
+                case (int)te_BMG160Bandwidth.BWNoFilt:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BWNoFilt;
                     dGyroReadOutRateInHz = 100;
                     dGyroReadOutRateInHundredsOfus = 100;
                     dGyroReadOutRateInHz = 2000;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BWNoFilt;
                     break;
-                case (int)te_Gyro_Bandwidth.BW220:
+                case (int)te_BMG160Bandwidth.BW220:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW220;
                     dGyroReadOutRateInHz = 100;
                     dGyroReadOutRateInHz = 2000;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW220;
                     break;
-                case (int)te_Gyro_Bandwidth.BW110:
+                case (int)te_BMG160Bandwidth.BW110:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW110;
                     dGyroReadOutRateInHz = 100;
                     dGyroReadOutRateInHz = 1000;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW110;
                     break;
-                case (int)te_Gyro_Bandwidth.BW44:
+                case (int)te_BMG160Bandwidth.BW44:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW44;
                     dGyroReadOutRateInHz = 100;
                     dGyroReadOutRateInHz = 400;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW44;
                     break;
-                case (int)te_Gyro_Bandwidth.BW22:
+                case (int)te_BMG160Bandwidth.BW22:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW22;
                     dGyroReadOutRateInHz = 200;
                     dGyroReadOutRateInHz = 200;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW22;
                     break;
-                case (int)te_Gyro_Bandwidth.BW11:
+                case (int)te_BMG160Bandwidth.BW11:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW11;
                     dGyroReadOutRateInHz = 100;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW11;
                     break;
-                case (int)te_Gyro_Bandwidth.BW90:
+                case (int)te_BMG160Bandwidth.BW90:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW90;
                     dGyroReadOutRateInHz = 200;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW90;
                     break;
-                case (int)te_Gyro_Bandwidth.BW45:
+                case (int)te_BMG160Bandwidth.BW45:
                     e_GyroBandwidth_sxr = te_BMG160Bandwidth.BW45;
                     dGyroReadOutRateInHz = 100;
                     e_GyroActualBandwidth = te_BMG160Bandwidth.BW45;

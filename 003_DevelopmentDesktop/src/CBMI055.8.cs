@@ -118,16 +118,16 @@ namespace DevelopmentDesktop
                                 GraphComponents_BMA250.Gridline.V_stInitialOffset = (GraphComponents_BMA250.Gridline.V_stInitialOffset % fIntervalscrollingasMod);
                         }
 
-                        if (GraphComponents_BMA190.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                         {
                             // Same scrolling step for the gyro grid, using the gyro plotter's
                             // graduations and plot rate.
                             Single fIntervalscrollingasMod = (Convert.ToSingle(683) / Convert.ToSingle(BMG160_Plotter.GraduationsX));
-                            GraphComponents_BMA190.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / ((GraphComponents_BMA190.Plotter.MyXRangeInMs - BMG160_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs)));
-                            if (GraphComponents_BMA190.Plotter.MyXRangeInMs <= 1000)
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / (2000f - BMG160_Plotter.PlotRate))) * 100f);
-                            if (GraphComponents_BMA190.Gridline.V_stInitialOffset >= fIntervalscrollingasMod)
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset = (GraphComponents_BMA190.Gridline.V_stInitialOffset % fIntervalscrollingasMod);
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / ((GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMG160_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs)));
+                            if (GraphComponents_BMA14x.Plotter.MyXRangeInMs <= 1000)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / (2000f - BMG160_Plotter.PlotRate))) * 100f);
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fIntervalscrollingasMod)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = (GraphComponents_BMA14x.Gridline.V_stInitialOffset % fIntervalscrollingasMod);
                         }
 
                         #region Time/Div is higher
@@ -504,14 +504,14 @@ namespace DevelopmentDesktop
                         S_Bmg160_InterruptStatus.v_IntStatus5_u8r = iIntStatus5_Gyro;
                         S_Bmg160_InterruptStatus.v_IntStatus6_u8r = iIntStatus6_Gyro;
 
-                        if (GraphComponents_BMA190.Gridline.bStartScrolling == true)
+                        if (GraphComponents_BMA14x.Gridline.bStartScrolling == true)
                         {
                             Single fIntervalscrollingasMod = (Convert.ToSingle(683) / Convert.ToSingle(BMG160_Plotter.GraduationsX));
-                            GraphComponents_BMA190.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / ((GraphComponents_BMA190.Plotter.MyXRangeInMs - BMG160_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs)));
-                            if (GraphComponents_BMA190.Plotter.MyXRangeInMs <= 1000)
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / (2000f - BMG160_Plotter.PlotRate))) * 100f);
-                            if (GraphComponents_BMA190.Gridline.V_stInitialOffset >= fIntervalscrollingasMod)
-                                GraphComponents_BMA190.Gridline.V_stInitialOffset = (GraphComponents_BMA190.Gridline.V_stInitialOffset % fIntervalscrollingasMod);
+                            GraphComponents_BMA14x.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / ((GraphComponents_BMA14x.Plotter.MyXRangeInMs - BMG160_Plotter.PlotRate))) * Convert.ToSingle(RefreshRateInMs)));
+                            if (GraphComponents_BMA14x.Plotter.MyXRangeInMs <= 1000)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset += (((Convert.ToSingle(683) / (2000f - BMG160_Plotter.PlotRate))) * 100f);
+                            if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fIntervalscrollingasMod)
+                                GraphComponents_BMA14x.Gridline.V_stInitialOffset = (GraphComponents_BMA14x.Gridline.V_stInitialOffset % fIntervalscrollingasMod);
                         }
                         /*Always update the Y-axis in Default Tpd  */
                         BMG160_Plotter.V_bUpdateYAxis = true;
@@ -583,7 +583,7 @@ namespace DevelopmentDesktop
             // One point struct is reused for every channel. Each assignment to a channel stores
             // the values current at that moment. The interrupt traces keep the last fMin written,
             // the Z minimum, and only fMax switches between 0 and 1.
-            GraphComponents_BMA190.Channel.ts_PtMinMax S_PointMinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax S_PointMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
 
 
             S_PointMinMax.fMax = Convert.ToSingle(s_BMG160SampleMinMax_HigherTimePerDiv.v_sACCX_Max);
@@ -729,7 +729,7 @@ namespace DevelopmentDesktop
 
         private void UpdateGraph_GyroMinMax(ts_BMG160SampleMinMax s_BMG160SampleMinMax)
         {
-            GraphComponents_BMA190.Channel.ts_PtMinMax S_PointMinMax = new GraphComponents_BMA190.Channel.ts_PtMinMax();
+            GraphComponents_BMA14x.Channel.ts_PtMinMax S_PointMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             S_PointMinMax.fMax = Convert.ToSingle(s_BMG160SampleMinMax.v_sGYROX_Max);
             S_PointMinMax.fMin = Convert.ToSingle(s_BMG160SampleMinMax.v_sGYROX_Min);
             BMG160_Plotter.Channels[0].s_PtMinMax = S_PointMinMax;

@@ -215,7 +215,7 @@ namespace DevelopmentDesktop
                 BMG160_Plotter.MinimumValue = Convert.ToSingle(n_GyroYMin.Value);
                 BMG160_Plotter.MaximumValue = Convert.ToSingle(n_GyroYMax.Value);
                 BMG160_Plotter.GRange = Gyro_range;
-                foreach (GraphComponents_BMA190.Channel channel in BMG160_Plotter.Channels)
+                foreach (GraphComponents_BMA14x.Channel channel in BMG160_Plotter.Channels)
                 {
                     channel.GRange = Gyro_range;
                 }
@@ -232,10 +232,10 @@ namespace DevelopmentDesktop
 
                 // The gridlines are marked to rebuild from scratch, and the plots restart at
                 // offset 0.
-                GraphComponents_BMA190.Gridline.bFirstTime = true;
+                GraphComponents_BMA14x.Gridline.bFirstTime = true;
 
                 BMG160_Plotter.Reset();
-                GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMG160_Plotter.Start();
 
                 BMG160_Plotter_Intr1.Reset();
@@ -287,7 +287,7 @@ namespace DevelopmentDesktop
                 // restarted as soon as the set command succeeds, before the read-back.
                 SetGyroPlotSettings(e_ActualBandwidth, e_TimePerDiv);
                 BMG160_Plotter.Reset();
-                GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMG160_Plotter.Start();
 
                 BMG160_Plotter_Intr1.Reset();
@@ -366,7 +366,7 @@ namespace DevelopmentDesktop
                 BMG160_Plotter.MinimumValue = Convert.ToSingle(n_GyroYMin.Value);
                 BMG160_Plotter.MaximumValue = Convert.ToSingle(n_GyroYMax.Value);
                 BMG160_Plotter.GRange = Gyro_range;
-                foreach (GraphComponents_BMA190.Channel channel in BMG160_Plotter.Channels)
+                foreach (GraphComponents_BMA14x.Channel channel in BMG160_Plotter.Channels)
                 {
                     channel.GRange = Gyro_range;
                 }
@@ -376,7 +376,7 @@ namespace DevelopmentDesktop
                 BMG160_Plotter_Intr2.UpdateDisplay();
 
                 BMG160_Plotter.Reset();
-                GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
+                GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
                 BMG160_Plotter.Start();
 
                 BMG160_Plotter_Intr1.Reset();
@@ -399,7 +399,7 @@ namespace DevelopmentDesktop
                     // In LSB units one set of limits serves all ranges. In deg/s the limits depend
                     // on the current range code.
                     ChangeYMinYMaxProperties_Gyro(te_GyroRange.G_ALL, te_GyroYAxisUnits.LSB);
-                    BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.eLSB;
+                    BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                     // Eight Y graduations are used. The comment there counts the final tick as an
                     // extra graduation.
                     BMG160_Plotter.GraduationsY = 8;//should add a graduation bec its the last tick
@@ -437,12 +437,12 @@ namespace DevelopmentDesktop
                     {
                         ChangeYMinYMaxProperties_Gyro(te_GyroRange.G_31, te_GyroYAxisUnits.DegreePerSec);
                     }
-                    BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.eDegreePerSec;
+                    BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec;
                     BMG160_Plotter.GraduationsY = 8;//should add a graduation bec its the last tick
                     break;
                 default:
                     eGyroYAxisUnits = te_GyroYAxisUnits.LSB;
-                    BMG160_Plotter.eYUnit = GraphComponents_BMA190.Plotter.te_YAxisUnits.eLSB;
+                    BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.LSB;
                     break;
             }
             BMG160_Plotter.MinimumValue = Convert.ToSingle(n_GyroYMin.Value);

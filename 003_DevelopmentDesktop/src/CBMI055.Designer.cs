@@ -340,10 +340,10 @@ namespace DevelopmentDesktop
             BMA255_Plotter_Intr1.Start();
             BMA255_Plotter_Intr2.Reset();
             BMA255_Plotter_Intr2.Start();
-            GraphComponents_BMA190.Gridline.bFirstTime = true;
+            GraphComponents_BMA14x.Gridline.bFirstTime = true;
             BMG160_Plotter.Reset();
-            GraphComponents_BMA190.Gridline.V_stInitialOffset = 0;
-            GraphComponents_BMA190.Gridline.ContinuousScroll = true;
+            GraphComponents_BMA14x.Gridline.V_stInitialOffset = 0;
+            GraphComponents_BMA14x.Gridline.ContinuousScroll = true;
             BMG160_Plotter.Start();
             BMG160_Plotter_Intr1.Reset();
             BMG160_Plotter_Intr1.Start();
