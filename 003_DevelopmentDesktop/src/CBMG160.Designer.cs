@@ -125,6 +125,8 @@ namespace DevelopmentDesktop
             btnIMU.Name = "btnIMU";
             btnIMU.Text = "IMU";
             btnIMU.Width = 100;
+            btnAccelerometer.Click += new EventHandler(btnAccelerometer_Click);
+            btnIMU.Click += new EventHandler(btnIMU_Click);
             panel5.Controls.AddRange(new Control[] { btnAccelerometer, btnGyro, btnIMU });
             panel1.Controls.Add(label3);
             panel1.Controls.Add(panel5);

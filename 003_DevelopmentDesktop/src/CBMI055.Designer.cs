@@ -43,7 +43,7 @@ namespace DevelopmentDesktop
                 BMA255_Plotter_Intr1.Reset();
                 BMA255_Plotter_Intr2.Reset();
                 cRegisterVariable_BMA255.bFlagWrite = true;
-                bool status = !SendGyroGetImageCommand();
+                bool status = !SendGetImageCommand();
                 cRegisterVariable_BMA255.bFlagWrite = false;
                 if ((status == false))
                 {
@@ -61,7 +61,11 @@ namespace DevelopmentDesktop
         public bool SendGetImageCommand()
         {
             bool bState = true;
+            // The board's replies reach CProtocol.objSensor: the accelerometer object parses them
+            // while it reads the image.
+            CProtocol.objSensor = ObjBMA;
             BMA255.ts_BMA255ImageRegister V_GetImage0 = ObjBMA.BMA255_ReadImage();
+            CProtocol.objSensor = this;
             if (!V_GetImage0.b_readstatus)
             {
                 bState = false;
@@ -77,7 +81,9 @@ namespace DevelopmentDesktop
         public bool SendGyroGetImageCommand()
         {
             bool bState = true;
+            CProtocol.objSensor = ObjBMG;
             CBMG160.ts_BMG160ImageRegister V_GetImage0 = ObjBMG.BMG160_ReadImage();
+            CProtocol.objSensor = this;
             if (!V_GetImage0.b_readstatus)
             {
                 bState = false;
@@ -664,6 +670,29 @@ namespace DevelopmentDesktop
             return V_ReadByte_st;
         }
 
+        // The register-access dialogs (RegisterAccessBMA_BMI / RegisterAccessBMG_BMI) write through the
+        // sensor objects' senders and, after a paused access on COM, restart both streams at the accel
+        // rate they pass and the gyro rate they hold.
+        public bool BMA255_WriteRegister(byte v_RegAddress_u8r, byte v_RegData_u8r)
+        {
+            return ObjBMA.BMA255_WriteRegister(v_RegAddress_u8r, v_RegData_u8r);
+        }
+
+        public bool BMG160_WriteRegister(byte v_RegAddress_u8r, byte v_RegData_u8r)
+        {
+            return ObjBMG.BMG160_WriteRegister(v_RegAddress_u8r, v_RegData_u8r);
+        }
+
+        public bool BMA255_StartReadingData(ushort v_Samplingtime_u16r)
+        {
+            return BMI055_StartReadingData(v_Samplingtime_u16r, ObjBMARegAccess.usgyroReadOutRateInHundredofus);
+        }
+
+        public bool BMG160_StartReadingData(ushort v_Samplingtime_u16r)
+        {
+            return BMI055_StartReadingData(v_Samplingtime_u16r, ObjBMGRegAccess.usGyroReadOutRateInHundredsOfus);
+        }
+
         private void GyromemoryMapToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             BMG160_Plotter.Reset();
@@ -722,7 +751,7 @@ namespace DevelopmentDesktop
                 BMG160_Plotter_Intr1.Reset();
                 BMG160_Plotter_Intr2.Reset();
                 cREGVal_BMG160.bFlagWrite = true;
-                bool status = !SendGetImageCommand();
+                bool status = !SendGyroGetImageCommand();
                 cREGVal_BMG160.bFlagWrite = false;
                 if ((status == false))
                 {

@@ -396,7 +396,7 @@ namespace DevelopmentDesktop
             cbGyroYaxisunits.SelectedIndex = 1;
             eGyroYAxisUnits = te_GyroYAxisUnits.DegreePerSec;
 
-            BMG160_Plotter.eYUnit = (GraphComponents_BMA14x.Plotter.te_YAxisUnits)eGyroYAxisUnits;
+            BMG160_Plotter.eYUnit = GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec; // by name: the plot library numbers its units apart from te_GyroYAxisUnits
                 
             #endregion
 

@@ -232,6 +232,14 @@ namespace DevelopmentDesktop
                     _bStatus = false;
                 }
                 break;
+            case(int)CSensor.te_SensorID.BMI055:
+                objSensor = new CBMI055();
+                SetStreamingDataLen(te_StreamingDataLength.BMI055);
+                if (!objSensor.M_InitUI())
+                {
+                    _bStatus = false;
+                }                
+                break;
             case(int)CSensor.te_SensorID.BMC050:
             case(int)CSensor.te_SensorID.BMM150:
             case(int)CSensor.te_SensorID.BMA182:

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace DevelopmentDesktop
 {
     /// <summary>
-    /// Reads and writes one BMG160 register through the owning CBMG160 window.
+    /// Reads and writes one BMG160 register through the owning window (CBMG160, or CBMI055 for
+    /// RegisterAccessBMG_BMI), reached late-bound.
     /// </summary>
     public class CRegisterAccess_BMG160 : Form
     {
@@ -72,7 +73,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void m_Access(ThreadStart access)
         {
-            CBMG160 owner = (CBMG160)Owner;
+            dynamic owner = Owner;
             if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM && owner.GetDataStreamingStatus())
             {
                 owner.M_StopDataAcquisition();
@@ -89,7 +90,7 @@ namespace DevelopmentDesktop
         {
             m_Access(delegate
             {
-                if (((CBMG160)Owner).BMG160_WriteRegister((byte)nRegAddress.Value, (byte)nRegData.Value))
+                if (((dynamic)Owner).BMG160_WriteRegister((byte)nRegAddress.Value, (byte)nRegData.Value))
                     bWriteRegDone = true;
                 else
                     MessageBox.Show("Write Command Failed \nPlease Retry", "Error");
@@ -100,7 +101,7 @@ namespace DevelopmentDesktop
         {
             m_Access(delegate
             {
-                CBMG160.ts_ReadByteWithStatus data = ((CBMG160)Owner).BMG160_ReadRegister((byte)nRegAddress.Value);
+                dynamic data = ((dynamic)Owner).BMG160_ReadRegister((byte)nRegAddress.Value);
                 if (!data.b_ReadStatus)
                     MessageBox.Show("Read Command Failed \nPlease Retry", "Error");
                 else if (data.v_RegAddr_u8r != (byte)nRegAddress.Value)

@@ -84,6 +84,11 @@ namespace USBHIDDRIVER.USB
                         BuildFrame = t => Frame(0x1B, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0, 0),
                         IsStart = args => args.Length > 1 && args[1] != "0",
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },   // sample time in 100 us
+            // BMI055 (SID 6), CBMI055.M_ProcessData_USB: 24-byte records 0x06, 3 (accelerometer and gyro), accel X, Y,
+            // Z (12-bit signed, big-endian), its four interrupt status bytes, gyro X, Y, Z (16-bit signed, big-endian),
+            // its six interrupt status bytes (none set). Started by (-1,accel time,gyro time), stopped by (0,0).
+            new Entry { Sid = 6, Command = "BMI055_GET_DATA", BuildFrame = Bmi055Frame,
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },   // accel time in 100 us
         };
 
         internal static Entry Find(byte sid, string command)
@@ -100,6 +105,17 @@ namespace USBHIDDRIVER.USB
             int p = 101325 + (Wave(t, 0) - 32768) / 40, up = 40000 + (Wave(t, 2) - 32768) / 10;
             return Frame(0x08, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
                          27000 + (Wave(t, 3) - 32768) / 10);
+        }
+
+        // Accelerometer within +-1 g (1024 LSB/g at 2 g), gyro within +-250 deg/s (16.4 LSB/(deg/s) at 2000 deg/s).
+        private static byte[] Bmi055Frame(double t)
+        {
+            byte[] f = new byte[24];
+            byte[] accel = Frame(0x06, 3, (Wave(t, 0) - 32768) / 8, (Wave(t, 1) - 32768) / 8, (Wave(t, 2) - 32768) / 8);
+            byte[] gyro = Frame(0, 0, (Wave(t, 0) - 32768) / 2, (Wave(t, 1) - 32768) / 2, (Wave(t, 2) - 32768) / 2);
+            Buffer.BlockCopy(accel, 0, f, 0, 8);
+            Buffer.BlockCopy(gyro, 2, f, 12, 6);
+            return f;
         }
 
         // Header bytes followed by each value as 16-bit big-endian.
