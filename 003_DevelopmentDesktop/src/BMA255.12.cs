@@ -21,6 +21,57 @@ namespace DevelopmentDesktop
             BMA255 = 22,
         }
 
+        /// <summary>
+        /// First byte of a USB streaming frame (M_ProcessData_USB): the sensor the board streams
+        /// for, with the target values the CBMA255 window reads (its te_Target).
+        /// </summary>
+        private enum e_BSTCommands_t
+        {
+            e_BSTCommandAddress_BMA255ACCPollData = 22,
+            e_BSTCommandAddress_BMA222EACCPollData = 0x01,
+            e_BSTCommandAddress_BMA250EACCPollData = 0x21,
+            e_BSTCommandAddress_BMA254ACCPollData = 0x41,
+        }
+
+        /// <summary>
+        /// A USB streaming frame is 12 bytes: the command byte, the 0x07 marker that the parser
+        /// compares with the data frame size, X/Y/Z big-endian and four interrupt status bytes.
+        /// </summary>
+        private enum e_BSTCommandsFrameSize_t
+        {
+            e_BSTCommandHeaderFrameSize = 5,
+            e_BSTCommandDataFrameSize_BMA255ACCPollData = 7,
+        }
+
+        /// <summary>
+        /// FIFO modes as by_FIFO_Mode holds them (0 bypass, 1 FIFO, 2 stream).
+        /// </summary>
+        private enum RcvdFIFOMode
+        {
+            BYPASS_MODE = 0,
+            FIFO_MODE = 1,
+            STREAM_MODE = 2,
+        }
+
+        /// <summary>
+        /// Packets per FIFO dump and bytes per packet: full packets hold 25 bytes, the last one the
+        /// rest (one axis: 32 frames of 2 bytes, 31 in stream mode; all axes: 32 frames of 6
+        /// bytes, 31 in stream mode; bypass: one frame).
+        /// </summary>
+        private enum RcvdFIFOFrameSize
+        {
+            BMA255_RCV_XYZAXIS_BYPASS_FRAMESIZE = 2,
+            BMA25_XYZAXIS_30FRAMES_PACKETSTOCOME = 3,
+            BMA25_RCV_XYZAXIS_FIFO_3FRAMES_FRAMESIZE = 25,
+            BMA25_RCV_XYZAXIS_FIFO_0FRAMES_FRAMESIZE = 14,
+            BMA25_RCV_XYZAXIS_FIFO_2FRAMES_FRAMESIZE = 12,
+            BMA255_RCV_ACCAXIS_BYPASS_FRAMESIZE = 6,
+            BMA255_ACCAXIS_32FRAMES_PACKETSTOCOME = 8,
+            BMA255_RCV_ACCAXIS_FIFO_4FRAMES_FRAMESIZE = 25,
+            BMA255_RCV_ACCAXIS_FIFO_0FRAMES_FRAMESIZE = 17,
+            BMA255_RCV_ACCAXIS_FIFO_1FRAMES_FRAMESIZE = 11,
+        }
+
         public enum te_BMA255Modes
         {
             /// <summary>

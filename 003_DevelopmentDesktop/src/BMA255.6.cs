@@ -789,7 +789,7 @@ namespace DevelopmentDesktop
                     {
                         ChangeYMinYMaxProperties(te_GRange.G_16,te_YAxisUnits.g);
                     }
-                    BMA250_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.G;
+                    BMA250_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                     BMA250_Plotter.GraduationsY = 20;
                     break;
                 case 1:
@@ -824,7 +824,7 @@ namespace DevelopmentDesktop
                 // An unlisted index switches to g without changing the Y limits or graduations.
                 default:
                     eYAxisUnits = te_YAxisUnits.g;
-                    BMA250_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.G;
+                    BMA250_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                     break;
             }
             BMA250_Plotter.MinimumValue =Convert.ToSingle(nYMin.Value);

@@ -48,7 +48,7 @@ public partial class BMA255: CSensor
                 // cbYAxisUnits.
                 switch (cbYAxisUnits.SelectedIndex)
                 {
-                    case (int)te_YAxisUnits.E_YAXIS_4mG:
+                    case (int)te_YAxisUnits.g:
                         // In g units the step is 0.02, so MakePerfectMultiple rounds 0.45 up to
                         // 0.46 and -0.45 up to -0.44.
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
@@ -69,7 +69,7 @@ public partial class BMA255: CSensor
                         BMA250_Plotter.GraduationsY = 20;
                         break;
 
-                    case (int)te_YAxisUnits.E_YAXIS_8mG: // 8mg/div
+                    case (int)te_YAxisUnits.MeterPerSec2: // 8mg/div
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
                         CalcDifference = Convert.ToDouble(nYMax.Value - Temp_YMaxYMin);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
@@ -85,7 +85,7 @@ public partial class BMA255: CSensor
                         BMA250_Plotter.GraduationsY = 20;
                         break;
 
-                    case (int)te_YAxisUnits.E_YAXIS_LSB:
+                    case (int)te_YAxisUnits.LSB:
 
                         // In LSB units the step is 16, so -40 becomes -32.
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)16);
@@ -153,7 +153,7 @@ public partial class BMA255: CSensor
                 double CalcDifference;
                 switch (cbYAxisUnits.SelectedIndex)
                 {
-                    case (int)te_YAxisUnits.E_YAXIS_4mG: // 4mg/div
+                    case (int)te_YAxisUnits.g: // 4mg/div
                         // The value is rounded up to the next multiple of 0.02 before the gap to
                         // YMin is checked.
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
@@ -170,7 +170,7 @@ public partial class BMA255: CSensor
                         //** Graph setup for g Scale **//
                         BMA250_Plotter.GraduationsY = 20;
                         break;
-                    case (int)te_YAxisUnits.E_YAXIS_8mG: // 8mg/div
+                    case (int)te_YAxisUnits.MeterPerSec2: // 8mg/div
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
                         CalcDifference = Convert.ToDouble(Temp_YMaxYMin - nYMin.Value);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
@@ -184,7 +184,7 @@ public partial class BMA255: CSensor
 
                         BMA250_Plotter.GraduationsY = 20;
                         break;
-                    case (int)te_YAxisUnits.E_YAXIS_LSB:
+                    case (int)te_YAxisUnits.LSB:
                         // In LSB units a YMax of 40 becomes 48.
                         Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)16);
                         CalcDifference = Convert.ToDouble(Temp_YMaxYMin - nYMin.Value);

@@ -188,6 +188,7 @@ namespace DevelopmentDesktop
         private byte V_byIntStatus2 = 0;
         private byte V_byIntStatus3 = 0;
         private byte V_byIntStatus4 = 0;
+        private byte V_LoopIndex_u8r = 0;
 
         #endregion
 
@@ -213,7 +214,7 @@ namespace DevelopmentDesktop
         private DataExport_BMA255 DataExportDlg = null;
         private CBMA255SetVdd fSetVddVddIO = null;
         private CRegisterAccess_BMA255 RegisterAccessDlg = null;
-        private CSelftest_BMA255 SelfTestDlg = null;
+        private Selftest_BMA255 SelfTestDlg = null;
 
         #endregion
 
