@@ -580,7 +580,7 @@ namespace DevelopmentDesktop
 
             if (SelfTestDlg == null)
             {
-                SelfTestDlg = new CSelftest_BMA255();
+                SelfTestDlg = new Selftest_BMA255();
                 SelfTestDlg.Owner = this;
             }
             SelfTestDlg.ShowDialog();

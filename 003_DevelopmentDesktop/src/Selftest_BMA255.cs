@@ -14,12 +14,12 @@ namespace DevelopmentDesktop
 
         private void btnSelfTest0_Click(object sender, EventArgs e)
         {
-            CBMA255.ts_STResponse rspSTResult;
+            BMA255.ts_STResponse rspSTResult;
 
 
-            // Owner must be a CBMA255. With any other owner or none, "as" gives null and this call
+            // Owner must be a BMA255. With any other owner or none, "as" gives null and this call
             // throws.
-            rspSTResult = (Owner as CBMA255).BMA255_StartST0();
+            rspSTResult = (Owner as BMA255).BMA255_StartST0();
             // A failed send and a send with no answer get different messages, so the user can tell
             // a command error from a silent board.
             if (rspSTResult.bTxSuccessful == true)
@@ -64,9 +64,9 @@ namespace DevelopmentDesktop
 
         private void btnSelfTest1_Click(object sender, EventArgs e)
         {
-            CBMA255.ts_STResponse rspSTResult;
+            BMA255.ts_STResponse rspSTResult;
 
-            rspSTResult = (Owner as CBMA255).BMA255_StartST1();
+            rspSTResult = (Owner as BMA255).BMA255_StartST1();
             if (rspSTResult.bTxSuccessful == true)
             {
                 if (rspSTResult.bResponseRecd == true)
@@ -109,15 +109,15 @@ namespace DevelopmentDesktop
             string SN_BMA250E = "25";
 
             // An strSID that matches none of these keeps the designer title "Self Test - BMA255".
-            if (CBMA255.strSID == SN_BMA255)
+            if (BMA255.strSID == SN_BMA255)
             {
                 this.Text = "Self Test - BMA255";
             }
-            else if (CBMA255.strSID == SN_BMA222E)
+            else if (BMA255.strSID == SN_BMA222E)
             {
                 this.Text = "Self Test - BMA222E";
             }
-            else if (CBMA255.strSID == SN_BMA250E)
+            else if (BMA255.strSID == SN_BMA250E)
             {
                 this.Text = "Self Test - BMA250E";
             }
