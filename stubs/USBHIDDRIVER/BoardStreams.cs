@@ -59,6 +59,10 @@ namespace USBHIDDRIVER.USB
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMI055 (SID 6), its accelerometer window BMA255.M_ProcessData_USB: the same frame as the BMA255's
+            // (first byte 22, 12-bit axes).
+            new Entry { Sid = 6, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
             // BMA250 (SID 21, 10-bit axes), CBMA250.M_ProcessData_USB: 21, 0x07, X, Y, Z as signed 16-bit
             // big-endian, then the four interrupt status bytes.
             new Entry { Sid = 21, Command = "BMA250_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(21, t, 250),
