@@ -19,11 +19,11 @@ namespace DevelopmentDesktop
             if (this.bManuallyChanged) return;
             // Convert.ToByte throws OverflowException for values outside 0 to 255, so the spinner
             // range must stay within one byte.
-            this.RegisterVariable_BMA255.Spare_1 = Convert.ToByte(this.n3Fh.Value);
+            RegisterVariable_BMA255.Spare_1 = Convert.ToByte(this.n3Fh.Value);
             // PadLeft keeps the text at exactly 8 characters; the matching txt3Fh_TextChanged
             // handler ignores anything shorter than 8, so without the padding a small value like 3
             // ("11") would never be read back.
-            this.txt3Fh.Text = Convert.ToString(this.RegisterVariable_BMA255.Spare_1, 2).PadLeft(8, Convert.ToChar("0"));
+            this.txt3Fh.Text = Convert.ToString(RegisterVariable_BMA255.Spare_1, 2).PadLeft(8, Convert.ToChar("0"));
         }
         /// <summary>
         /// Writes every register value to the sensor image, waits, reads the image back and, only
@@ -51,11 +51,11 @@ namespace DevelopmentDesktop
                 // window does not repaint during it.
                 System.Threading.Thread.Sleep(500);
                 //Read Image register values
-                this.RegisterVariable_BMA255.bFlagWrite = true;
+                RegisterVariable_BMA255.bFlagWrite = true;
                 // bFlagWrite is raised only around the read-back call and lowered right after, so
                 // any code checking it sees true only while the image is being read here.
                 this.s_BMA255ImageRegister = ((BMA255)this.Owner).BMA255_ReadImage();
-                this.RegisterVariable_BMA255.bFlagWrite = false;
+                RegisterVariable_BMA255.bFlagWrite = false;
                 //Check for read status (true for success, false for fail)
                 if (!this.s_BMA255ImageRegister.b_readstatus)
                 {
@@ -157,64 +157,64 @@ namespace DevelopmentDesktop
         private void n15h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Ctrl_rfu_1 = Convert.ToByte(this.n15h.Value);
-            this.txt15h.Text = Convert.ToString(this.RegisterVariable_BMA255.Ctrl_rfu_1, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Ctrl_rfu_1 = Convert.ToByte(this.n15h.Value);
+            this.txt15h.Text = Convert.ToString(RegisterVariable_BMA255.Ctrl_rfu_1, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n14h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Reset = Convert.ToByte(this.n14h.Value);
-            this.txt14h.Text = Convert.ToString(this.RegisterVariable_BMA255.Reset, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Reset = Convert.ToByte(this.n14h.Value);
+            this.txt14h.Text = Convert.ToString(RegisterVariable_BMA255.Reset, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n13h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Data_Ctrl = Convert.ToByte(this.n13h.Value);
-            this.txt13h.Text = Convert.ToString(this.RegisterVariable_BMA255.Data_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Data_Ctrl = Convert.ToByte(this.n13h.Value);
+            this.txt13h.Text = Convert.ToString(RegisterVariable_BMA255.Data_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n12h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Low_Noise_Ctrl = Convert.ToByte(this.n12h.Value);
-            this.txt12h.Text = Convert.ToString(this.RegisterVariable_BMA255.Low_Noise_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Low_Noise_Ctrl = Convert.ToByte(this.n12h.Value);
+            this.txt12h.Text = Convert.ToString(RegisterVariable_BMA255.Low_Noise_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n11h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Mode_Ctrl = Convert.ToByte(this.n11h.Value);
-            this.txt11h.Text = Convert.ToString(this.RegisterVariable_BMA255.Mode_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Mode_Ctrl = Convert.ToByte(this.n11h.Value);
+            this.txt11h.Text = Convert.ToString(RegisterVariable_BMA255.Mode_Ctrl, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n10h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Bandwidth = Convert.ToByte(this.n10h.Value);
-            this.txt10h.Text = Convert.ToString(this.RegisterVariable_BMA255.Bandwidth, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Bandwidth = Convert.ToByte(this.n10h.Value);
+            this.txt10h.Text = Convert.ToString(RegisterVariable_BMA255.Bandwidth, 2).PadLeft(8, Convert.ToChar("0"));
         }
 
         private void n0Ch_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Status_Orient_High = Convert.ToByte(this.n0Ch.Value);
-            this.txt0Ch.Text = Convert.ToString(this.RegisterVariable_BMA255.Status_Orient_High, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Status_Orient_High = Convert.ToByte(this.n0Ch.Value);
+            this.txt0Ch.Text = Convert.ToString(RegisterVariable_BMA255.Status_Orient_High, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n0Bh_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Status_Tap_Slope = Convert.ToByte(this.n0Bh.Value);
-            this.txt0Bh.Text = Convert.ToString(this.RegisterVariable_BMA255.Status_Tap_Slope, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Status_Tap_Slope = Convert.ToByte(this.n0Bh.Value);
+            this.txt0Bh.Text = Convert.ToString(RegisterVariable_BMA255.Status_Tap_Slope, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n0Ah_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.StatusInt2 = Convert.ToByte(this.n0Ah.Value);
-            this.txt0Ah.Text = Convert.ToString(this.RegisterVariable_BMA255.StatusInt2, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.StatusInt2 = Convert.ToByte(this.n0Ah.Value);
+            this.txt0Ah.Text = Convert.ToString(RegisterVariable_BMA255.StatusInt2, 2).PadLeft(8, Convert.ToChar("0"));
         }
 
         private void n08h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.TempReg = Convert.ToByte(this.n08h.Value);
-            this.txt08h.Text = Convert.ToString(this.RegisterVariable_BMA255.TempReg, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.TempReg = Convert.ToByte(this.n08h.Value);
+            this.txt08h.Text = Convert.ToString(RegisterVariable_BMA255.TempReg, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n06h_ValueChanged(System.Object sender, System.EventArgs e)
         {
@@ -222,80 +222,80 @@ namespace DevelopmentDesktop
         private void n04h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.AccYLSBReg = Convert.ToByte(this.n04h.Value);
-            this.txt04h.Text = Convert.ToString(this.RegisterVariable_BMA255.AccYLSBReg, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.AccYLSBReg = Convert.ToByte(this.n04h.Value);
+            this.txt04h.Text = Convert.ToString(RegisterVariable_BMA255.AccYLSBReg, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n03h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.AccXMSBReg = Convert.ToByte(this.n03h.Value);
-            this.txt03h.Text = Convert.ToString(this.RegisterVariable_BMA255.AccXMSBReg, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.AccXMSBReg = Convert.ToByte(this.n03h.Value);
+            this.txt03h.Text = Convert.ToString(RegisterVariable_BMA255.AccXMSBReg, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n02h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.AccXLSBReg = Convert.ToByte(this.n02h.Value);
-            this.txt02h.Text = Convert.ToString(this.RegisterVariable_BMA255.AccXLSBReg, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.AccXLSBReg = Convert.ToByte(this.n02h.Value);
+            this.txt02h.Text = Convert.ToString(RegisterVariable_BMA255.AccXLSBReg, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n00h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.ChipIDReg = Convert.ToByte(this.n00h.Value);
-            this.txt00h.Text = Convert.ToString(this.RegisterVariable_BMA255.ChipIDReg, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.ChipIDReg = Convert.ToByte(this.n00h.Value);
+            this.txt00h.Text = Convert.ToString(RegisterVariable_BMA255.ChipIDReg, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n1Fh_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Ctrl_rfu_5 = Convert.ToByte(this.n1Fh.Value);
-            this.txt1Fh.Text = Convert.ToString(this.RegisterVariable_BMA255.Ctrl_rfu_5, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Ctrl_rfu_5 = Convert.ToByte(this.n1Fh.Value);
+            this.txt1Fh.Text = Convert.ToString(RegisterVariable_BMA255.Ctrl_rfu_5, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n1Eh_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Int_Src = Convert.ToByte(this.n1Eh.Value);
-            this.txt1Eh.Text = Convert.ToString(this.RegisterVariable_BMA255.Int_Src, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Int_Src = Convert.ToByte(this.n1Eh.Value);
+            this.txt1Eh.Text = Convert.ToString(RegisterVariable_BMA255.Int_Src, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n1Dh_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Ctrl_rfu_4 = Convert.ToByte(this.n1Dh.Value);
-            this.txt1Dh.Text = Convert.ToString(this.RegisterVariable_BMA255.Ctrl_rfu_4, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Ctrl_rfu_4 = Convert.ToByte(this.n1Dh.Value);
+            this.txt1Dh.Text = Convert.ToString(RegisterVariable_BMA255.Ctrl_rfu_4, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n1Ch_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Ctrl_rfu_3 = Convert.ToByte(this.n1Ch.Value);
-            this.txt1Ch.Text = Convert.ToString(this.RegisterVariable_BMA255.Ctrl_rfu_3, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Ctrl_rfu_3 = Convert.ToByte(this.n1Ch.Value);
+            this.txt1Ch.Text = Convert.ToString(RegisterVariable_BMA255.Ctrl_rfu_3, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n1Ah_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Int_Data_Sel = Convert.ToByte(this.n1Ah.Value);
-            this.txt1Ah.Text = Convert.ToString(this.RegisterVariable_BMA255.Int_Data_Sel, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Int_Data_Sel = Convert.ToByte(this.n1Ah.Value);
+            this.txt1Ah.Text = Convert.ToString(RegisterVariable_BMA255.Int_Data_Sel, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n19h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Int1_Pad_Sel = Convert.ToByte(this.n19h.Value);
-            this.txt19h.Text = Convert.ToString(this.RegisterVariable_BMA255.Int1_Pad_Sel, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Int1_Pad_Sel = Convert.ToByte(this.n19h.Value);
+            this.txt19h.Text = Convert.ToString(RegisterVariable_BMA255.Int1_Pad_Sel, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n18h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Ctrl_rfu_2 = Convert.ToByte(this.n18h.Value);
-            this.txt18h.Text = Convert.ToString(this.RegisterVariable_BMA255.Ctrl_rfu_2, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Ctrl_rfu_2 = Convert.ToByte(this.n18h.Value);
+            this.txt18h.Text = Convert.ToString(RegisterVariable_BMA255.Ctrl_rfu_2, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n17h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Int_Enable_2 = Convert.ToByte(this.n17h.Value);
-            this.txt17h.Text = Convert.ToString(this.RegisterVariable_BMA255.Int_Enable_2, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Int_Enable_2 = Convert.ToByte(this.n17h.Value);
+            this.txt17h.Text = Convert.ToString(RegisterVariable_BMA255.Int_Enable_2, 2).PadLeft(8, Convert.ToChar("0"));
         }
         private void n16h_ValueChanged(System.Object sender, System.EventArgs e)
         {
             if (this.bManuallyChanged) return;
-            this.RegisterVariable_BMA255.Int_Enable_1 = Convert.ToByte(this.n16h.Value);
-            this.txt16h.Text = Convert.ToString(this.RegisterVariable_BMA255.Int_Enable_1, 2).PadLeft(8, Convert.ToChar("0"));
+            RegisterVariable_BMA255.Int_Enable_1 = Convert.ToByte(this.n16h.Value);
+            this.txt16h.Text = Convert.ToString(RegisterVariable_BMA255.Int_Enable_1, 2).PadLeft(8, Convert.ToChar("0"));
         }
         /// <summary>
         /// Binary-to-numeric handler: when the text reaches 8 characters it is parsed as base 2 and
