@@ -182,11 +182,12 @@ namespace USBHIDDRIVER.USB
             if (!set && op != "GET_")
                 return;
 
-            List<byte[]> bmg160 = dev == "BMG160" ? BoardBMG160.Answer(set, key, args, settings) : null;
-            if (bmg160 != null)
+            List<byte[]> answer = dev == "BMG160" ? BoardBMG160.Answer(set, key, args, settings)
+                : dev == "BMA255" && sid == 6 ? BoardBMA255Fifo.Answer(set, key, args, registers) : null;
+            if (answer != null)
             {
                 ClosePayload();
-                foreach (byte[] payload in bmg160)
+                foreach (byte[] payload in answer)
                     AddPayload(payload);
                 FlushRegion();
             }
