@@ -284,15 +284,16 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Runtime constructor. Only one of the two passed sensor objects is kept: with SID "6" the
-        /// gyro object replaces the default CBMG160, otherwise the accelerometer object replaces
-        /// the default BMA255. The other stays the field-initialised instance.
+        /// gyro object, if one is passed, replaces the default CBMG160, otherwise the accelerometer
+        /// object replaces the default BMA255. The other stays the field-initialised instance.
         /// </summary>
         public CBMI055(BMA255 ObjBMA255, CBMG160 ObjBMG160)
         {
             strSID = ProtocolHandler.GetSID().ToString();
             if (strSID == "6")
             {
-                    ObjBMG = ObjBMG160;
+                    if (ObjBMG160 != null) // the accelerometer window (BMA255) hands over none
+                        ObjBMG = ObjBMG160;
                     // Registering this form as the protocol's current sensor must precede
                     // InitializeComponent and M_InitUI, so that protocol callbacks raised during
                     // setup reach this instance.

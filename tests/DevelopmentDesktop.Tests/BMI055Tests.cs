@@ -248,6 +248,14 @@ namespace DevelopmentDesktop.Tests
                 CBMI055 imu = Assert.IsType<CBMI055>(CProtocol.objSensor);
                 opened.Add(imu);
                 Assert.True(imu.Visible);
+                // This window reaches the gyro too (the accelerometer window hands it no gyro object).
+                Menu(imu, "GyroregisterAccessToolStripMenuItem");
+                RegisterAccessBMG_BMI dialog = Application.OpenForms.OfType<RegisterAccessBMG_BMI>().Single();
+                Harness.Find<NumericUpDown>(dialog, "nRegAddress").Value = 0x0F;
+                Harness.Find<NumericUpDown>(dialog, "nRegData").Value = 0x0B;
+                Harness.Find<Button>(dialog, "btnWrite").PerformClick();
+                dialog.Close();
+                Assert.Equal(0x0B, cREGVal_BMG160.DSP_Range);
 
                 Harness.Find<Button>(imu, "btnGyro").PerformClick();
                 CBMG160 gyro = Assert.IsType<CBMG160>(CProtocol.objSensor);
