@@ -18,6 +18,8 @@ namespace DevelopmentDesktop
             this.label68.Text = "Duration";
             this.label66.Location = new Point(0x178, 0x34);
             this.label66.Text = "Tap Shock";
+            this.label68.Font = this.label66.Font = this.label69.Font;
+            this.label68.ForeColor = this.label66.ForeColor = this.label69.ForeColor;
             this.cmbTapShock255.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbTapShock255.Items.AddRange(new object[] { "0 = 50ms", "1 = 75ms" });
             this.cmbTapShock255.Location = new Point(0x1c1, 0x31);

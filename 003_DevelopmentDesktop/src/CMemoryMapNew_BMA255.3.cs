@@ -319,6 +319,9 @@ namespace DevelopmentDesktop
         public bool MemoryMapDlgInit()
         {
             bool b_return = true;
+            // The bit fields the views read and set; the IMU window's path (the BMA255(CMemoryMapNew_BMA255)
+            // constructor) gives the register model none.
+            RegVariable.AssignBitDesc();
             
             s_BMA255ImageRegister = ((BMA255)(this.Owner)).BMA255_ReadImage();
             if (!s_BMA255ImageRegister.b_readstatus)
