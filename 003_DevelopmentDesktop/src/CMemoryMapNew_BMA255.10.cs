@@ -269,10 +269,9 @@ namespace DevelopmentDesktop
 
         private void nSlopethr255_Validating(object sender, CancelEventArgs e)
         {
-            // Stepping the value down and back up re-assigns the same value. Any ValueChanged
-            // handling on the control runs again, while the final value is unchanged.
-            nSlopethr255.Value -= 1;
-            nSlopethr255.Value += 1;
+            // Runs the ValueChanged handling again, the value unchanged (stepping the value down and
+            // back up did so, but threw at 0, and under Mono every close validates this control).
+            nSlopethr255_ValueChanged(sender, e);
 
         }
 

@@ -36,7 +36,9 @@ namespace DevelopmentDesktop.Tests
                 });
                 Harness.Field<ToolStripMenuItem>(window, menuItem).PerformClick();
                 Assert.True(shown);
+                // The IMU window is back in charge (and still open: a dialog's closing must not end the program).
                 Assert.Same(window, CProtocol.objSensor);
+                Assert.True(window.Visible);
             }
             finally
             {
@@ -71,13 +73,6 @@ namespace DevelopmentDesktop.Tests
             return Harness.Field<T>(dialog, name);
         }
 
-        // Mono validates every control when a form closes, and nSlopethr255_Validating steps the slope
-        // threshold below its minimum when it is 0: keep it above.
-        static void BeforeClosing(CMemoryMapNew_BMA255 map)
-        {
-            Field<NumericUpDown>(map, "nSlopethr255").Value = 1;
-        }
-
         [Fact]
         public void AccelMemoryMapReadsTheImage_WritesAChangeAndReadsItBack()
         {
@@ -96,7 +91,6 @@ namespace DevelopmentDesktop.Tests
                 Click(map, "tabPage2", "button11");
                 Assert.Equal(3, Field<ComboBox>(map, "cmbBandWidth255").SelectedIndex);
                 Assert.Equal(2, Field<ComboBox>(map, "cmbRange255").SelectedIndex);
-                BeforeClosing(map);
             });
         }
     
@@ -114,7 +108,6 @@ namespace DevelopmentDesktop.Tests
                 DataGridView grid = Field<DataGridView>(map, "FIFODataGrid");
                 Assert.Equal(new object[] { "01", "00", "00", "40", "1F", "00", "00" }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 Assert.Equal("32", grid.Rows[32].Cells[0].Value);
-                BeforeClosing(map);
             });
         }
 
@@ -130,7 +123,6 @@ namespace DevelopmentDesktop.Tests
                 registers[0x10] = 0x0D;
                 Assert.Equal("", Sent("BMA255_RESETSENSOR", () => Click(map, "tabPage2", "btnSoftReset255")));
                 Assert.Equal(5, Field<ComboBox>(map, "cmbBandWidth255").SelectedIndex);
-                BeforeClosing(map);
             });
         }
 
