@@ -30,11 +30,13 @@ namespace DevelopmentDesktop.Tests
             return Harness.BoardSetting(key);
         }
 
-        // Closes the program's message boxes as they come up and keeps their captions.
+        // Closes the program's message boxes as they come up and keeps their captions, until the test stops it.
+        static Timer dismisser;
+
         static List<string> DismissMessages()
         {
             List<string> captions = new List<string>();
-            Timer timer = new Timer { Interval = 100 };
+            Timer timer = dismisser = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -172,7 +174,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(0x08, Register(window, 0x17));
                 Assert.True(Harness.Find<CheckBox>(window, "chkLowGIntr").Checked);
             }
-            finally { Harness.Close(window); }
+            finally { dismisser?.Dispose(); Harness.Close(window); }
         }
 
         [Fact]
