@@ -302,8 +302,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void nSlopethr255_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            nSlopethr255.Value--;
-            nSlopethr255.Value++;
+            // Runs the ValueChanged handling again, the value unchanged (stepping the value down and
+            // back up threw at 0, and under Mono every close validates this control).
+            nSlopethr255_ValueChanged(sender, e);
         }
         #endregion
 

@@ -252,9 +252,9 @@ namespace DevelopmentDesktop
 
         private void nSlopethr280_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Workaround to force the update of the value
-            this.nSlopethr280.Value--;
-            this.nSlopethr280.Value++;            
+            // Workaround to force the update of the value (stepping it down and back up threw at 0,
+            // and under Mono every close validates this control)
+            nSlopethr280_ValueChanged(sender, e);
         }
 
         private void txtNoMtnDuration280_TextChanged(object sender, EventArgs e)

@@ -123,9 +123,6 @@ namespace DevelopmentDesktop.Tests
                     Harness.Find<TabControl>(map, "tabMemoryMap").SelectedIndex = 0;
                     Assert.Equal(0x20, Harness.Find<HexNumericUpDown>(map, "n11h").Value);
                     Assert.Equal("00100000", Harness.Find<TextBox>(map, "txt11h").Text);
-                    // Mono validates every control when a form closes, and nSlopethr280_Validating steps the
-                    // slope threshold below its minimum when it is 0: keep it above.
-                    Harness.Find<NumericUpDown>(map, "nSlopethr280").Value = 1;
                 });
                 Harness.Field<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
             }
