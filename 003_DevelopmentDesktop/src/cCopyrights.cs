@@ -27,7 +27,7 @@ namespace DevelopmentDesktop
             this.lblProduct.Location = new System.Drawing.Point(12, 12);
             this.lblProduct.Name = "lblProduct";
             this.lblProduct.Size = new System.Drawing.Size(300, 40);
-            this.lblProduct.Text = "Development Desktop\nVersion " + Application.ProductVersion;
+            this.lblProduct.Text = "Development Desktop\nVersion " + Application.ProductVersion.Split('+')[0];
             // 
             // btnOK
             // 
