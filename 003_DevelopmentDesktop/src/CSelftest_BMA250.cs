@@ -118,12 +118,12 @@ namespace DevelopmentDesktop
             // designer stays.
             if (ChipID == BMA250ID)
             {
-                this.Text = "Register Access - BMA250";
+                this.Text = "Self Test - BMA250";
             }
             if (ChipID == BMC050ID)
             {
-                if (CBMM050.STAccelChipID == (byte)CBMM050.EChipIDType.enBMA250_ID)    this.Text = "Register Access - BMC050 Accelerometer";
-                if (CBMM050.STAccelChipID == (byte)CBMM050.EChipIDType.enBMM050_ID)    this.Text = "Register Access - BMA250";
+                if (CBMM050.STAccelChipID == (byte)CBMM050.EChipIDType.enBMA250_ID)    this.Text = "Self Test - BMC050 Accelerometer";
+                if (CBMM050.STAccelChipID == (byte)CBMM050.EChipIDType.enBMM050_ID)    this.Text = "Self Test - BMA250";
             }
             // Both LEDs start disabled, so nothing shows until a test returns a response.
             LED_SelfTest0Result.Enabled = false;
