@@ -250,7 +250,7 @@ namespace DevelopmentDesktop
             {
                 this.Text = "Self Test - BMC056";
             }
-            else if ((sid != "9") || (sid != BMC050ID) || (sid != BMC022EID) || (sid != BMC050EID) || (sid != BMC056ID))
+            else if ((sid != "9") && (sid != BMC050ID) && (sid != BMC022EID) && (sid != BMC050EID) && (sid != BMC056ID))
             {
                 this.Text = "Self Test - Unknown Sensor";
             }
