@@ -24,7 +24,7 @@ namespace DevelopmentDesktop
 
         double GRange = 1;
 
-        int ReadOutRateInHz = 20;
+        int ReadOutRateInHz = 100;
         int ReadOutRateInHundredsOfus = 100;
         double prevGValue = 1.0;
 

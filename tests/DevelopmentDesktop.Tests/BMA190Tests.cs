@@ -243,6 +243,7 @@ namespace DevelopmentDesktop.Tests
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Contains(lines, l => l.StartsWith("# BMA180 Sensor ; Operation Mode : NormalPower"));
+            Assert.Contains(lines, l => l.StartsWith("# Readout Rate: 100 Hz"));
             Assert.True(lines.Count(l => l.Trim().Length > 0 && !l.StartsWith("#")) > 10);
         }
 
