@@ -41,7 +41,7 @@ namespace DevelopmentDesktop
             BMA253 = 42,
             BMC156 = 43,
             BNO055 = 44,
-            BMP280 = 45
+            BMP280 = 15
         }
 
         /// <summary>

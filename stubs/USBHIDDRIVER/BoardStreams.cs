@@ -25,10 +25,11 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 10, Command = "BMA140_GET_ACCEL_ALL",
                         BuildFrame = t => Frame(0x0A, 0x0F, Wave(t, 0), Wave(t, 1), Wave(t, 2), Wave(t, 3)),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
-            // BMP085 / BMP280 (SID 8, 45), CBMP085.M_ProcessData_USB: 0x08 0x0F, then pressure (Pa, u32), temperature
-            // (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample time (2nd argument, 100 ms units).
-            new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
-            new Entry { Sid = 45, Command = "BMP085_GET_ALL", BuildFrame = Bmp085Frame, PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            // BMP085 / BMP280 (SID 8, 15), CBMP085.M_ProcessData_USB: its target byte (0x08, or 0x0F the BMP180's), 0x0F,
+            // then pressure (Pa, u32), temperature (0.1 °C, s16), UP (u32), UT (u16), big-endian; one frame per sample
+            // time (2nd argument, 100 ms units).
+            new Entry { Sid = 8, Command = "BMP085_GET_ALL", BuildFrame = t => Bmp085Frame(0x08, t), PeriodMs = args => 100.0 * int.Parse(args[1]) },
+            new Entry { Sid = 15, Command = "BMP085_GET_ALL", BuildFrame = t => Bmp085Frame(0x0F, t), PeriodMs = args => 100.0 * int.Parse(args[1]) },
             // BMA190 (SID 12), CBMA190.M_ProcessData_USB: 0x0C 0x07, then X, Y, Z as 14-bit signed big-endian and
             // the four interrupt status bytes (none set).
             new Entry { Sid = 12, Command = "BMA190_GET_ACCEL_XYZ",
@@ -104,10 +105,10 @@ namespace USBHIDDRIVER.USB
         }
 
         // Pressure 101325 Pa ± 200, temperature 25.0 °C ± 1.0, UP and UT around 40000 and 27000.
-        private static byte[] Bmp085Frame(double t)
+        private static byte[] Bmp085Frame(byte target, double t)
         {
             int p = 101325 + (Wave(t, 0) - 32768) / 40, up = 40000 + (Wave(t, 2) - 32768) / 10;
-            return Frame(0x08, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
+            return Frame(target, 0x0F, p >> 16, p & 0xFFFF, 250 + (Wave(t, 1) - 32768) / 800, up >> 16, up & 0xFFFF,
                          27000 + (Wave(t, 3) - 32768) / 10);
         }
 

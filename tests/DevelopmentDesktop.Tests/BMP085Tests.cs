@@ -11,7 +11,7 @@ using Plotter = GraphComponents_BMP085.Plotter;
 
 namespace DevelopmentDesktop.Tests
 {
-    // The BMP085 pressure window (CBMP085, SIDs 8 and 45) against the stand-in board, and its 004 plotter.
+    // The BMP085 pressure window (CBMP085, SIDs 8 and 15) against the stand-in board, and its 004 plotter.
     public class BMP085Tests : IDisposable
     {
         private CBMP085 w;
@@ -25,6 +25,8 @@ namespace DevelopmentDesktop.Tests
         {
             if (CProtocol.objSensor != null)
                 Harness.Close(CProtocol.objSensor);
+            // SID 15 leaves its name in the static strSID (the program opens one window per run).
+            CBMP085.strSID = "BMP085";
         }
 
         private T Get<T>(string name) where T : Control
@@ -90,9 +92,10 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
-        public void BMP280OpensTheSameWindowAndStreams()
+        public void Sid15OpensTheBMP180VariantAndStreams()
         {
-            Open("45");
+            Open("15");
+            Assert.Equal("BMP180 Pressure Sensor Evaluation", w.Text);
             Get<Button>("btnStart").PerformClick();
             Assert.True(Harness.PumpUntil(() => Harness.Field<Plotter>(w, "AltPlot").Channels[0].Points.Count >= 5, 10000));
             Assert.InRange(float.Parse(Text("txtAbsPressure")), 1011f, 1016f);
@@ -312,6 +315,28 @@ namespace DevelopmentDesktop.Tests
                     if (bmp.GetPixel(x, y).R > 200 && bmp.GetPixel(x, y).G < 100)
                         red++;
             Assert.True(red > 50);
+        }
+
+        [Fact]
+        public void BMP180SendsSWOSSAtUltraHighResolution_RefusesItBelow()
+        {
+            Open("15");
+            Get<ComboBox>("cmbswoss").SelectedIndex = 1;
+            Assert.Equal("1", Harness.BoardSetting("BMP085_SWOSS"));
+
+            Get<ComboBox>("cbResolution").SelectedIndex = 2;
+            string refusal = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible) { refusal = f.Text; f.Close(); }
+            };
+            timer.Start();
+            Get<ComboBox>("cmbswoss").SelectedIndex = 0;
+            timer.Stop();
+            Assert.Equal("BMP180 - Pressure Sensor Evaluation", refusal);
+            Assert.Equal("1", Harness.BoardSetting("BMP085_SWOSS"));
         }
     }
 }
