@@ -41,8 +41,10 @@ namespace DevelopmentDesktop
             panel.Dock = DockStyle.Fill;
             nRegAddress.Name = "nRegAddress";
             nRegAddress.Maximum = 0x7F;
+            nRegAddress.Hexadecimal = true;
             nRegData.Name = "nRegData";
             nRegData.Maximum = 0xFF;
+            nRegData.Hexadecimal = true;
             nRegData.ValueChanged += new EventHandler(nRegData_ValueChanged);
             txtRegData.Name = "txtRegData";
             txtRegData.ReadOnly = true;

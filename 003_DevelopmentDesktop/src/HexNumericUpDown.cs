@@ -6,8 +6,8 @@ namespace DevelopmentDesktop
     class HexNumericUpDown : NumericUpDown
     {
         /// <summary>
-        /// The box holds its value as decimal and shows it as hex. Typed text is still read back as
-        /// a decimal number.
+        /// The box holds its value as decimal and shows it as hex. Typed text is read back as hex only
+        /// where Hexadecimal is set; otherwise as a decimal number.
         /// </summary>
         protected override void UpdateEditText()
         {

@@ -381,5 +381,26 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window); }
         }
+
+        [Fact]
+        public void RegisterAccessTakesTypedHex()
+        {
+            CBMG160 window = Harness.Open<CBMG160>("27");
+            try
+            {
+                Menu(window, "registerAcToolStripMenuItem");
+                CRegisterAccess_BMG160 dialog = Application.OpenForms.OfType<CRegisterAccess_BMG160>().Single();
+                Harness.Find<NumericUpDown>(dialog, "nRegAddress").Text = "16";
+                Harness.Find<NumericUpDown>(dialog, "nRegData").Text = "5A";
+                dialog.ValidateChildren();
+                Harness.Find<Button>(dialog, "btnWrite").PerformClick();
+                Assert.Equal(0x5A, window.BMG160_ReadRegister(0x16).v_RegData_u8r);
+            }
+            finally
+            {
+                window.BMG160_WriteRegister(0x16, 0x00);
+                Close(window);
+            }
+        }
     }
 }
