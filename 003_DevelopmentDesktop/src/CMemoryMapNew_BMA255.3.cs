@@ -338,6 +338,7 @@ namespace DevelopmentDesktop
                 updateInterpretedView();
                 updateInterruptView();
                 updateOffsetView();
+                ConvertRegData2FIFOVIEW();
                 UpdateUI_FIFOView();
 
                 // Raises the tab-change handler by hand so that the page currently shown is

@@ -14,8 +14,9 @@ namespace DevelopmentDesktop.Tests
     {
         // Opens the IMU window, shows the dialog T from its menu item and runs inspect on it; the program's
         // message boxes are closed as they come up. CBMI055_FormClosed ends every process named Development*,
-        // so the window is closed without it; the board's registers are left cleared.
-        static void WithDialog<T>(string menuItem, Action<T, byte[]> inspect) where T : Form
+        // so the window is closed without it; the board's registers are left cleared. set puts registers
+        // the board holds before the dialog opens.
+        static void WithDialog<T>(string menuItem, Action<T, byte[]> inspect, Action<byte[]> set = null) where T : Form
         {
             CBMI055 window = Harness.Open<CBMI055>("6");
             byte[] registers = BMA255Tests.BoardRegisters();
@@ -28,6 +29,7 @@ namespace DevelopmentDesktop.Tests
             try
             {
                 messages.Start();
+                set?.Invoke(registers);
                 bool shown = false;
                 Harness.WhenShown<T>(dialog =>
                 {
@@ -178,6 +180,18 @@ namespace DevelopmentDesktop.Tests
                 Field<Button>(map, "btnWriteImage").PerformClick();
                 Assert.Equal(0x03, registers[0x10]);
             });
+        }
+
+        [Fact]
+        public void AccelMemoryMapShowsTheFIFOModeRead_AndWritesItBackUnchanged()
+        {
+            WithDialog<CMemoryMapNew_BMA255>("AccelmemoryMapToolStripMenuItem", (map, registers) =>
+            {
+                Assert.Equal(0x40, Field<HexNumericUpDown>(map, "n3Eh").Value);
+                Assert.Equal(1, Field<ComboBox>(map, "cb_FIFO_Mode").SelectedIndex);
+                Click(map, "tabPage1", "button17");
+                Assert.Equal(0x40, registers[0x3E]);
+            }, registers => registers[0x3E] = 0x40);
         }
     }
 }
