@@ -49,7 +49,9 @@ namespace DevelopmentDesktop
             // The running process is counted too, so a length above 1 means another copy with the
             // same name is running.
             Process[] Similar_Process = Process.GetProcessesByName(Current_Process.ProcessName);            
-            Current_Process.PriorityClass = ProcessPriorityClass.RealTime;            
+            // Mono refuses a priority the user has no right to (Windows grants less); it then stays as it is.
+            try { Current_Process.PriorityClass = ProcessPriorityClass.RealTime; }
+            catch (System.ComponentModel.Win32Exception) { }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Invariant culture keeps number and text formatting the same on every machine.
