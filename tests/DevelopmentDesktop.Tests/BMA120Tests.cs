@@ -265,5 +265,27 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void FilterAndInterruptSettingsSurviveResetSensor()
+        {
+            CBMA120 window = Harness.Open<CBMA120>("13");
+            try
+            {
+                // SC filter, RC filter and bandwidth share register 10h.
+                Harness.Find<ComboBox>(window, "cbSCFilter").SelectedIndex = 3;
+                Harness.Find<CheckBox>(window, "chkRCFilterEnable").Checked = true;
+                Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex = 5;
+                Harness.Find<ComboBox>(window, "cbLatchDur").SelectedIndex = 7;
+                Harness.Find<CheckBox>(window, "chkTapSensingIntr").Checked = true;
+                Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                Assert.Equal(3, Harness.Find<ComboBox>(window, "cbSCFilter").SelectedIndex);
+                Assert.True(Harness.Find<CheckBox>(window, "chkRCFilterEnable").Checked);
+                Assert.Equal(5, Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex);
+                Assert.Equal(7, Harness.Find<ComboBox>(window, "cbLatchDur").SelectedIndex);
+                Assert.True(Harness.Find<CheckBox>(window, "chkTapSensingIntr").Checked);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }

@@ -340,5 +340,28 @@ namespace DevelopmentDesktop.Tests
                     Assert.InRange(plotter.Channels[0].Points[i].MaxPixel, 50, 51);
             }
         }
+
+        [Fact]
+        public void SettingsSurviveUpdateImage_EEPROMWriteMakesTheMemoryMapWritable()
+        {
+            CBMA190 window = Harness.Open<CBMA190>("12");
+            try
+            {
+                EnableEEPROMWrite(window);
+                Harness.Find<ComboBox>(window, "cbRange").SelectedIndex = 4;
+                Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex = 3;
+                Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = true;
+                Harness.Find<Button>(window, "btnUpdateImage").PerformClick();
+                Assert.Equal(4, Harness.Find<ComboBox>(window, "cbRange").SelectedIndex);
+                Assert.Equal(3, Harness.Find<ComboBox>(window, "cbBandwidth").SelectedIndex);
+                Assert.True(Harness.Find<CheckBox>(window, "chkHighGIntr").Checked);
+
+                bool writable = false;
+                Harness.WhenShown<CMemoryMap_BMA190>(dialog => writable = Harness.Find<NumericUpDown>(dialog, "n20h").Enabled);
+                Menu<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
+                Assert.True(writable);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }

@@ -211,5 +211,26 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void SettingsSurviveResetSensor()
+        {
+            CBMA220 window = Harness.Open<CBMA220>("16");
+            try
+            {
+                Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex = 2;
+                Harness.Find<ComboBox>(window, "cbSleepDur").SelectedIndex = 5;
+                Harness.Find<CheckBox>(window, "chkHighGIntr").Checked = true;
+                // -X: sign and axis bits of 11h, next to the range.
+                Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex = 4;
+                Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                Assert.Equal(2, Harness.Find<ComboBox>(window, "cbGRange").SelectedIndex);
+                Assert.Equal(8m, Harness.Find<NumericUpDown>(window, "nYMax").Value);
+                Assert.Equal(5, Harness.Find<ComboBox>(window, "cbSleepDur").SelectedIndex);
+                Assert.True(Harness.Find<CheckBox>(window, "chkHighGIntr").Checked);
+                Assert.Equal(4, Harness.Find<ComboBox>(window, "cbSelfTest").SelectedIndex);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }
