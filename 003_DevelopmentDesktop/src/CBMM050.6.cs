@@ -289,6 +289,7 @@ namespace DevelopmentDesktop
                             if (GraphComponents_BMA14x.Gridline.V_stInitialOffset >= fScaleFactor)
                                 GraphComponents_BMA14x.Gridline.V_stInitialOffset = GraphComponents_BMA14x.Gridline.V_stInitialOffset % fScaleFactor;
                         }
+                        BMM050_Plotter.RecalculateAndUpdate(BMM050_Plotter.V_bUpdateYAxis);
                         BMM050_Plotter.UpdateDisplay();
                     }
                     #endregion

@@ -89,6 +89,8 @@ namespace DevelopmentDesktop.Tests
                 GraphComponents_BMA14x.Plotter mag = Harness.Field<GraphComponents_BMA14x.Plotter>(window, "BMM050_Plotter");
                 Click(window, "btnStart");
                 Assert.True(Harness.PumpUntil(() => mag.Channels[2].Points.M_GetBufferCountForDisp() > 3, 10000));
+                // The plot draws the traces from MinMaxPointsList (ID 9 has no accelerometer).
+                Assert.True(Harness.PumpUntil(() => mag.Channels[0].MinMaxPointsList != null && mag.Channels[0].MinMaxPointsList.Length > 3, 10000));
                 Click(window, "btnStop");
             }
             finally { Close(window); }
