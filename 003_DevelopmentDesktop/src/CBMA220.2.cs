@@ -116,7 +116,7 @@ namespace DevelopmentDesktop {
                             localList.Add(objRingBuffer_Digital.M_ReadOneSampleForDisplay());
                         }
                         //Processing the list
-                        if ((e_Opmode_sxr == te_BMA120Modes.SUSPEND) || (e_Opmode_sxr == te_BMA120Modes.SLEEP)) {
+                        if ((e_Opmode_sxr == te_BMA120Modes.NORMAL) || (e_Opmode_sxr == te_BMA120Modes.SLEEP)) {
                             v_u8IntStatus2_u8r = localList[0].v_IntStatus2_u8r;
                             //Following loop will go through all the values in localList and 
                             //a. for every block of samples, it will put the IntStatus2 value in v_IntStatus2Array_u8a array
@@ -196,7 +196,7 @@ namespace DevelopmentDesktop {
                                 s_BMA120SampleMinMax.v_IntStatus2_u8r = v_IntStatus2Array_u8a[(old_index / v_IntStatus2ArrayIndex_u16r)];
                                 UpdateGraph_MinMax(s_BMA120SampleMinMax);
                             }
-                        } else //Normal mode
+                        } else //Suspend mode
                           {
                             for (i = 0; i < v_NoOfSamplesToWaitFor_u16r; i++) {
                                 s_BMA120Sample_2g = localList[i];
@@ -262,7 +262,7 @@ namespace DevelopmentDesktop {
         }
 
         private void UpdateGraph(ts_BMA120Sample s_S_ACCXYZ) {
-            // In normal mode each point is drawn with min 0 and max equal to the sample value. The
+            // In suspend mode each point is drawn with min 0 and max equal to the sample value. The
             // interrupt channel reads 1 when sample-valid (0x80) is set and 0 otherwise.
             GraphComponents_BMA14x.Channel.ts_PtMinMax tsMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             tsMinMax.fMin = 0;

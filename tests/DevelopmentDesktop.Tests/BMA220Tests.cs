@@ -211,5 +211,21 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void NormalModePlotsEachAxisAsATrace()
+        {
+            CBMA220 window = Harness.Open<CBMA220>("16");
+            try
+            {
+                Plotter plotter = Harness.Field<Plotter>(window, "BMA120_Plotter");
+                Harness.Find<ComboBox>(window, "cbOpMode").SelectedIndex = 0;
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                // A trace point spans the samples' own min..max; a band would run from 0.
+                Assert.True(Harness.PumpUntil(() => Enumerable.Range(0, plotter.Channels[0].Points.M_GetBufferCountForDisp()).Any(i => plotter.Channels[0].Points[i].fMin > 10)));
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }
