@@ -476,9 +476,9 @@ namespace DevelopmentDesktop
 
             // Both the mode read and the image read must succeed before the register variables and
             // form are updated.
-            ts_OpmodeResponse s_OpmodeResponse_l = BMA120ReadOpmode();
+            S_OpmodeResponse = BMA120ReadOpmode();
             ts_BMA120ImageRegister s_ImageRegister = BMA120_ReadImage();
-            if (s_ImageRegister.b_readstatus == true && s_OpmodeResponse_l.b_readstatus == true)
+            if (s_ImageRegister.b_readstatus == true && S_OpmodeResponse.b_readstatus == true)
             {
                 RegisterVariable.UpdateRegisterVariable(s_ImageRegister.A_ImageRegister_U8R);
                 UpdateMainForm();

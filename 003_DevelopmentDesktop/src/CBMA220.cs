@@ -707,14 +707,11 @@ namespace DevelopmentDesktop
             ts_BMA120ImageRegister s_ImageRegister;
             s_ImageRegister = new ts_BMA120ImageRegister();
 
-            ts_OpmodeResponse s_OpmodeResponse_l;
-            s_OpmodeResponse_l = new ts_OpmodeResponse();
-
             // Both the mode read and the image read must succeed before the register variables and
             // form are updated. Otherwise nothing changes after the dialog.
-            s_OpmodeResponse_l = BMA120ReadOpmode();
+            S_OpmodeResponse = BMA120ReadOpmode();
             s_ImageRegister = BMA120_ReadImage();
-            if (s_ImageRegister.b_readstatus == true && s_OpmodeResponse_l.b_readstatus == true)
+            if (s_ImageRegister.b_readstatus == true && S_OpmodeResponse.b_readstatus == true)
             {
                 // Exactly 26 bytes are copied, so the image read must return at least 26 bytes.
                 for (int loopCnt_l = 0; loopCnt_l < 26; loopCnt_l++)

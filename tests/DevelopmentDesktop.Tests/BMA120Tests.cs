@@ -265,5 +265,22 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void RegisterAccessCloseShowsTheModeTheBoardAnswers()
+        {
+            CBMA120 window = Harness.Open<CBMA120>("13");
+            try
+            {
+                ComboBox mode = Harness.Find<ComboBox>(window, "cbOpMode");
+                mode.SelectedIndex = 1;
+                Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                mode.SelectedIndex = 0;
+                Harness.WhenShown<CRegisterAccess_BMA120>(dialog => { });
+                Menu(window, "registerAccessToolStripMenuItem").PerformClick();
+                Assert.Equal(0, mode.SelectedIndex);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }

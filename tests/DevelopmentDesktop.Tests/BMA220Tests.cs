@@ -227,5 +227,22 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void RegisterAccessCloseShowsTheModeTheBoardAnswers()
+        {
+            CBMA220 window = Harness.Open<CBMA220>("16");
+            try
+            {
+                ComboBox mode = Harness.Find<ComboBox>(window, "cbOpMode");
+                mode.SelectedIndex = 1;
+                Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                mode.SelectedIndex = 0;
+                Harness.WhenShown<CRegisterAccess_BMA220>(dialog => { });
+                Menu(window, "registerAccessToolStripMenuItem").PerformClick();
+                Assert.Equal(0, mode.SelectedIndex);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }
