@@ -10,39 +10,12 @@ namespace DevelopmentDesktop
     {
         #region Buttons
         /// <summary>
-        /// Starts live streaming: locks the configuration controls, applies pending settings,
-        /// clears the buffers and plots, optionally starts the file export, then starts reading.
-        /// Once the controls are locked, the early returns below leave them locked and streaming
-        /// not started.
+        /// Starts live streaming: applies pending settings, clears the buffers, optionally starts
+        /// the file export, then locks the configuration controls, clears the plots and starts
+        /// reading. The early returns below come before the controls are locked.
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
         {           
-            //Enable / disable members that are not associated with processing data are handled here
-            btAccelNavig.Visible = false;
-            lbAccelnavi.Visible = false;
-            cmbBW.Enabled = false;
-            cbTimePerDiv.Enabled = false;
-            btnResetSensor.Enabled = false;
-            btnResetIntr.Enabled = false;
-            btnUpdateImage.Enabled = false;
-            btnSR.Enabled = false;
-            btnPR.Enabled = false;
-            pAdvAlertIntr.Enabled = false;
-            panel3.Enabled = false;
-            cbYAxisUnits.Enabled = false;
-            cbYMagYAxisUnits.Enabled = false;
-            chkOverFlowInt.Enabled = false;
-            lblThLowunit.Enabled = false;
-            lblThhighunit.Enabled = false;
-            chkDataExport.Enabled = false;
-            btnStart.Enabled = false;
-            memoryMapToolStripMenuItem.Enabled = false;
-            UnlocktrimRegToolStripMenuItem.Enabled = false;
-            cmbfuncState.Enabled = false;
-            dataExportToolStripMenuItem.Enabled = false;
-            SelfTestlStripMenuItem.Enabled = false;
-            setVDDVDDIOToolStripMenuItem.Enabled = false;
-            communicationInterfaceSelectionToolStripMenuItem.Enabled = false;
             // The range, mode and bandwidth are taken from the Global temporaries here, so
             // settings chosen while stopped only take effect when Start is pressed.
             GRange = Global.TempGRangeInByte;
@@ -177,6 +150,32 @@ namespace DevelopmentDesktop
                     return;
                 }
             }
+            //Enable / disable members that are not associated with processing data are handled here
+            btAccelNavig.Visible = false;
+            lbAccelnavi.Visible = false;
+            cmbBW.Enabled = false;
+            cbTimePerDiv.Enabled = false;
+            btnResetSensor.Enabled = false;
+            btnResetIntr.Enabled = false;
+            btnUpdateImage.Enabled = false;
+            btnSR.Enabled = false;
+            btnPR.Enabled = false;
+            pAdvAlertIntr.Enabled = false;
+            panel3.Enabled = false;
+            cbYAxisUnits.Enabled = false;
+            cbYMagYAxisUnits.Enabled = false;
+            chkOverFlowInt.Enabled = false;
+            lblThLowunit.Enabled = false;
+            lblThhighunit.Enabled = false;
+            chkDataExport.Enabled = false;
+            btnStart.Enabled = false;
+            memoryMapToolStripMenuItem.Enabled = false;
+            UnlocktrimRegToolStripMenuItem.Enabled = false;
+            cmbfuncState.Enabled = false;
+            dataExportToolStripMenuItem.Enabled = false;
+            SelfTestlStripMenuItem.Enabled = false;
+            setVDDVDDIOToolStripMenuItem.Enabled = false;
+            communicationInterfaceSelectionToolStripMenuItem.Enabled = false;
             //Start timer
             BMM050_StartReadingData((ushort)(ReadOutRateInHundredsOfus), (ushort)(MagReadOutRateInHundredsOfus));
             // The background loop only refreshes the display while this flag is true.

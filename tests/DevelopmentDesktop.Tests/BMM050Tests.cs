@@ -458,5 +458,48 @@ namespace DevelopmentDesktop.Tests
             }
             finally { GraphComponents_BMA14x.Plotter.MagYunituT = false; }
         }
+
+        [Fact]
+        public void StartRefusedForWantOfAnExportFile_LeavesTheWindowUsable()
+        {
+            CBMM050 window = Open("18");
+            // Closes the program's message boxes as they come up.
+            Timer messages = new Timer { Interval = 100 };
+            messages.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                    f.Close();
+            };
+            try
+            {
+                messages.Start();
+                Harness.Find<ComboBox>(window, "cmbfuncState").SelectedIndex = 0;
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = "dd_bmm050_x.txt";
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = "no_such_dir/x.txt";
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                    Harness.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Click(window, "btnStart");
+                Assert.False(window.GetDataStreamingStatus());
+                Assert.True(Harness.Find<Button>(window, "btnStart").Enabled);
+                Assert.True(Harness.Find<ComboBox>(window, "cmbfuncState").Enabled);
+                Assert.True(Harness.Field<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").Enabled);
+            }
+            finally
+            {
+                messages.Stop();
+                Close(window);
+                File.Delete("dd_bmm050_x.txt");
+            }
+        }
     }
 }
