@@ -232,5 +232,38 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void NormalModePlotsEachAxisAsATrace()
+        {
+            CBMA220 window = Harness.Open<CBMA220>("16");
+            try
+            {
+                Plotter plotter = Harness.Field<Plotter>(window, "BMA120_Plotter");
+                Harness.Find<ComboBox>(window, "cbOpMode").SelectedIndex = 0;
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                // A trace point spans the samples' own min..max; a band would run from 0.
+                Assert.True(Harness.PumpUntil(() => Enumerable.Range(0, plotter.Channels[0].Points.M_GetBufferCountForDisp()).Any(i => plotter.Channels[0].Points[i].fMin > 10)));
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { Harness.Close(window); }
+        }
+
+        [Fact]
+        public void RegisterAccessCloseShowsTheModeTheBoardAnswers()
+        {
+            CBMA220 window = Harness.Open<CBMA220>("16");
+            try
+            {
+                ComboBox mode = Harness.Find<ComboBox>(window, "cbOpMode");
+                mode.SelectedIndex = 1;
+                Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                mode.SelectedIndex = 0;
+                Harness.WhenShown<CRegisterAccess_BMA220>(dialog => { });
+                Menu(window, "registerAccessToolStripMenuItem").PerformClick();
+                Assert.Equal(0, mode.SelectedIndex);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }

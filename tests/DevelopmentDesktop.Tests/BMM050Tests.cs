@@ -89,6 +89,8 @@ namespace DevelopmentDesktop.Tests
                 GraphComponents_BMA14x.Plotter mag = Harness.Field<GraphComponents_BMA14x.Plotter>(window, "BMM050_Plotter");
                 Click(window, "btnStart");
                 Assert.True(Harness.PumpUntil(() => mag.Channels[2].Points.M_GetBufferCountForDisp() > 3, 10000));
+                // The plot draws the traces from MinMaxPointsList (ID 9 has no accelerometer).
+                Assert.True(Harness.PumpUntil(() => mag.Channels[0].MinMaxPointsList != null && mag.Channels[0].MinMaxPointsList.Length > 3, 10000));
                 Click(window, "btnStop");
             }
             finally { Close(window); }
@@ -455,6 +457,49 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(channel.GetYPixel(100), channel.Points[1].MaxPixel);
             }
             finally { GraphComponents_BMA14x.Plotter.MagYunituT = false; }
+        }
+
+        [Fact]
+        public void StartRefusedForWantOfAnExportFile_LeavesTheWindowUsable()
+        {
+            CBMM050 window = Open("18");
+            // Closes the program's message boxes as they come up.
+            Timer messages = new Timer { Interval = 100 };
+            messages.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                    f.Close();
+            };
+            try
+            {
+                messages.Start();
+                Harness.Find<ComboBox>(window, "cmbfuncState").SelectedIndex = 0;
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = "dd_bmm050_x.txt";
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = "no_such_dir/x.txt";
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                    Harness.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Click(window, "btnStart");
+                Assert.False(window.GetDataStreamingStatus());
+                Assert.True(Harness.Find<Button>(window, "btnStart").Enabled);
+                Assert.True(Harness.Find<ComboBox>(window, "cmbfuncState").Enabled);
+                Assert.True(Harness.Field<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").Enabled);
+            }
+            finally
+            {
+                messages.Stop();
+                Close(window);
+                File.Delete("dd_bmm050_x.txt");
+            }
         }
     }
 }
