@@ -1,7 +1,8 @@
 // Stand-in for the development board (part of the board stand-in behind the USB HID driver): the settings
 // commands that the board carries out on the sensor's registers, so that the windows that read their
-// settings back from the register image (SMB380/BMA150, BMA020) see them. Layout from the windows'
-// register models (CRegisterVariable_SMB380/_BMA020): register, bit mask, bit position.
+// settings back from the register image (SMB380/BMA150, BMA020, BMC050/BMM150, BMA250, BMA222) see them.
+// Layout from the windows' register models (CRegisterVariable_SMB380/_BMA020 and the others named at their
+// tables): register, bit mask, bit position.
 using System.Collections.Generic;
 
 namespace USBHIDDRIVER.USB
@@ -24,23 +25,62 @@ namespace USBHIDDRIVER.USB
             { "ADVINT", new[] { 0x15, 0x40, 6 } },
         };
 
-        // Applies <dev>_SET_<key>(value) to the registers, if the sensor keeps that setting there.
+        // Applies <dev>_SET_<key>(value) to the registers, if the sensor keeps that setting there; a key
+        // listed with its first argument (e.g. THRESHOLD(1)) takes its value from the second.
         internal static void Apply(string dev, string key, string[] args, byte[] registers)
         {
             int value;
-            if ((dev != "SMB380" && dev != "BMA020") || args.Length == 0 || !int.TryParse(args[0], out value))
+            Dictionary<string, int[]> fields = dev == "BMC050" ? bmc050 : dev == "BMA250" || dev == "BMA222" ? bma250 : smb380;
+            if ((fields == smb380 && dev != "SMB380" && dev != "BMA020") || args.Length == 0 || !int.TryParse(args[0], out value))
                 return;
-            if (key == "MODE")
+            if (args.Length > 1 && fields.ContainsKey(key + "(" + value + ")"))
+            {
+                key += "(" + value + ")";
+                int.TryParse(args[1], out value);
+            }
+            if (key == "MODE" && fields == smb380)
             {
                 // 2 = sleep (0Ah bit 0), 3 = wake-up (15h bit 0), 0 = normal.
                 Set(registers, new[] { 0x0A, 0x01, 0 }, value == 2 ? 1 : 0);
                 Set(registers, new[] { 0x15, 0x01, 0 }, value == 3 ? 1 : 0);
             }
-            else if (smb380.ContainsKey(key))
+            else if (key == "FUNCTSTATE" && fields == bmc050)
             {
-                Set(registers, smb380[key], value);
+                // 2 = suspend (4Bh bit 0 clear); else powered, with 4Ch's opmode 0 = normal, 1 = forced, 3 = sleep.
+                Set(registers, new[] { 0x4B, 0x01, 0 }, value == 2 ? 0 : 1);
+                if (value != 2)
+                    Set(registers, new[] { 0x4C, 0x06, 1 }, value);
+            }
+            else if (fields.ContainsKey(key))
+            {
+                Set(registers, fields[key], value);
             }
         }
+
+        // BMC050/BMM150 (cRegisterVariable_BMM050): IRQ(n,v) n = 2..4 low X/Y/Z, 5..7 high X/Y/Z (each 1 = off),
+        // 8 overflow, 1 interrupt pin; THRESHOLD(0,v) high and (1,v) low as the board keeps them (1/6 of the
+        // window's value); the repetitions as register values, as the window sends them.
+        private static readonly Dictionary<string, int[]> bmc050 = new Dictionary<string, int[]>
+        {
+            { "DATARATE", new[] { 0x4C, 0x38, 3 } },
+            { "IRQ(2)", new[] { 0x4D, 0x01, 0 } }, { "IRQ(3)", new[] { 0x4D, 0x02, 1 } }, { "IRQ(4)", new[] { 0x4D, 0x04, 2 } },
+            { "IRQ(5)", new[] { 0x4D, 0x08, 3 } }, { "IRQ(6)", new[] { 0x4D, 0x10, 4 } }, { "IRQ(7)", new[] { 0x4D, 0x20, 5 } },
+            { "IRQ(8)", new[] { 0x4D, 0x40, 6 } },
+            { "LATCHINT", new[] { 0x4E, 0x02, 1 } }, { "IRQ(1)", new[] { 0x4E, 0x40, 6 } },
+            { "THRESHOLD(1)", new[] { 0x4F, 0xFF, 0 } }, { "THRESHOLD(0)", new[] { 0x50, 0xFF, 0 } },
+            { "XYREPETITION", new[] { 0x51, 0xFF, 0 } }, { "ZREPETITION", new[] { 0x52, 0xFF, 0 } },
+        };
+
+        // BMA250/BMA222 (cRegisterVariable_BMA250/_BMA222) INT_ENABLE(n,v): 17h for n = 0 low-g, 1..3 high-g
+        // X/Y/Z, 4 new data; 16h for n = 6..8 slope X/Y/Z, 11 single tap.
+        private static readonly Dictionary<string, int[]> bma250 = new Dictionary<string, int[]>
+        {
+            { "INT_ENABLE(0)", new[] { 0x17, 0x08, 3 } }, { "INT_ENABLE(1)", new[] { 0x17, 0x01, 0 } },
+            { "INT_ENABLE(2)", new[] { 0x17, 0x02, 1 } }, { "INT_ENABLE(3)", new[] { 0x17, 0x04, 2 } },
+            { "INT_ENABLE(4)", new[] { 0x17, 0x10, 4 } },
+            { "INT_ENABLE(6)", new[] { 0x16, 0x01, 0 } }, { "INT_ENABLE(7)", new[] { 0x16, 0x02, 1 } },
+            { "INT_ENABLE(8)", new[] { 0x16, 0x04, 2 } }, { "INT_ENABLE(11)", new[] { 0x16, 0x20, 5 } },
+        };
 
         private static void Set(byte[] registers, int[] field, int value)
         {

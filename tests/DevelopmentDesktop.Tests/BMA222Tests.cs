@@ -314,5 +314,24 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Harness.Close(window); }
         }
+
+        [Fact]
+        public void LowGAndHighGXEnablesSurviveUpdateImage()
+        {
+            CBMA222 window = Harness.Open<CBMA222>(SID);
+            try
+            {
+                window.BMA222_WriteRegister(0x17, 0x00);   // interrupt enables 2: all off
+                foreach (string box in new[] { "chkLowGIntr", "chkHighGIntr" })
+                {
+                    Harness.Find<CheckBox>(window, box).Checked = false;
+                    Harness.Find<CheckBox>(window, box).Checked = true;
+                }
+                Harness.Find<Button>(window, "btnUpdateImagemain").PerformClick();
+                Assert.True(Harness.Find<CheckBox>(window, "chkLowGIntr").Checked);
+                Assert.True(Harness.Find<CheckBox>(window, "chkHighGIntr").Checked);
+            }
+            finally { Harness.Close(window); }
+        }
     }
 }

@@ -355,5 +355,24 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window); }
         }
+
+        [Fact]
+        public void LowGAndHighGXEnablesSurviveUpdateImage()
+        {
+            CBMA250 window = Open();
+            try
+            {
+                window.BMA250_WriteRegister(0x17, 0x00);   // interrupt enables 2: all off
+                foreach (string box in new[] { "chkLowGIntr", "chkHighGIntr" })
+                {
+                    Harness.Find<CheckBox>(window, box).Checked = false;
+                    Harness.Find<CheckBox>(window, box).Checked = true;
+                }
+                Harness.Find<Button>(window, "btnUpdateImagemain").PerformClick();
+                Assert.True(Harness.Find<CheckBox>(window, "chkLowGIntr").Checked);
+                Assert.True(Harness.Find<CheckBox>(window, "chkHighGIntr").Checked);
+            }
+            finally { Close(window); }
+        }
     }
 }

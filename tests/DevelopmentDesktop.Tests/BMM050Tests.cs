@@ -456,5 +456,24 @@ namespace DevelopmentDesktop.Tests
             }
             finally { GraphComponents_BMA14x.Plotter.MagYunituT = false; }
         }
+
+        [Fact]
+        public void SettingsSurviveUpdateImage()
+        {
+            CBMM050 window = Open("18");
+            try
+            {
+                Harness.Find<ComboBox>(window, "cmbfuncState").SelectedIndex = 0;     // normal
+                Harness.Find<ComboBox>(window, "cmbdatarate").SelectedIndex = 5;      // 20 Hz
+                Harness.Find<NumericUpDown>(window, "nThHigh").Value = 60;
+                Harness.Find<CheckBox>(window, "chkIrqXLow").Checked = false;
+                Click(window, "btnUpdateImage");
+                Assert.Equal(0, Harness.Find<ComboBox>(window, "cmbfuncState").SelectedIndex);
+                Assert.Equal(5, Harness.Find<ComboBox>(window, "cmbdatarate").SelectedIndex);
+                Assert.Equal(60, Harness.Find<NumericUpDown>(window, "nThHigh").Value);
+                Assert.False(Harness.Find<CheckBox>(window, "chkIrqXLow").Checked);
+            }
+            finally { Close(window); }
+        }
     }
 }
