@@ -1,6 +1,6 @@
 // Stand-in for the development board's sensor streaming (part of the board stand-in behind the USB HID
-// driver): per sensor ID, the command that starts/stops streaming and a builder for one binary frame in
-// the layout that sensor's M_ProcessData_USB parses. Values come from a plain generated signal.
+// driver): per sensor ID (or any), the command that starts/stops streaming and a builder for one binary
+// frame in the layout that sensor's M_ProcessData_USB parses. Values come from a plain generated signal.
 using System;
 
 namespace USBHIDDRIVER.USB
@@ -9,7 +9,7 @@ namespace USBHIDDRIVER.USB
     {
         internal sealed class Entry
         {
-            public byte Sid;                       // CSensor.te_SensorID value the board reports
+            public byte? Sid;                      // CSensor.te_SensorID value the board reports; null: any
             public string Command;                 // command name without "(", e.g. BMA140_GET_ACCEL_ALL
             public Func<double, byte[]> BuildFrame; // frame for time t (seconds since start)
             // Start unless the first argument is 0, e.g. (-1,3) starts and (0,0) stops.
@@ -18,7 +18,9 @@ namespace USBHIDDRIVER.USB
             public Func<string[], double> PeriodMs = args => 2.0;
         }
 
-        // One entry per sensor. Add a line here to stream another sensor.
+        // One entry per sensor, or one for any sensor (Sid null) where a single window sends the command,
+        // whatever sensor the program opens it for; the first entry that matches is used. Add a line here
+        // to stream another sensor.
         private static readonly Entry[] table =
         {
             // BMA14x (SID 10), CBMA14x.M_ProcessData_USB: 0x0A 0x0F, then X, Y, Z, AMUX as 16-bit big-endian.
@@ -50,22 +52,21 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 1, Command = "BMA222_GET_ACCEL_XYZ",
                         BuildFrame = t => Frame(21, 0x07, (Wave(t, 0) - 32768) >> 8, (Wave(t, 1) - 32768) >> 8, (Wave(t, 2) - 32768) >> 8, 0, 0),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
-            // BMA255 (SID 22, 12-bit axes), BMA250E (SID 33, 10-bit) and BMA280 (SID 23, 14-bit; its window sends
-            // the BMA255_ command), CBMA255/CBMA280.M_ProcessData_USB: SID, 0x07, X, Y, Z as signed 16-bit
-            // big-endian, then the four interrupt status bytes (orientation code in bits 4-5 of the fourth).
-            new Entry { Sid = 22, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
-                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            // BMA250E (SID 33, 10-bit axes), BMA280 (SID 23, 14-bit; its window sends the BMA255_ command), then
+            // any other window that sends it as the BMA255 (SID 22, 41, 42; 12-bit, first byte 22), also the
+            // BMI055's (SID 6) accelerometer window, BMA255.M_ProcessData_USB. CBMA255/CBMA280.M_ProcessData_USB:
+            // SID, 0x07, X, Y, Z as signed 16-bit big-endian, then the four interrupt status bytes (orientation
+            // code in bits 4-5 of the fourth).
             new Entry { Sid = 33, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(33, t, 250),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
-            // BMI055 (SID 6), its accelerometer window BMA255.M_ProcessData_USB: the same frame as the BMA255's
-            // (first byte 22, 12-bit axes).
-            new Entry { Sid = 6, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
+            new Entry { Sid = null, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
-            // BMA250 (SID 21, 10-bit axes), CBMA250.M_ProcessData_USB: 21, 0x07, X, Y, Z as signed 16-bit
-            // big-endian, then the four interrupt status bytes.
-            new Entry { Sid = 21, Command = "BMA250_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(21, t, 250),
+            // The BMA250 window (SID 21, any SID the program does not know, the BMC050's (18) accelerometer;
+            // 10-bit axes), CBMA250.M_ProcessData_USB: 21, 0x07, X, Y, Z as signed 16-bit big-endian, then the
+            // four interrupt status bytes.
+            new Entry { Sid = null, Command = "BMA250_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(21, t, 250),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             // SMB380/BMA150 (SID 3) and BMA020 (SID 11), CSMB380/CBMA020.M_ProcessData_USB: tag, 0x07, then X, Y, Z
             // as 10-bit two's complement in 16-bit big-endian words, then the interrupt status (0x80 = INT pin).
@@ -82,9 +83,10 @@ namespace USBHIDDRIVER.USB
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },   // mag time in 100 us
             new Entry { Sid = 9, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(9, t),
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },
-            // BMG160 (SID 27), CBMG160.M_ProcessData_USB: 0x1B 0x07, then X, Y, Z as 16-bit signed big-endian and
-            // the six interrupt status bytes (none set). Started by (7,-1,rate), stopped by (7,0,0).
-            new Entry { Sid = 27, Command = "BMG160_GET_RATEDATA",
+            // The BMG160 window (SID 27, and the BMI055's (6) gyroscope), CBMG160.M_ProcessData_USB: 0x1B 0x07, then
+            // X, Y, Z as 16-bit signed big-endian and the six interrupt status bytes (none set). Started by
+            // (7,-1,rate), stopped by (7,0,0).
+            new Entry { Sid = null, Command = "BMG160_GET_RATEDATA",
                         BuildFrame = t => Frame(0x1B, 0x07, Wave(t, 0) - 32768, Wave(t, 1) - 32768, Wave(t, 2) - 32768, 0, 0, 0),
                         IsStart = args => args.Length > 1 && args[1] != "0",
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },   // sample time in 100 us
@@ -98,7 +100,7 @@ namespace USBHIDDRIVER.USB
         internal static Entry Find(byte sid, string command)
         {
             foreach (Entry e in table)
-                if (e.Sid == sid && e.Command == command)
+                if ((e.Sid ?? sid) == sid && e.Command == command)
                     return e;
             return null;
         }

@@ -355,5 +355,21 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window); }
         }
+
+        [Fact]
+        public void UnknownSensorId_StartStreamsTheBoardSignalIntoThePlot()
+        {
+            CBMA250 window = Open("99");
+            try
+            {
+                Plotter plotter = Harness.Field<Plotter>(window, "BMA250_Plotter");
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                Assert.True(Harness.PumpUntil(() => plotter.Channels[0].Points.M_GetBufferCountForDisp() > 20, 15000));
+                float[] x = Enumerable.Range(0, 20).Select(i => plotter.Channels[0].Points[i].fMax).ToArray();
+                Assert.True(x.Max() - x.Min() > 0);
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { Close(window); }
+        }
     }
 }
