@@ -40,6 +40,13 @@ namespace USBHIDDRIVER.USB
             // The BMA250 window's self tests (BMA250_GET_ST0/ST1): 1 = passed.
             { "BMA250_ST0", "1" },
             { "BMA250_ST1", "1" },
+            // The BMA222, SMB380/BMA150 and BMA020 windows' self tests (<sensor>_GET_ST0/ST1): 1 = passed.
+            { "BMA222_ST0", "1" },
+            { "BMA222_ST1", "1" },
+            { "SMB380_ST0", "1" },
+            { "SMB380_ST1", "1" },
+            { "BMA020_ST0", "1" },
+            { "BMA020_ST1", "1" },
             // BMC050 (BMM050 + BMA250): its chip IDs, passing self tests, one forced measurement.
             { "BMC050_ACCELCHIPID", "12" },
             { "BMC050_MAGCHIPID", "32" },
@@ -183,7 +190,7 @@ namespace USBHIDDRIVER.USB
                 return;
 
             List<byte[]> answer = dev == "BMG160" ? BoardBMG160.Answer(set, key, args, settings)
-                : dev == "BMA255" && sid == 6 ? BoardBMA255Fifo.Answer(set, key, args, registers) : null;
+                : dev == "BMA255" ? BoardBMA255Fifo.Answer(set, key, args, registers) : null;
             if (answer != null)
             {
                 ClosePayload();

@@ -147,7 +147,8 @@ namespace DevelopmentDesktop.Tests
             CBMA020 window = Harness.Open<CBMA020>("11");
             try
             {
-                Send("BMA020_SET_ST0(1)");
+                // A healthy sensor passes both; the board is told to fail self test 1.
+                Send("BMA020_SET_ST1(0)");
                 bool st0 = false, st1 = true;
                 Harness.WhenShown<CSelftest_BMA020>(dialog =>
                 {
@@ -162,7 +163,11 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(st0);
                 Assert.False(st1);
             }
-            finally { Harness.Close(window); }
+            finally
+            {
+                Send("BMA020_SET_ST1(1)");
+                Harness.Close(window);
+            }
         }
 
         [Fact]

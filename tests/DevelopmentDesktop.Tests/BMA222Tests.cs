@@ -225,7 +225,7 @@ namespace DevelopmentDesktop.Tests
         public void SelfTestShowsTheBoardsResult_FailThenPass()
         {
             CBMA222 window = Harness.Open<CBMA222>(SID);
-            lock (BoardSettings()) { BoardSettings()["BMA222_ST0"] = "1"; BoardSettings()["BMA222_ST1"] = "0"; }
+            lock (BoardSettings()) BoardSettings()["BMA222_ST1"] = "0";   // self test 0 passes as on a healthy sensor
             try
             {
                 bool? st1 = null, st0 = null;
@@ -244,7 +244,7 @@ namespace DevelopmentDesktop.Tests
             }
             finally
             {
-                lock (BoardSettings()) { BoardSettings().Remove("BMA222_ST0"); BoardSettings().Remove("BMA222_ST1"); }
+                lock (BoardSettings()) BoardSettings()["BMA222_ST1"] = "1";
                 Harness.Close(window);
             }
         }

@@ -250,5 +250,27 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window, "CBMA255_FormClosed"); }
         }
+
+        [Fact]
+        public void MemoryMapFIFOReadShowsTheFramesOfTheFIFOMode()
+        {
+            CBMA255 window = Open("42");
+            BoardRegisters()[0x3E] = 0x40;   // FIFO mode, X, Y and Z
+            try
+            {
+                DataGridView grid = null;
+                Harness.WhenShown<CMemoryMap_BMA255>(map =>
+                {
+                    Harness.Find<TabControl>(map, "tabMemoryMap").SelectedIndex = 4;
+                    Harness.Find<Button>(map, "btnFIFORead").PerformClick();
+                    grid = Harness.Find<DataGridView>(map, "FIFODataGrid");
+                });
+                Harness.Field<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
+                // 32 frames of X, Y, Z, LSB first; frame 1 is X 0, Y 8000 (1F40h), Z 0.
+                Assert.Equal(new object[] { "01", "00", "00", "40", "1F", "00", "00" }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                Assert.Equal("32", grid.Rows[32].Cells[0].Value);
+            }
+            finally { Close(window, "CBMA255_FormClosed"); }
+        }
     }
 }

@@ -157,7 +157,8 @@ namespace DevelopmentDesktop.Tests
             CSMB380 window = Harness.Open<CSMB380>("3");
             try
             {
-                Send("SMB380_SET_ST0(1)");
+                // A healthy sensor passes both; the board is told to fail self test 1.
+                Send("SMB380_SET_ST1(0)");
                 bool st0 = false, st1 = true;
                 Harness.WhenShown<CSelftest_SMB380>(dialog =>
                 {
@@ -172,7 +173,11 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(st0);
                 Assert.False(st1);
             }
-            finally { Harness.Close(window); }
+            finally
+            {
+                Send("SMB380_SET_ST1(1)");
+                Harness.Close(window);
+            }
         }
 
         [Fact]
