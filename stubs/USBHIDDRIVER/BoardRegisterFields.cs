@@ -56,6 +56,31 @@ namespace USBHIDDRIVER.USB
             ["RCFILT"] = new[] { 0x10, 0x40, 6 },
         };
 
+        // BMC050/BMM150 (cRegisterVariable_BMM050): IRQ(n,v) n = 2..4 low X/Y/Z, 5..7 high X/Y/Z (each 1 = off),
+        // 8 overflow, 1 interrupt pin; THRESHOLD(0,v) high and (1,v) low as the board keeps them (1/6 of the
+        // window's value); the repetitions as register values, as the window sends them.
+        private static readonly Dictionary<string, int[]> bmc050 = new Dictionary<string, int[]>
+        {
+            { "DATARATE", new[] { 0x4C, 0x38, 3 } },
+            { "IRQ(2)", new[] { 0x4D, 0x01, 0 } }, { "IRQ(3)", new[] { 0x4D, 0x02, 1 } }, { "IRQ(4)", new[] { 0x4D, 0x04, 2 } },
+            { "IRQ(5)", new[] { 0x4D, 0x08, 3 } }, { "IRQ(6)", new[] { 0x4D, 0x10, 4 } }, { "IRQ(7)", new[] { 0x4D, 0x20, 5 } },
+            { "IRQ(8)", new[] { 0x4D, 0x40, 6 } },
+            { "LATCHINT", new[] { 0x4E, 0x02, 1 } }, { "IRQ(1)", new[] { 0x4E, 0x40, 6 } },
+            { "THRESHOLD(1)", new[] { 0x4F, 0xFF, 0 } }, { "THRESHOLD(0)", new[] { 0x50, 0xFF, 0 } },
+            { "XYREPETITION", new[] { 0x51, 0xFF, 0 } }, { "ZREPETITION", new[] { 0x52, 0xFF, 0 } },
+        };
+
+        // BMA250/BMA222 (cRegisterVariable_BMA250/_BMA222) INT_ENABLE(n,v): 17h for n = 0 low-g, 1..3 high-g
+        // X/Y/Z, 4 new data; 16h for n = 6..8 slope X/Y/Z, 11 single tap.
+        private static readonly Dictionary<string, int[]> bma250 = new Dictionary<string, int[]>
+        {
+            { "INT_ENABLE(0)", new[] { 0x17, 0x08, 3 } }, { "INT_ENABLE(1)", new[] { 0x17, 0x01, 0 } },
+            { "INT_ENABLE(2)", new[] { 0x17, 0x02, 1 } }, { "INT_ENABLE(3)", new[] { 0x17, 0x04, 2 } },
+            { "INT_ENABLE(4)", new[] { 0x17, 0x10, 4 } },
+            { "INT_ENABLE(6)", new[] { 0x16, 0x01, 0 } }, { "INT_ENABLE(7)", new[] { 0x16, 0x02, 1 } },
+            { "INT_ENABLE(8)", new[] { 0x16, 0x04, 2 } }, { "INT_ENABLE(11)", new[] { 0x16, 0x20, 5 } },
+        };
+
         private static readonly Dictionary<string, Dictionary<string, int[]>> families =
             new Dictionary<string, Dictionary<string, int[]>>
         {
@@ -95,31 +120,6 @@ namespace USBHIDDRIVER.USB
                 Set(registers, fields[key], value);
             }
         }
-
-        // BMC050/BMM150 (cRegisterVariable_BMM050): IRQ(n,v) n = 2..4 low X/Y/Z, 5..7 high X/Y/Z (each 1 = off),
-        // 8 overflow, 1 interrupt pin; THRESHOLD(0,v) high and (1,v) low as the board keeps them (1/6 of the
-        // window's value); the repetitions as register values, as the window sends them.
-        private static readonly Dictionary<string, int[]> bmc050 = new Dictionary<string, int[]>
-        {
-            { "DATARATE", new[] { 0x4C, 0x38, 3 } },
-            { "IRQ(2)", new[] { 0x4D, 0x01, 0 } }, { "IRQ(3)", new[] { 0x4D, 0x02, 1 } }, { "IRQ(4)", new[] { 0x4D, 0x04, 2 } },
-            { "IRQ(5)", new[] { 0x4D, 0x08, 3 } }, { "IRQ(6)", new[] { 0x4D, 0x10, 4 } }, { "IRQ(7)", new[] { 0x4D, 0x20, 5 } },
-            { "IRQ(8)", new[] { 0x4D, 0x40, 6 } },
-            { "LATCHINT", new[] { 0x4E, 0x02, 1 } }, { "IRQ(1)", new[] { 0x4E, 0x40, 6 } },
-            { "THRESHOLD(1)", new[] { 0x4F, 0xFF, 0 } }, { "THRESHOLD(0)", new[] { 0x50, 0xFF, 0 } },
-            { "XYREPETITION", new[] { 0x51, 0xFF, 0 } }, { "ZREPETITION", new[] { 0x52, 0xFF, 0 } },
-        };
-
-        // BMA250/BMA222 (cRegisterVariable_BMA250/_BMA222) INT_ENABLE(n,v): 17h for n = 0 low-g, 1..3 high-g
-        // X/Y/Z, 4 new data; 16h for n = 6..8 slope X/Y/Z, 11 single tap.
-        private static readonly Dictionary<string, int[]> bma250 = new Dictionary<string, int[]>
-        {
-            { "INT_ENABLE(0)", new[] { 0x17, 0x08, 3 } }, { "INT_ENABLE(1)", new[] { 0x17, 0x01, 0 } },
-            { "INT_ENABLE(2)", new[] { 0x17, 0x02, 1 } }, { "INT_ENABLE(3)", new[] { 0x17, 0x04, 2 } },
-            { "INT_ENABLE(4)", new[] { 0x17, 0x10, 4 } },
-            { "INT_ENABLE(6)", new[] { 0x16, 0x01, 0 } }, { "INT_ENABLE(7)", new[] { 0x16, 0x02, 1 } },
-            { "INT_ENABLE(8)", new[] { 0x16, 0x04, 2 } }, { "INT_ENABLE(11)", new[] { 0x16, 0x20, 5 } },
-        };
 
         private static void Set(byte[] registers, int[] field, int value)
         {
