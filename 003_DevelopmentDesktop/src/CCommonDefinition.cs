@@ -36,11 +36,11 @@ namespace DevelopmentDesktop
             BMA280 = 23,
             BMG160 = 27,
             BMA250E = 33,
-            BMA182 = 40,
+            BMA182 = 14,
             BMA223 = 41,
-            BMA253 = 42,
-            BMC156 = 43,
-            BNO055 = 44,
+            BMA253 = 65,
+            BMC156 = 78,
+            BNO055 = 46,
             BMP280 = 15
         }
 
