@@ -53,14 +53,23 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 1, Command = "BMA222_GET_ACCEL_XYZ",
                         BuildFrame = t => Frame(21, 0x07, (Wave(t, 0) - 32768) >> 8, (Wave(t, 1) - 32768) >> 8, (Wave(t, 2) - 32768) >> 8, 0, 0),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },   // sample time in 100 us
-            // BMA250E (SID 33, 10-bit axes), BMA280 (SID 23, 14-bit; its window sends the BMA255_ command), then
-            // any other window that sends it as the BMA255 (SID 22, 41, 42; 12-bit, first byte 22), also the
+            // BMA250E (SID 33, 10-bit axes), BMA280 (SID 23, 14-bit; its window sends the BMA255_ command), BMA254
+            // (SID 65, 12-bit), the accelerometers of the compass variants 14, 46 (10-bit) and 78 (12-bit), then
+            // any other window that sends it as the BMA255 (SID 22, 41; 12-bit, first byte 22), also the
             // BMI055's (SID 6) accelerometer window, BMA255.M_ProcessData_USB. CBMA255/CBMA280.M_ProcessData_USB:
             // SID, 0x07, X, Y, Z as signed 16-bit big-endian, then the four interrupt status bytes (orientation
             // code in bits 4-5 of the fourth).
             new Entry { Sid = 33, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(33, t, 250),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = 23, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(23, t, 4000),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 65, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(65, t, 1000),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 14, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(14, t, 250),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 46, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(46, t, 250),
+                        PeriodMs = args => int.Parse(args[1]) / 10.0 },
+            new Entry { Sid = 78, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(78, t, 1000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
             new Entry { Sid = null, Command = "BMA255_GET_ACCEL_XYZ", BuildFrame = t => AccelFrame(22, t, 1000),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
@@ -77,12 +86,18 @@ namespace USBHIDDRIVER.USB
             new Entry { Sid = 11, Command = "BMA020_GET_ACCEL_XYZ",
                         BuildFrame = t => Status(Frame(0x0B, 0x07, Acc10(t, 0), Acc10(t, 1), Acc10(t, 2)), t),
                         PeriodMs = args => int.Parse(args[1]) / 10.0 },
-            // BMC050 (SID 18) and BMM150 (SID 9), CBMM050.M_ProcessData_USB: SID, 3 (magnetometer and
-            // accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4; signed 16-bit
-            // big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).
+            // BMC050 (SID 18), BMM150 (SID 9) and the BMC050's variants (14, 46, 78), CBMM050.M_ProcessData_USB:
+            // SID, 3 (magnetometer and accelerometer valid), mag X, Y, Z, mag status, accel X, Y, Z, status 1..4;
+            // signed 16-bit big-endian. Started by (-1,accel time,mag time), stopped by (0,0,0).
             new Entry { Sid = 18, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(18, t),
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },   // mag time in 100 us
             new Entry { Sid = 9, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(9, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },
+            new Entry { Sid = 14, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(14, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },
+            new Entry { Sid = 46, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(46, t),
+                        PeriodMs = args => int.Parse(args[2]) / 10.0 },
+            new Entry { Sid = 78, Command = "BMC050_GET_MAGACCELDATA", BuildFrame = t => MagAccelFrame(78, t),
                         PeriodMs = args => int.Parse(args[2]) / 10.0 },
             // The BMG160 window (SID 27, and the BMI055's (6) gyroscope), CBMG160.M_ProcessData_USB: 0x1B 0x07, then
             // X, Y, Z as 16-bit signed big-endian and the six interrupt status bytes (none set). Started by
