@@ -1,5 +1,5 @@
 // Part of the development board stand-in (DevelopmentBoard.cs): the FIFO of the accelerometers driven by BMA255_
-// commands (the BMA255 window's SIDs 22, 33, 41, 42, the BMA280's 23 and the BMI055's accelerometer 6), as their
+// commands (the BMA255 window's SIDs 22, 33, 41, 65, the BMA280's 23 and the BMI055's accelerometer 6), as their
 // windows and memory maps read it. FIFO mode and data select live in register 3Eh (bits 7:6 and 1:0), where the
 // memory map writes them and BMA255_SET_FIFOMODE / _SET_FIFODATASEL put them. The FIFO holds the generated signal,
 // each axis LSB first: one frame in bypass mode (0), 32 in FIFO mode (1), 31 in stream mode (2); it is read as text

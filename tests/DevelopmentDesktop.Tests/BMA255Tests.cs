@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DevelopmentDesktop.Tests
 {
-    // The BMA255 window (CBMA255): BMA255 (SID 22) and BMA250E (SID 33) boards.
+    // The BMA255 window (CBMA255): BMA255 (SID 22), BMA250E (SID 33) and BMA254 (SID 65) boards.
     public class BMA255Tests
     {
         // CBMA255_FormClosed ends every process whose name starts with "Development" (other programs on
@@ -37,11 +37,13 @@ namespace DevelopmentDesktop.Tests
         [Theory]
         [InlineData("22", 2048)]   // BMA255: 12-bit axes
         [InlineData("33", 512)]    // BMA250E: 10-bit axes
+        [InlineData("65", 2048)]   // BMA254: 12-bit axes
         public void StartStreamsTheBoardSignalIntoThePlot_StopEndsIt(string sid, int fullScale)
         {
             CBMA255 window = Open(sid);
             try
             {
+                if (sid == "65") Assert.Equal("Development Desktop BMA254", window.Text);
                 Plotter plotter = Harness.Field<Plotter>(window, "BMA250_Plotter");
                 Harness.Find<Button>(window, "btnStart").PerformClick();
                 Assert.True(window.GetDataStreamingStatus());
@@ -189,12 +191,14 @@ namespace DevelopmentDesktop.Tests
             finally { Close(window, "CBMA255_FormClosed"); }
         }
 
-        [Fact]
-        public void DataExportWritesHeaderAndRowsToTheChosenFile()
+        [Theory]
+        [InlineData("22", "BMA255")]
+        [InlineData("65", "BMA254")]
+        public void DataExportWritesHeaderAndRowsToTheChosenFile(string sid, string name)
         {
             string file = Path.Combine(Path.GetTempPath(), "dd_bma255_export.txt");
             File.Delete(file);
-            CBMA255 window = Open();
+            CBMA255 window = Open(sid);
             try
             {
                 Harness.WhenShown<CDataExport_BMA255>(dialog =>
@@ -210,7 +214,7 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window, "CBMA255_FormClosed"); }
             string[] lines = File.ReadAllLines(file);
-            Assert.Contains(lines, l => l.StartsWith("# BMA255 Sensor ; Operation Mode : NormalPower"));
+            Assert.Contains(lines, l => l.StartsWith("# " + name + " Sensor ; Operation Mode : NormalPower"));
             Assert.Contains(lines, l => l.StartsWith("# Date; Time; Raw Value ACCX"));
             Assert.True(lines.Count(l => l.Length > 0 && !l.StartsWith("#") && l.Trim().Length > 0) > 10);
         }
@@ -254,7 +258,7 @@ namespace DevelopmentDesktop.Tests
         [Fact]
         public void MemoryMapFIFOReadShowsTheFramesOfTheFIFOMode()
         {
-            CBMA255 window = Open("42");
+            CBMA255 window = Open("65");
             BoardRegisters()[0x3E] = 0x40;   // FIFO mode, X, Y and Z
             try
             {
