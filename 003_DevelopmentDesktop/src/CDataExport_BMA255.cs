@@ -87,7 +87,7 @@ namespace DevelopmentDesktop
 
         private string SensorName()
         {
-            return Owner is CBMA280 ? "BMA280" : CBMA255.strSID == "33" ? "BMA250E" : "BMA255";
+            return Owner is CBMA280 ? "BMA280" : CBMA255.strSID == "33" || CBMA255.strSID == "14" ? "BMA250E" : CBMA255.strSID == "46" ? "BMA222E" : "BMA255";
         }
 
         private void btnSelectDestination_Click(object sender, EventArgs e)

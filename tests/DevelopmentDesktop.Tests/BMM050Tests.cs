@@ -364,6 +364,73 @@ namespace DevelopmentDesktop.Tests
             }
         }
 
+        /// <summary>The compass variants' Accelerometer button opens the BMA255 window, without its FormClosed handler.</summary>
+        static CBMA255 Accelerometer(CBMM050 window)
+        {
+            Click(window, "btAccelNavig");
+            CBMA255 accel = Application.OpenForms.OfType<CBMA255>().Single();
+            accel.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), accel, "CBMA255_FormClosed");
+            return accel;
+        }
+
+        [Fact]
+        public void BMC056_StreamsTheCompass_ThenItsAccelerometerWindowPlots12BitAxes()
+        {
+            CBMM050 window = Open("78");
+            CBMA255 accel = null;
+            try
+            {
+                GraphComponents_BMA14x.Plotter mag = Harness.Field<GraphComponents_BMA14x.Plotter>(window, "BMM050_Plotter");
+                GraphComponents_BMA250.Plotter compassAccel = Harness.Field<GraphComponents_BMA250.Plotter>(window, "BMMAccXX_Plotter");
+                Click(window, "btnStart");
+                Assert.True(Harness.PumpUntil(() => mag.Channels[0].Points.M_GetBufferCountForDisp() > 3 && compassAccel.Channels[0].Points.M_GetBufferCountForDisp() > 3, 10000));
+                Click(window, "btnStop");
+                accel = Accelerometer(window);
+                Assert.Equal("Development Desktop BMA255", accel.Text);
+                GraphComponents_BMA250.Plotter plotter = Harness.Field<GraphComponents_BMA250.Plotter>(accel, "BMA250_Plotter");
+                Harness.Find<Button>(accel, "btnStart").PerformClick();
+                Assert.True(Harness.PumpUntil(() => plotter.Channels[1].Points.M_GetBufferCountForDisp() > 20));
+                Harness.Find<Button>(accel, "btnStop").PerformClick();
+                Assert.False(accel.GetDataStreamingStatus());
+                // The board's +-1000 counts, 12-bit: in g (count / 2048 x range) they stay inside the plot.
+                Assert.Contains(Enumerable.Range(0, 20), i => Math.Abs(plotter.Channels[1].Points[i].fMax) > 512);
+                int[] pixels = Enumerable.Range(0, 20).SelectMany(i => new[] { plotter.Channels[0].Points[i].MaxPixel, plotter.Channels[1].Points[i].MaxPixel }).ToArray();
+                Assert.All(pixels, p => Assert.InRange(p, plotter.GraphArea.Top, plotter.GraphArea.Bottom));
+                Assert.NotEqual(pixels[0], pixels[20]);
+            }
+            finally
+            {
+                if (accel != null)
+                    accel.Dispose();
+                Close(window);
+                GraphComponents_BMA250.Plotter.BMA_222_255_CHID = 0;
+            }
+        }
+
+        [Theory]
+        [InlineData("14", "BMA250E")]
+        [InlineData("46", "BMA222E")]
+        public void AccelerometerWindowsDataExportNamesTheVariantsAccelerometer(string sid, string name)
+        {
+            CBMM050 window = Open(sid);
+            CBMA255 accel = null;
+            try
+            {
+                accel = Accelerometer(window);
+                string title = null;
+                Harness.WhenShown<CDataExport_BMA255>(dialog => title = dialog.Text);
+                Harness.Field<ToolStripMenuItem>(accel, "dataExportToolStripMenuItem").PerformClick();
+                Assert.Equal("Data Export - " + name, title);
+            }
+            finally
+            {
+                if (accel != null)
+                    accel.Dispose();
+                Close(window);
+                GraphComponents_BMA250.Plotter.BMA_222_255_CHID = 0;
+            }
+        }
+
         /// <summary>
         /// USB frames: 19 bytes from the sensor ID marker; the validity byte says which half is
         /// fresh (1 accelerometer, 2 magnetometer, 3 both), anything else is no frame.
