@@ -87,7 +87,14 @@ namespace DevelopmentDesktop
 
         private string SensorName()
         {
-            return Owner is CBMA280 ? "BMA280" : CBMA255.strSID == "33" ? "BMA250E" : CBMA255.strSID == "65" ? "BMA254" : "BMA255";
+            if (Owner is CBMA280) return "BMA280";
+            switch (CBMA255.strSID)
+            {
+                case "33": case "14": return "BMA250E";
+                case "46": return "BMA222E";
+                case "65": return "BMA254";
+                default: return "BMA255";
+            }
         }
 
         private void btnSelectDestination_Click(object sender, EventArgs e)
