@@ -182,12 +182,14 @@ namespace USBHIDDRIVER.USB
             return f;
         }
 
-        // Magnetometer within +-100 uT (16 LSB/uT), accelerometer within +-1 g (256 LSB/g).
+        // Magnetometer within +-100 uT (16 LSB/uT), accelerometer within +-1 g (256 LSB/g; the BMC056's (78)
+        // 12-bit one, which the window scales as the BMA255, 1024 LSB/g).
         internal static byte[] MagAccelFrame(byte sid, double t)
         {
             byte[] f = new byte[19];
+            int lsb = sid == 78 ? 8 : 32;
             byte[] mag = Frame(sid, 3, (Wave(t, 0) - 32768) / 5, (Wave(t, 1) - 32768) / 5, (Wave(t, 2) - 32768) / 5);
-            byte[] accel = Frame(0, 0, (Wave(t, 0) - 32768) / 32, (Wave(t, 1) - 32768) / 32, (Wave(t, 2) - 32768) / 32);
+            byte[] accel = Frame(0, 0, (Wave(t, 0) - 32768) / lsb, (Wave(t, 1) - 32768) / lsb, (Wave(t, 2) - 32768) / lsb);
             Buffer.BlockCopy(mag, 0, f, 0, 8);
             Buffer.BlockCopy(accel, 2, f, 9, 6);
             return f;

@@ -278,13 +278,15 @@ namespace DevelopmentDesktop.Tests
             finally { Close(window); }
         }
 
-        [Fact]
-        public void DataExportWritesHeaderAndRows()
+        [Theory]
+        [InlineData("18", "# BMC050 Sensor")]
+        [InlineData("78", "# BMC056 Sensor")]   // its accelerometer 12-bit, scaled as the BMA255
+        public void DataExportWritesHeaderAndRows(string sid, string header)
         {
             // A plain file name: the dialog refuses any path with a '/' in it.
             string file = "dd_bmm050_export.txt";
             File.Delete(file);
-            CBMM050 window = Open("18");
+            CBMM050 window = Open(sid);
             try
             {
                 Harness.WhenShown<CDataExport_BMM050>(dialog =>
@@ -300,8 +302,9 @@ namespace DevelopmentDesktop.Tests
             }
             finally { Close(window); }
             string[] lines = File.ReadAllLines(file);
-            Assert.Contains(lines, l => l.StartsWith("# BMC050 Sensor"));
+            Assert.Contains(lines, l => l.StartsWith(header));
             Assert.Contains(lines, l => l.StartsWith("# Date; Time;"));
+            Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, @"0\.9\d+; g;"));   // the board's 1 g
             Assert.True(lines.Count(l => l.Trim().Length > 0 && !l.StartsWith("#")) > 5);
         }
 
