@@ -225,9 +225,9 @@ namespace DevelopmentDesktop
             if ((CBMA255.strSID == strBMA220_ID) || (CBMA255.strSID == strBMA255_ID))
                 this.Text = "Register Access - BMA255";
             else if (CBMA255.strSID == strBMA250E_ID)
-                this.Text = "Memory Map - BMA250E";
+                this.Text = "Register Access - BMA250E";
             else if (CBMA255.strSID == strBMA222E_ID)
-                this.Text = "Memory Map - BMA222E";
+                this.Text = "Register Access - BMA222E";
             else if (CBMA255.strSID == strBMA222_ID)
                 this.Text = "Register Access - BMA222E";
             else if (CBMA255.strSID == strBMA250_ID)

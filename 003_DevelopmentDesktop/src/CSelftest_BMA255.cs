@@ -114,7 +114,7 @@ namespace DevelopmentDesktop
             string strSID4RevID65 = "65";    // BMA254
             string strSID2RevID14 = "14";
             string strSID4RevID78 = "78";
-            //Verifying the Sensor ID to decide whethe the `Self Test` to be displayed or `Memory Map`
+            //Verifying the Sensor ID to decide which sensor the `Self Test` title names
             if (CBMA255.strSID == strSID4RevID1 || CBMA255.strSID == strSID2RevID18
                 || CBMA255.strSID == strSID4RevID78)
             {
@@ -122,11 +122,11 @@ namespace DevelopmentDesktop
             }
             else if (CBMA255.strSID == strSID2RevID14)
             {
-                this.Text = "Memory Map - BMA250E";
+                this.Text = "Self Test - BMA250E";
             }
             else if (CBMA255.strSID == strSID8BRevID)
             {
-                this.Text = "Memory Map - BMA222E";
+                this.Text = "Self Test - BMA222E";
             }
          
             else if (CBMA255.strSID == strSIDRevID1)

@@ -35,6 +35,8 @@ namespace DevelopmentDesktop.Tests
             // process read them too.
             GraphComponents_BMA14x.Plotter.MagYunituT = false;
             GraphComponents_BMA250.Plotter.Chid = 0;
+            GraphComponents_BMA250.Plotter.BMA_222_255_CHID = 0;
+            CBMA255.strSID = "";   // the accelerometer window's SID, which the compass's export reads
         }
 
         static void Forget(string boardSetting)
@@ -404,9 +406,8 @@ namespace DevelopmentDesktop.Tests
             finally
             {
                 if (accel != null)
-                    accel.Dispose();
+                    accel.Close();
                 Close(window);
-                GraphComponents_BMA250.Plotter.BMA_222_255_CHID = 0;
             }
         }
 
@@ -428,9 +429,8 @@ namespace DevelopmentDesktop.Tests
             finally
             {
                 if (accel != null)
-                    accel.Dispose();
+                    accel.Close();
                 Close(window);
-                GraphComponents_BMA250.Plotter.BMA_222_255_CHID = 0;
             }
         }
 
