@@ -19,6 +19,7 @@ namespace DevelopmentDesktop.Tests
         static CBMM050 Open(string sid)
         {
             Harness.Connect(sid);
+            Forget("BMA255_RANGE");   // the variants' accelerometer range (2 g), which other windows' tests change
             Assert.True(CDevelopmentDesktop.objCProtocol.M_InitSensorUI());
             CBMM050 window = (CBMM050)CProtocol.objSensor;
             MethodInfo killer = typeof(CBMM050).GetMethod("CBMM050_FormClosed", BindingFlags.Instance | BindingFlags.NonPublic);
