@@ -12,6 +12,14 @@ namespace DevelopmentDesktop.Tests
     /// </summary>
     internal static class Harness
     {
+        // Mono, not user-interactive here, answers an exception in the message loop (such as libgdiplus's
+        // occasional paint error in Region.Exclude) with Application.Exit, which closes every window of the
+        // test; on a desktop the exception dialog offers Continue. The tests print it and continue.
+        static Harness()
+        {
+            Application.ThreadException += (sender, e) => Console.WriteLine(e.Exception);
+        }
+
         /// <summary>USB start-up as CDevelopmentDesktop.Main does it, with the board carrying sensor <paramref name="sid"/> (null: no board).</summary>
         public static CProtocol.te_SIDCommandResponse Connect(string sid)
         {
