@@ -20,6 +20,9 @@ namespace DevelopmentDesktop.Tests
         {
             Harness.Connect(sid);
             Forget("BMA255_RANGE");   // the variants' accelerometer range (2 g), which other windows' tests change
+            // A started program has no SID in the plot library; the BMA250 window's and GraphTests' 21
+            // (10-bit, tested first) would scale the accelerometer window's 12-bit counts 4x.
+            GraphComponents_BMA250.Plotter.BMA222_250SID = 0;
             Assert.True(CDevelopmentDesktop.objCProtocol.M_InitSensorUI());
             CBMM050 window = (CBMM050)CProtocol.objSensor;
             MethodInfo killer = typeof(CBMM050).GetMethod("CBMM050_FormClosed", BindingFlags.Instance | BindingFlags.NonPublic);
