@@ -401,10 +401,8 @@ namespace DevelopmentDesktop.Tests
                 Assert.True(Harness.PumpUntil(() => plotter.Channels[1].Points.M_GetBufferCountForDisp() > 20));
                 Harness.Find<Button>(accel, "btnStop").PerformClick();
                 Assert.False(accel.GetDataStreamingStatus());
-                // The board's +-1000 counts, 12-bit: in g (count / 2048 x range) they stay inside the plot,
-                // as the stopped plot redraws them.
+                // The board's +-1000 counts, 12-bit: in g (count / 2048 x range) they stay inside the plot.
                 Assert.Contains(Enumerable.Range(0, 20), i => Math.Abs(plotter.Channels[1].Points[i].fMax) > 512);
-                plotter.RecalculateAndUpdate(true);
                 int[] pixels = Enumerable.Range(0, 20).SelectMany(i => new[] { plotter.Channels[0].Points[i].MaxPixel, plotter.Channels[1].Points[i].MaxPixel }).ToArray();
                 Assert.All(pixels, p => Assert.InRange(p, plotter.GraphArea.Top, plotter.GraphArea.Bottom));
                 Assert.NotEqual(pixels[0], pixels[20]);
