@@ -106,9 +106,9 @@ namespace DebugLogger
 
         public static void Log(string message, string className, TraceMessageType msgType)
         {
-            if (logFile == null) return;
             lock (syncObj)
             {
+            if (logFile == null) return;
             if (bLogEnable)
             {
                 // Each level also lets through the more severe types. TraceLevel.Off matches no
@@ -180,11 +180,12 @@ namespace DebugLogger
 
         /// <summary>
         /// The writer is static, so disposing any instance closes the log for the whole process,
-        /// and this is done without taking syncObj.
+        /// and this is done under syncObj.
         /// </summary>
         protected virtual void Dispose(bool disposing) {
 
             if (disposing) {
+                lock (syncObj) {
                 if (logFile != null) {
                     logFile.Close();
                     logFile = null;
@@ -193,6 +194,7 @@ namespace DebugLogger
                 if (logTextListener != null) {
                     logTextListener.Close();
                     logTextListener = null;
+                }
                 }
             }
         }
@@ -243,6 +245,7 @@ namespace DebugLogger
                     // of LogFileName. This writer is not in append mode, so it starts the file
                     // empty.
                     tmpLogFile = new StreamWriter(logFilePath + fileList[0]);
+                    tmpLogFile.AutoFlush = true;
                     logTextListener = null;
                     logFile = tmpLogFile;
                     bLogEnable = true;
