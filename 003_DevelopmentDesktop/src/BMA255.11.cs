@@ -210,13 +210,13 @@ namespace DevelopmentDesktop
         {
             System.Diagnostics.Process thisProcess;
 
-            // Every running process whose name starts with "Development" is killed, including this
-            // one and any other copy of the tool.
+            // Only this tool's own process is killed; other programs and other copies are left
+            // running.
             foreach (System.Diagnostics.Process CompleteProcess in System.Diagnostics.Process.GetProcesses())
             {
                 thisProcess = CompleteProcess;
 
-                if (thisProcess.ProcessName.StartsWith("Development"))
+                if (thisProcess.ProcessName.StartsWith("Development") && thisProcess.Id == System.Diagnostics.Process.GetCurrentProcess().Id)
                 {
                     thisProcess.Kill();
                 }
