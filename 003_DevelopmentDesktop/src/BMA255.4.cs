@@ -971,11 +971,19 @@ namespace DevelopmentDesktop
                                                                             ts.b_readstatus = false;
                                                                         }
                                                                     }
+                                                                    else
+                                                                    {
+                                                                        ts.b_readstatus = false;
+                                                                    }
                                                                 }
                                                                 else
                                                                 {
                                                                     ts.b_readstatus = false;
                                                                 }
+                                                            }
+                                                            else
+                                                            {
+                                                                ts.b_readstatus = false;
                                                             }
                                                         }
                                                         else
@@ -992,6 +1000,10 @@ namespace DevelopmentDesktop
                                                 {
                                                     ts.b_readstatus = false;
                                                 }
+                                            }
+                                            else
+                                            {
+                                                ts.b_readstatus = false;
                                             }
                                         }
                                         else
@@ -1024,6 +1036,14 @@ namespace DevelopmentDesktop
                         ts.b_readstatus = false;
                     }
                 }
+                else
+                {
+                    ts.b_readstatus = false;
+                }
+            }
+            else
+            {
+                ts.b_readstatus = false;
             }
             // All eight flag sets are reset, whichever chunk stopped the sequence, so no chunk
             // stays armed.
