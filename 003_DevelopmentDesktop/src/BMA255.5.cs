@@ -235,8 +235,14 @@ namespace DevelopmentDesktop
             string strCmdPortion = "";
             strCmdPortion = ts_BMA255GetResolution.CommandPortion;
             byte[] arrCommand = ConvertStringToByteArray(strCmdPortion);
-            Ret_Val = ProtocolHandler.M_TransmitCommandToBoard(arrCommand);
+            s_BMA255GetResolution.b_TimeOut = false;
+            s_BMA255GetResolution.V_TimeOutCounter_byte = 0;
             s_BMA255GetResolution.b_CommandSent = true;
+            Ret_Val = ProtocolHandler.M_TransmitCommandToBoard(arrCommand);
+            if (!Ret_Val)
+            {
+                s_BMA255GetResolution.b_TimeOut = true;
+            }
             // The connection flags are set before waiting, so the status indicator shows connected
             // while this request is in progress.
             CProtocol.b_ConnStatusTogglingFlag = true;
