@@ -32,23 +32,23 @@ namespace DevelopmentDesktop
             if (s_S_ACCXYZ.v_IntStatus2_u8r == 1)
             {
                 s_PtMinMax_Channel1.fMax = 1;
-                Led_Interrupt1.Active = true;
-            }
-            else
-            {
-                s_PtMinMax_Channel1.fMax = 0;
-                Led_Interrupt1.Active = false;
-            }
-            BMA250_Plotter_Intr2.Channels[0].s_PtMinMax = s_PtMinMax_Channel1;
-            if (s_S_ACCXYZ.v_IntStatus2_u8r == 2)
-            {
-                s_PtMinMax_Channel1.fMax = 1;
                 Led_Interrupt2.Active = true;
             }
             else
             {
                 s_PtMinMax_Channel1.fMax = 0;
                 Led_Interrupt2.Active = false;
+            }
+            BMA250_Plotter_Intr2.Channels[0].s_PtMinMax = s_PtMinMax_Channel1;
+            if (s_S_ACCXYZ.v_IntStatus2_u8r == 2)
+            {
+                s_PtMinMax_Channel1.fMax = 1;
+                Led_Interrupt1.Active = true;
+            }
+            else
+            {
+                s_PtMinMax_Channel1.fMax = 0;
+                Led_Interrupt1.Active = false;
             }
             BMA250_Plotter_Intr1.Channels[0].s_PtMinMax = s_PtMinMax_Channel1;
         }
@@ -390,6 +390,7 @@ namespace DevelopmentDesktop
             }
             if (!BMA255_SetRange(e_Range_sxr))
             {
+                bManuallyChanged = false;
                 MessageBox.Show("Range Selection Failed \nPlease retry", "Error");
             }
             else
