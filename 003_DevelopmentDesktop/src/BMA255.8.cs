@@ -276,11 +276,18 @@ namespace DevelopmentDesktop
                     {
                         n++;
                         // A FIFO reply holds an axis selector, a packet number, then a hex string.
-                        // These two conversions are outside any try, so malformed text throws out
-                        // of this method.
-                        axis = Convert.ToByte(PacketsReceived[n], 10);
-                        n++;
-                        by_FIFO_PacketNo = Convert.ToByte(PacketsReceived[n], 10);
+                        // If either of these two fields is missing or malformed, the reply is
+                        // skipped and scanning goes on with the next token.
+                        try
+                        {
+                            axis = Convert.ToByte(PacketsReceived[n], 10);
+                            n++;
+                            by_FIFO_PacketNo = Convert.ToByte(PacketsReceived[n], 10);
+                        }
+                        catch
+                        {
+                            continue;
+                        }
                         // The axis (0 for all axes, 1 to 3 for a single one) and the FIFO mode set
                         // how many packets make up one dump and how many bytes this packet
                         // carries. The last packet of a dump uses its own, smaller size.
