@@ -151,10 +151,14 @@ namespace DevelopmentDesktop
                             {
                                 if (!Block_list[index].bl_IsBlockEmpty)
                                 {
-                                    // Non-empty blocks that were left behind are parsed with 3 and
-                                    // cleared, so older data is handed on before the lower half of
-                                    // a newer block.
-                                    Block_list[index].m_Parseblock(3);
+                                    // Non-empty blocks that were left behind are parsed with 3, or
+                                    // with 2 when their lower half is already parsed, and cleared,
+                                    // so older data is handed on before the lower half of a newer
+                                    // block.
+                                    if (Block_list[index].bl_IsLowerParsed)
+                                        Block_list[index].m_Parseblock(2);
+                                    else
+                                        Block_list[index].m_Parseblock(3);
                                     Block_list[index].m_ClearBlock();
                                     marker = index;
                                 }
@@ -164,7 +168,10 @@ namespace DevelopmentDesktop
                             {
                                 if (!Block_list[index].bl_IsBlockEmpty)
                                 {
-                                    Block_list[index].m_Parseblock(3);
+                                    if (Block_list[index].bl_IsLowerParsed)
+                                        Block_list[index].m_Parseblock(2);
+                                    else
+                                        Block_list[index].m_Parseblock(3);
                                     Block_list[index].m_ClearBlock();
                                     marker = index;
                                 }
@@ -182,7 +189,10 @@ namespace DevelopmentDesktop
 
                                 if (!Block_list[i].bl_IsBlockEmpty)
                                 {
-                                    Block_list[i].m_Parseblock(3);
+                                    if (Block_list[i].bl_IsLowerParsed)
+                                        Block_list[i].m_Parseblock(2);
+                                    else
+                                        Block_list[i].m_Parseblock(3);
                                     Block_list[i].m_ClearBlock();
                                     marker = i;
                                 }
