@@ -151,8 +151,8 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// This runs on a timer thread, not the UI thread. It copies the board link state to the
-        /// lamp and to the grid.
+        /// This runs on the UI thread through the timer's synchronizing object. It copies the board
+        /// link state to the lamp and to the grid.
         /// </summary>
         private void ConnectedStatusTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -175,6 +175,7 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
         }
 
