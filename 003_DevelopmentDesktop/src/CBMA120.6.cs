@@ -25,6 +25,8 @@ namespace DevelopmentDesktop
                 if (temp[n].Contains("BOARD"))
                 {
                     n++;
+                    if (n >= temp.Length)
+                        break;
 
                     // A reply is accepted only while its own command is pending. Otherwise the
                     // name token is left for the loop to step over, so unsolicited or late replies
@@ -83,6 +85,8 @@ namespace DevelopmentDesktop
                 else if (temp[n].Contains("BMA120") || temp[n].Contains("BMA220") )
                 {
                     n++;
+                    if (n >= temp.Length)
+                        break;
 
                     // The chip branch serves both chips because register, mode, image and
                     // calibration replies share one format.
