@@ -154,6 +154,7 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
         }
 
@@ -162,7 +163,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void ConnectedStatusTimer_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
         {
-            // This runs on a timer thread every 2 s, so the LED follows the protocol handler's
+            // This runs on the UI thread every 2 s, so the LED follows the protocol handler's
             // connection state while streaming.
             if (ProtocolHandler.GetBoardConnStatus())
             {
