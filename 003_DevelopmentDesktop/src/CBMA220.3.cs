@@ -486,6 +486,7 @@ namespace DevelopmentDesktop
             this.ConnectedStatusTimer = new System.Timers.Timer();
             this.ConnectedStatusTimer.Enabled = false;
             this.ConnectedStatusTimer.Interval = 2000;
+            this.ConnectedStatusTimer.SynchronizingObject = this;
             this.ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
         }
 
