@@ -342,6 +342,8 @@ namespace DevelopmentDesktop
                     // the index has already moved onto it, so it is rechecked as a possible new
                     // prefix on the next pass.
                     V_Index_Byte++;
+                    if (V_Index_Byte >= words.Length)
+                        break;
                     if (words[V_Index_Byte] == "VDD" && s_BoardGetVDD.b_CommandSent == true)
                     {
                         V_Index_Byte++;
@@ -393,6 +395,8 @@ namespace DevelopmentDesktop
                 else if (words[V_Index_Byte].Contains("BMA220") )
                 {
                     V_Index_Byte++;
+                    if (V_Index_Byte >= words.Length)
+                        break;
 
                     if (words[V_Index_Byte] == "REG" && S_BMA120Register.b_CommandSent == true)
                     {
