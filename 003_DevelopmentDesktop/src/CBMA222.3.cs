@@ -165,7 +165,7 @@ namespace DevelopmentDesktop
             // The four reads fill 13 + 20 + 20 + 11 = 64 bytes at offsets 0, 13, 33 and 53. The
             // remaining bytes of the 78-byte buffer stay zero.
             ts_BMA222ImageRegister S_BMA222_ReadImage = new ts_BMA222ImageRegister();
-            S_BMA222_ReadImage.b_readstatus = true;
+            S_BMA222_ReadImage.b_readstatus = false;
             S_BMA222_ReadImage.A_ImageRegister_U8R = new Byte[78];
             // A new buffer is allocated before each request so the reply handler writes into a
             // fresh array for this read.
@@ -193,8 +193,7 @@ namespace DevelopmentDesktop
                 }
 
                 // Each later chunk is requested only if the previous one succeeded. b_readstatus
-                // is set to false only when the third or fourth chunk fails. It stays true when
-                // the first or second chunk fails or its transmit fails.
+                // starts false and is set to true only when all four chunks were received.
                 if (S_BMA222GetIMAGE0Command.b_CommandSent == false)
                 {
                     for (int i = 0; i < 13; i++)
@@ -285,6 +284,7 @@ namespace DevelopmentDesktop
                                             {
                                                 S_BMA222_ReadImage.A_ImageRegister_U8R[i + 53] = BMA222Image3[i];
                                             }
+                                            S_BMA222_ReadImage.b_readstatus = true;
                                         }
                                         else
                                             S_BMA222_ReadImage.b_readstatus = false;
