@@ -326,6 +326,7 @@ namespace DevelopmentDesktop
                                 // The block's first sample seeds both max and min. That lets the
                                 // else-if below skip the min test on a sample that raised the max
                                 // without missing a lower value.
+                                xsa_BMA222SampleMinMax.v_IntStatus2_u8r = 0;
                                 v_sXAxis_Max = lst_BMA222Sample[nIndex].v_ACCX_S16r;
                                 v_sXAxis_Min = v_sXAxis_Max;
 
@@ -919,7 +920,7 @@ namespace DevelopmentDesktop
             if (bManuallyChanged) return;
 
             // This blocks re-entry from the combo-box handlers while the range is applied. It is
-            // cleared only at the end of the success path.
+            // cleared at the end of both the success and failure paths.
             bManuallyChanged = true; //v2.4.0.57
 
             if (prevGValue != GRange)
@@ -1013,6 +1014,7 @@ namespace DevelopmentDesktop
             else //v2.4.0.57
             {
                 MessageBox.Show("Range Selection Failed \nPlease retry", "Error");
+                bManuallyChanged = false;
             }
         }
 
