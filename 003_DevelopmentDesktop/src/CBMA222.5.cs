@@ -21,7 +21,10 @@ namespace DevelopmentDesktop
 
                 // Samples taken at the old rate are cleared before the rate changes, so old and
                 // new rates never appear on one trace.
-                objRingBuffer.M_ClearBuffer();
+                lock (st_objBGWorkerProtect)
+                {
+                    objRingBuffer.M_ClearBuffer();
+                }
 
                 // Must run before BMA222_SetBandWidth and SetPlotSettings, because both read the
                 // fields set here.
@@ -31,6 +34,8 @@ namespace DevelopmentDesktop
                 // bandwidth. On failure the fields already hold the new selection.
                 if (BMA222_SetBandWidth(e_Bandwidth_sxr) == true)
                 {
+                    lock (st_objBGWorkerProtect)
+                    {
                     SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
                     BMA222_Plotter.Reset();
                     // The grid offset goes back to 0 so the restarted trace starts at the left
@@ -43,6 +48,7 @@ namespace DevelopmentDesktop
 
                     BMA222_Plotter_Intr2.Reset();
                     BMA222_Plotter_Intr2.Start();
+                    }
                 }
                 else
                     MessageBox.Show("Bandwidth Selection failed \nPlease Retry", "Error");
