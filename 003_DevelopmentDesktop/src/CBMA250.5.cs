@@ -466,6 +466,7 @@ namespace DevelopmentDesktop
                 // bFlagWrite is raised and cleared around the register refresh, as in the image
                 // update below.
                 cRegisterVariable_BMA250 . bFlagWrite = true ;
+                SendGetImageCommand ( ) ;
                 cRegisterVariable_BMA250 . bFlagWrite = false ;
                 ConvertRegData2Interpreted ( ) ;
                 InitializeParameters ( ) ;
