@@ -37,21 +37,20 @@ namespace DevelopmentDesktop
                         case 21:
                         case 22:
                             // The limit of 65 matches the 65-byte USB report read further down at
-                            // offset 2 with length 63. A frame starting at index 55 or later is
-                            // skipped one byte at a time. The check stops reads of bytes +2..+9
-                            // past 65, but byte +11 is still read, so a frame starting at 54 reads
-                            // index 65.
-                            if ((V_iStartIdx + 10) <= 65)
+                            // offset 2 with length 63. A frame starting at index 54 or later is
+                            // skipped one byte at a time. The check keeps reads of bytes +2..+11
+                            // within the 65-byte report.
+                            if ((V_iStartIdx + 11) < 65)
                             {
                                 if(v_abyResponse[V_iStartIdx+1] == 7)
                                 {
                                     if (S_BMA250GetACCXYZ.b_CommandSent == true)
                                     {
-                                        // Big-endian pairs cast straight to Int16 with no 14-bit
-                                        // sign extension, unlike the serial streaming path.
-                                        S_BMA250SingleSample.v_ACCX_S16r = (Int16)((v_abyResponse[V_iStartIdx + 2] << 8) | (v_abyResponse[V_iStartIdx + 3]));
-                                        S_BMA250SingleSample.v_ACCY_S16r = (Int16)((v_abyResponse[V_iStartIdx + 4] << 8) | (v_abyResponse[V_iStartIdx + 5]));
-                                        S_BMA250SingleSample.v_ACCZ_S16r = (Int16)((v_abyResponse[V_iStartIdx + 6] << 8) | (v_abyResponse[V_iStartIdx + 7]));
+                                        // Big-endian pairs with 14-bit sign extension, as in the
+                                        // serial streaming path.
+                                        S_BMA250SingleSample.v_ACCX_S16r = (Int16)((Int16)(((v_abyResponse[V_iStartIdx + 2] << 8) | (v_abyResponse[V_iStartIdx + 3])) << 2) >> 2);
+                                        S_BMA250SingleSample.v_ACCY_S16r = (Int16)((Int16)(((v_abyResponse[V_iStartIdx + 4] << 8) | (v_abyResponse[V_iStartIdx + 5])) << 2) >> 2);
+                                        S_BMA250SingleSample.v_ACCZ_S16r = (Int16)((Int16)(((v_abyResponse[V_iStartIdx + 6] << 8) | (v_abyResponse[V_iStartIdx + 7])) << 2) >> 2);
 
                                         S_BMA250SingleSample.v_IntStatus1_u8r = v_abyResponse[V_iStartIdx + 8];
                                         S_BMA250SingleSample.v_IntStatus2_u8r = v_abyResponse[V_iStartIdx + 9];
@@ -524,8 +523,8 @@ namespace DevelopmentDesktop
                                     // arithmetic right shift copies bit 13 back into them,
                                     // sign-extending a 14-bit value. For example, received bytes
                                     // 0x3F,0xFF give 0x3FFF; after <<2 it is 0xFFFC, and >>2 gives
-                                    // 0xFFFF, which is -1. This differs from the USB path, which
-                                    // casts the raw 16 bits with no sign extension.
+                                    // 0xFFFF, which is -1. The USB path applies the same sign
+                                    // extension.
                                     V_sAccX <<= 2; // shift not to use sign bit
                                     V_sAccX >>= 2; // shitf to restore
                                     break;
