@@ -112,6 +112,8 @@ namespace DevelopmentDesktop
 				
 				// The flag is raised before transmitting, so the wait loop below starts in the
 				// "waiting for reply" state.
+				S_BMA255GetMode.b_TimeOut = false;
+				S_BMA255GetMode.V_TimeOutCounter_byte = 0;
 				S_BMA255GetMode.b_CommandSent = true;
 				commandSentStatus = ProtocolHandler.M_TransmitCommandToBoard(byteCommand);
 				
@@ -132,10 +134,9 @@ namespace DevelopmentDesktop
 				}
 				
 				// The mode is confirmed only if the board's reply in STMode equals the requested
-				// mode's numeric value, e.g. LOWPOWER2 must come back as 4. A timed-out wait
-				// leaves STMode at whatever it held before, so the check then compares against
-				// that older value.
-				if((byte)e_OpMode != STMode)
+				// mode's numeric value, e.g. LOWPOWER2 must come back as 4. A failed transmit or
+				// a timed-out wait counts as a failure, since STMode then holds an older value.
+				if(!commandSentStatus || S_BMA255GetMode.b_TimeOut || (byte)e_OpMode != STMode)
 				{
 					MessageBox.Show("Setting of Operation Mode Failed", "Development Desktop");
 				}
@@ -1015,7 +1016,7 @@ namespace DevelopmentDesktop
             for (int i = 0; i < processes.Length; i++)
             {
                 proc = processes[i];
-                if (proc.ProcessName.StartsWith("Development"))
+                if (proc.ProcessName.StartsWith("Development") && proc.Id == System.Diagnostics.Process.GetCurrentProcess().Id)
                 {
                     proc.Kill();
                 }
