@@ -941,7 +941,7 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Waits up to 31 polls of 10 ms, about 310 ms. The send result in b_Status does not stop
-        /// the wait. The timeout fields are not reset here before the loop.
+        /// the wait. The timeout fields are reset here before the loop.
         /// </summary>
         private ts_BMA255GetResolution M_GetResolution()
         {
@@ -951,6 +951,8 @@ namespace DevelopmentDesktop
             b_Status = ProtocolHandler.M_TransmitCommandToBoard(tranbuffer);
 
             s_BMA255GetResolution.b_CommandSent = true;
+            s_BMA255GetResolution.b_TimeOut = false;
+            s_BMA255GetResolution.V_TimeOutCounter_byte = 0;
             // Marks the connection as active so the status timer shows the board as connected
             // while waiting.
             CProtocol.b_ConnStatusTogglingFlag = true;
