@@ -161,9 +161,7 @@ namespace DevelopmentDesktop
             objRingBuffer.M_ClearBuffer();
 
             // This suppresses the nYMin/nYMax handlers while ChangeYMinYMaxProperties rewrites
-            // their limits. If BMA255_SetRange fails, the flag is never reset, and the Y-limit,
-            // wake-up and bandwidth handlers keep returning early until
-            // cbYAxisUnits_SelectedIndexChanged clears it.
+            // their limits. The flag is cleared again whether or not BMA255_SetRange succeeds.
             bManuallyChanged = true;
             switch (cbRange.SelectedIndex)
             {
@@ -200,6 +198,7 @@ namespace DevelopmentDesktop
 
             if (!BMA255_SetRange(e_Range_sxr))
             {
+                bManuallyChanged = false;
                 MessageBox.Show("Range Selection Failed \nPlease retry", "Error");
             }
             else
@@ -624,8 +623,8 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void cbYAxisUnits_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Blocks nYMin/nYMax handling while ChangeYMinYMaxProperties rewrites them. Since it
-            // is cleared at the end, this also releases a flag left set by a failed range change.
+            // Blocks nYMin/nYMax handling while ChangeYMinYMaxProperties rewrites them. The flag
+            // is cleared again at the end.
             bManuallyChanged = true;
             switch (cbYAxisUnits.SelectedIndex)
             {
