@@ -41,9 +41,10 @@ namespace DevelopmentDesktop
             {
                 //Wait of 50ms after initialization from the sensor to get in write mode
                 Thread.Sleep(50);
-                // The write flag is set and cleared straight away, so nothing between the two
-                // lines runs with it set.
+                // The write flag stays set while the get-image command runs and is cleared after
+                // it, before the register data is converted.
                 cRegisterVariable_BMA255.bFlagWrite = true;
+                bool bTemp = SendGetImageCommand();
                 cRegisterVariable_BMA255.bFlagWrite = false;
                 ConvertRegData2Interpreted();
 
