@@ -82,9 +82,9 @@ namespace DevelopmentDesktop
                                             // 11 through the short's arithmetic shift, giving a
                                             // 12-bit signed value. For example, 0x0FFF becomes -1
                                             // and 0x07FF becomes 2047.
-                                            objCurrentSample.v_ACCX_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 2] << 8) | v_abyResponse[v_byProtocol_index_byte + 3]) << 4) >> 4);
-                                            objCurrentSample.v_ACCY_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 4] << 8) | v_abyResponse[v_byProtocol_index_byte + 5]) << 4) >> 4);
-                                            objCurrentSample.v_ACCZ_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 6] << 8) | v_abyResponse[v_byProtocol_index_byte + 7]) << 4) >> 4);
+                                            objCurrentSample.v_ACCX_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 2] << 8) | v_abyResponse[v_byProtocol_index_byte + 3]) << 4) >> 4);
+                                            objCurrentSample.v_ACCY_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 4] << 8) | v_abyResponse[v_byProtocol_index_byte + 5]) << 4) >> 4);
+                                            objCurrentSample.v_ACCZ_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 6] << 8) | v_abyResponse[v_byProtocol_index_byte + 7]) << 4) >> 4);
 
                                         }
                                         else if (strSID == strFive)
@@ -100,9 +100,9 @@ namespace DevelopmentDesktop
                                             // The same trick with a shift of 6 sign-extends bit 9,
                                             // giving a 10-bit signed value. For example, 0x03FF
                                             // becomes -1 and 0x01FF becomes 511.
-                                            objCurrentSample.v_ACCX_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 2] << 8) | v_abyResponse[v_byProtocol_index_byte + 3]) << 6) >> 6);
-                                            objCurrentSample.v_ACCY_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 4] << 8) | v_abyResponse[v_byProtocol_index_byte + 5]) << 6) >> 6);
-                                            objCurrentSample.v_ACCZ_S16r = (short)(((short)((v_abyResponse[v_byProtocol_index_byte + 6] << 8) | v_abyResponse[v_byProtocol_index_byte + 7]) << 6) >> 6);
+                                            objCurrentSample.v_ACCX_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 2] << 8) | v_abyResponse[v_byProtocol_index_byte + 3]) << 6) >> 6);
+                                            objCurrentSample.v_ACCY_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 4] << 8) | v_abyResponse[v_byProtocol_index_byte + 5]) << 6) >> 6);
+                                            objCurrentSample.v_ACCZ_S16r = (short)((short)(((v_abyResponse[v_byProtocol_index_byte + 6] << 8) | v_abyResponse[v_byProtocol_index_byte + 7]) << 6) >> 6);
 
                                         }
                                         else
