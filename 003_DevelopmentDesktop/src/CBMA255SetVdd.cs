@@ -114,6 +114,22 @@ namespace DevelopmentDesktop {
               
                    Boolean bRetSetVdd = true;
 
+                switch (eSensor) {
+                    case SensorType.SMB380:
+                    case SensorType.BMA020:
+                    case SensorType.BMA190:
+                    case SensorType.BMA250:
+                    case SensorType.BMA255:
+                    case SensorType.BMA222:
+                    case SensorType.BMG160:
+                    case SensorType.BMI055:
+                        if (ModifiedVdd < ModifiedVddIo) {
+                            MessageBox.Show("Please enter a VDD value greater than (or) equal to VDDIO", "Invalid VDD");
+                            return;
+                        }
+                        break;
+                }
+
                 if (bRetSetVdd) {
                     // If neither radio button is checked, the previous Modified state is kept.
                     if (rbVddOn.Checked)
