@@ -83,9 +83,9 @@ namespace DevelopmentDesktop
         {
             bool bRetValue = true;
             string s = ts_BMA280SetAnyInterrupt;
-            // A bool does not implement IFormattable, so "D" has no effect here and the second
-            // field is sent as "True" or "False".
-            s = s + String.Format("{0:D},{1:D})\r\n", intInterrupt,bAnyIntrEnabled);
+            // A bool does not implement IFormattable, so it is mapped to 1 or 0 and the second
+            // field is sent as the digit "1" or "0".
+            s = s + String.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled ? 1 : 0);
 
             Byte[] TxArry = ConvertStringToByteArray(s);
             bRetValue = ProtocolHandler.M_TransmitCommandToBoard(TxArry);
