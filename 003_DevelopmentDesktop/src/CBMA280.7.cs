@@ -138,14 +138,14 @@ namespace DevelopmentDesktop
                                         if (S_BMA280GetACCXYZ.b_CommandSent)
                                         {
                                             // Each axis is a big-endian pair: high byte, then low
-                                            // byte shifted right by intRes. The cast to short,
-                                            // left shift by 2 and arithmetic right shift by 2
-                                            // sign-extend from bit 13. For example, bytes
-                                            // 0xFF,0xFC with intRes 2 give 0xFFFF, then 0xFFFC,
-                                            // then -1.
-                                            tempTs_BMASample.v_ACCX_S16r = (short)((short)((v_abyResponse[i + 2] << 8 | v_abyResponse[i + 3] >> intRes) << 2) >> 2);
-                                            tempTs_BMASample.v_ACCY_S16r = (short)((short)((v_abyResponse[i + 4] << 8 | v_abyResponse[i + 5] >> intRes) << 2) >> 2);
-                                            tempTs_BMASample.v_ACCZ_S16r = (short)((short)((v_abyResponse[i + 6] << 8 | v_abyResponse[i + 7] >> intRes) << 2) >> 2);
+                                            // byte, and the 16-bit word is shifted right by intRes.
+                                            // The cast to short, left shift by 2 and arithmetic
+                                            // right shift by 2 sign-extend from bit 13. For
+                                            // example, bytes 0xFF,0xFC with intRes 2 give 0x3FFF,
+                                            // then 0xFFFC, then -1.
+                                            tempTs_BMASample.v_ACCX_S16r = (short)((short)(((v_abyResponse[i + 2] << 8 | v_abyResponse[i + 3]) >> intRes) << 2) >> 2);
+                                            tempTs_BMASample.v_ACCY_S16r = (short)((short)(((v_abyResponse[i + 4] << 8 | v_abyResponse[i + 5]) >> intRes) << 2) >> 2);
+                                            tempTs_BMASample.v_ACCZ_S16r = (short)((short)(((v_abyResponse[i + 6] << 8 | v_abyResponse[i + 7]) >> intRes) << 2) >> 2);
                                             tempTs_BMASample.v_IntStatus1_u8r = v_abyResponse[i + 8];
                                             tempTs_BMASample.v_IntStatus2_u8r = v_abyResponse[i + 9];
                                             tempTs_BMASample.v_IntStatus3_u8r = v_abyResponse[i + 10];
