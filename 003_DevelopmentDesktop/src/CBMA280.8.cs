@@ -249,6 +249,7 @@ namespace DevelopmentDesktop {
                 else if (splitedMessageContainer[i].CompareTo("255") == 0)
                 {
                     i++;
+                    try{
                     axis = Convert.ToByte(splitedMessageContainer[i], 10);
                     i++;
                     by_FIFO_PacketNo = Convert.ToByte(splitedMessageContainer[i],10);
@@ -342,6 +343,9 @@ namespace DevelopmentDesktop {
                         S_BMA280GetFIFODataCmd.b_CommandSent = false;
                          S_BMA280GetFIFODataCmd.V_TimeOutCounter_byte = 0;
                          S_BMA280GetFIFODataCmd.b_TimeOut = false;
+                    }
+                    }
+                    catch{
                     }
 
                 }
