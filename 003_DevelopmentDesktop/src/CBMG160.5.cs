@@ -15,6 +15,10 @@ namespace DevelopmentDesktop
         /********************************************************************************/
         
 
+        // LED images shared by every raw-sample plot update.
+        private readonly Image m_imgRawPlotLedOn = DevelopmentDesktop.Properties.Resources.GreenLed;
+        private readonly Image m_imgRawPlotLedOff = DevelopmentDesktop.Properties.Resources.red1;
+
         private void bgwUpdateData_ProgressChanged()
         {
             // Held for the whole update so the sample reads, the interrupt lights and the plotter
@@ -338,29 +342,28 @@ namespace DevelopmentDesktop
             sSample.fMax = Convert.ToSingle(s_S_ACCXYZ.v_ACCZ_S16r);
             BMG160_Plotter.Channels[2].s_PtMinMax = sSample;
 
-            // The LED images are loaded from files in the startup folder on every call. A missing
-            // file makes the Bitmap constructor throw.
+            // The LED images are loaded once from the embedded resources and reused on every call.
             if (GetInterruptBitValue(s_S_ACCXYZ.v_IntStatus6_u8r, 0x01))
             {
                 sSample.fMax = 1;
-                pbInt1.BackgroundImage = new Bitmap(Application.StartupPath + "\\GreenLed.JPG");
+                pbInt1.BackgroundImage = m_imgRawPlotLedOn;
             }
             else
             {
                 sSample.fMax = 0;
-                pbInt1.BackgroundImage = new Bitmap(Application.StartupPath + "\\red1.jpg");
+                pbInt1.BackgroundImage = m_imgRawPlotLedOff;
             }
             BMG160_Plotter_Intr1.Channels[0].s_PtMinMax = sSample;
 
             if (GetInterruptBitValue(s_S_ACCXYZ.v_IntStatus6_u8r, 0x02))
             {
                 sSample.fMax = 1;
-                pbInt2.BackgroundImage = new Bitmap(Application.StartupPath + "\\GreenLed.JPG");
+                pbInt2.BackgroundImage = m_imgRawPlotLedOn;
             }
             else
             {
                 sSample.fMax = 0;
-                pbInt2.BackgroundImage = new Bitmap(Application.StartupPath + "\\red1.jpg");
+                pbInt2.BackgroundImage = m_imgRawPlotLedOff;
             }
             BMG160_Plotter_Intr2.Channels[0].s_PtMinMax = sSample;            
         }
@@ -575,6 +578,7 @@ namespace DevelopmentDesktop
             // The flag is set before transmitting. The wait below ends when it is cleared or after
             // the timeout.
             S_BMG160GetRange.b_CommandSent = true;
+            S_BMG160GetRange.b_TimeOut = false;
             byte[] bytearray = ConvertStringToByteArray(StrCommand);
             retval &= ProtocolHandler.M_TransmitCommandToBoard(bytearray);
             Thread.Sleep(100);
@@ -647,12 +651,12 @@ namespace DevelopmentDesktop
             {
                 decimal max = nYMax.Value, min = nYMin.Value;
                 // Rescales the Y limits only in LSB units, and only when the range index changed
-                // and the limits are not already the full ±32768. For example, going from index 1
-                // to 2 with a max of 16000 gives 16000 / (2 / 1) = 8000.
+                // and the limits are not already the full ±32768, so the same rate stays in view.
+                // For example, index 1 to 2 with a max of 8000 gives 8000 * 2^(2 - 1) = 16000.
                 if (prevGValue != GRange && ((max != 32768 || min != -32768)))
                 {
-                    max = Convert.ToDecimal((int)(Convert.ToDouble(max) / (GRange / prevGValue)));
-                    min = Convert.ToDecimal((int)(Convert.ToDouble(min) / (GRange / prevGValue)));
+                    max = Convert.ToDecimal((int)(Convert.ToDouble(max) * Math.Pow(2, GRange - prevGValue)));
+                    min = Convert.ToDecimal((int)(Convert.ToDouble(min) * Math.Pow(2, GRange - prevGValue)));
                     // Limits are snapped to multiples of 16.
                     max = MakePerfectMultiple(max, 16);
                     min = MakePerfectMultiple(min, 16);
