@@ -1086,16 +1086,18 @@ namespace DevelopmentDesktop
             string sCmdPort = ts_BMG160GetResolution.CommandPortion;
             byte[] v_CmdPort_u8r = ConvertStringToByteArray(sCmdPort);
 
+            s_BMG160GetResolution.b_TimeOut = false;
+            s_BMG160GetResolution.V_TimeOutCounter_byte = 0;
+            s_BMG160GetResolution.b_CommandSent = true;
+
             v_CommStatus_bl = ProtocolHandler.M_TransmitCommandToBoard(v_CmdPort_u8r);
             System.Threading.Thread.Sleep(100);
 
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
 
-            // b_CommandSent is set only after the command has gone out and 100 ms have passed, so
-            // a reply that clears the flag inside that window is overwritten and the loop then
-            // waits out the full timeout.
-            s_BMG160GetResolution.b_CommandSent = true;
+            // b_CommandSent is set before the command goes out, so a reply that clears the flag
+            // during the 100 ms wait is kept.
 
             // The wait ends when something outside this method clears b_CommandSent or when the
             // counter passes 10, which gives about 11 × 50 ms = 550 ms plus the 100 ms before it.
@@ -1111,8 +1113,8 @@ namespace DevelopmentDesktop
             }
 
             // On timeout the struct is still returned, with b_CommandSent left true and b_TimeOut
-            // true; the caller must check those flags, because this method clears neither and a
-            // second call starts with b_TimeOut already set, so its wait loop exits at once.
+            // true; the caller must check those flags, because this method clears neither until
+            // the next call resets them before sending.
             return s_BMG160GetResolution;
         }
         #endregion
