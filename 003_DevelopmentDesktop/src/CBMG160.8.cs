@@ -235,6 +235,8 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
             this.s_BMG160GetFastOffset.b_CommandSent = true;
+            this.s_BMG160GetFastOffset.b_TimeOut = false;
+            this.s_BMG160GetFastOffset.V_TimeOutCounter_byte = 0;
             Byte[] A_CommandArray = ConvertStringToByteArray(ts_BMG160GetParameter);
 
             bReadStatus = ProtocolHandler.M_TransmitCommandToBoard(A_CommandArray);
@@ -276,6 +278,8 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
             this.s_BMG160GetResolution.b_CommandSent = true;
+            this.s_BMG160GetResolution.b_TimeOut = false;
+            this.s_BMG160GetResolution.V_TimeOutCounter_byte = 0;
             A_CommandArray = ConvertStringToByteArray(ts_BMG160GetParameter);
 
             bReadStatus = ProtocolHandler.M_TransmitCommandToBoard(A_CommandArray);
@@ -315,6 +319,8 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
             this.S_BMG160GetRange.b_CommandSent = true;
+            this.S_BMG160GetRange.b_TimeOut = false;
+            this.S_BMG160GetRange.V_TimeOutCounter_byte = 0;
             A_CommandArray = ConvertStringToByteArray(ts_BMG160GetParameter);
 
             bReadStatus = ProtocolHandler.M_TransmitCommandToBoard(A_CommandArray);
@@ -395,6 +401,8 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
             this.S_BMG160GetBandWidth.b_CommandSent = true;
+            this.S_BMG160GetBandWidth.b_TimeOut = false;
+            this.S_BMG160GetBandWidth.V_TimeOutCounter_byte = 0;
             A_CommandArray = ConvertStringToByteArray(ts_BMG160GetParameter);
 
             bReadStatus = ProtocolHandler.M_TransmitCommandToBoard(A_CommandArray);
