@@ -538,6 +538,9 @@ namespace DevelopmentDesktop
             }
             catch (Exception)
             {
+                bInternallyModified = false;
+                n_AccelYMin.Enabled = true;
+                System.Windows.Forms.MessageBox.Show("Please enter a valid YMin value", "Invalid value");
             }
 
         }
@@ -658,6 +661,9 @@ namespace DevelopmentDesktop
 
             catch (Exception)
             {
+                bInternallyModified = false;
+                n_AccelYMax.Enabled = true;
+                System.Windows.Forms.MessageBox.Show("Please enter a valid YMax value", "Invalid value");
             }
         }
 
