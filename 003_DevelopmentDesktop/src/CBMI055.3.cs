@@ -505,15 +505,17 @@ namespace DevelopmentDesktop
             }
         }
 
+        private int v_iStreamByteIndex_COM = 0;
+        private short v_sStreamSelection_COM = 0;
+
         /// <summary>
         /// Parses the serial stream byte by byte with a state machine. e_CurrentState is a field
-        /// and survives between calls, but j is local and restarts at 0 on each call. If a call
-        /// starts inside a record, the first data byte hits the default case and the record is
-        /// abandoned. Parsing then resumes at the next 0x06.
+        /// and survives between calls, and the byte index and selection are kept in fields too,
+        /// so a record split across reads continues where the previous call stopped.
         /// </summary>
         public override void M_ProcessData_COM_Streaming(byte[] v_abyResponse)
         {
-            short e_SensorSelection = 0;
+            short e_SensorSelection = v_sStreamSelection_COM;
             ts_BMA255Sample ST_AccData = new ts_BMA255Sample();
             ts_BMG160Sample ST_GyroData = new ts_BMG160Sample();
 
@@ -521,7 +523,7 @@ namespace DevelopmentDesktop
             if (S_BMI055GetXYZ.b_CommandSent == true)
             {
                 int i;
-                int j = 0;
+                int j = v_iStreamByteIndex_COM;
 
                 for (i = 0; i < v_abyResponse.Length; i++)
                 {
@@ -706,6 +708,8 @@ namespace DevelopmentDesktop
                                             S_BMA255SampleForHigherTimePerDiv.v_sACCZ_Min = v_sZAxis_Min_HTD;
                                             S_BMA255SampleForHigherTimePerDiv.v_IntStatus1_u8r = ST_AccData.v_IntStatus1_u8r;
                                             S_BMA255SampleForHigherTimePerDiv.v_IntStatus2_u8r = ST_AccData.v_IntStatus2_u8r;
+                                            S_BMA255SampleForHigherTimePerDiv.v_IntStatus3_u8r = ST_AccData.v_IntStatus3_u8r;
+                                            S_BMA255SampleForHigherTimePerDiv.v_IntStatus4_u8r = ST_AccData.v_IntStatus4_u8r;
                                         }
 
                                         lock (BMG160HigherTimePerDivProtect)
@@ -751,6 +755,8 @@ namespace DevelopmentDesktop
                             break;
                     }
                 }
+                v_iStreamByteIndex_COM = j;
+                v_sStreamSelection_COM = e_SensorSelection;
             }
         }
     }
