@@ -343,7 +343,7 @@ namespace DevelopmentDesktop
             //Clear the Queue and Plotting Settings
             objAccRingBuffer.M_ClearBuffer();
             // bManuallyChanged blocks the bandwidth handler while a range change is in progress.
-            // It is reset only on the success path.
+            // It is reset when the range change ends, whether it succeeds or fails.
             bManuallyChanged = true;
             if (prevGValue != GRange)
                 prevGValue = GRange;
@@ -380,6 +380,7 @@ namespace DevelopmentDesktop
             //Calling the Range function
             if (!BMA255_SetRange(e_Range_sxr))
             {
+                bManuallyChanged = false;
                 MessageBox.Show("Range Selection Failed \nPlease retry", "Error");
             }
             else
@@ -793,6 +794,8 @@ namespace DevelopmentDesktop
                 byte[] command = ConvertStringToByteArray(CommandString);
                 // The flag is set before transmitting, so a fast reply is not discarded by the
                 // parser.
+                S_BMA255GetMode.V_TimeOutCounter_byte = 0;
+                S_BMA255GetMode.b_TimeOut = false;
                 S_BMA255GetMode.b_CommandSent = true;
                 status = ProtocolHandler.M_TransmitCommandToBoard(command);
                 while (S_BMA255GetMode.b_TimeOut == false && S_BMA255GetMode.b_CommandSent == true)
