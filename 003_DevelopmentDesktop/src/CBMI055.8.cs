@@ -468,7 +468,7 @@ namespace DevelopmentDesktop
                             int iPointsPerSample_Gyro = iNoOfSamplestoWF_Gyro / iSamplesAvail_Gyro;
                             for (int iSampleNum = 0; iSampleNum / iPointsPerSample_Gyro < iSamplesAvail_Gyro; iSampleNum += iPointsPerSample_Gyro)
                             {
-                                // The gyro point takes its values from the bucket's first sample.
+                                // The bucket's first sample seeds both max and min of the gyro point.
                                 sGMax_Xaxis = S_BMG160SampleLst[iSampleNum].v_GYROX_S16r;
                                 sGMin_Xaxis = sGMax_Xaxis;
                                 sGMax_Yaxis = S_BMG160SampleLst[iSampleNum].v_GYROY_S16r;
@@ -478,6 +478,32 @@ namespace DevelopmentDesktop
 
                                 for (int iPointNum = iSampleNum; iPointNum < iSampleNum + iPointsPerSample_Gyro; iPointNum++)
                                 {
+                                    if (S_BMG160SampleLst[iPointNum].v_GYROX_S16r >= sGMax_Xaxis)
+                                    {
+                                        sGMax_Xaxis = S_BMG160SampleLst[iPointNum].v_GYROX_S16r;
+                                    }
+                                    else if (S_BMG160SampleLst[iPointNum].v_GYROX_S16r <= sGMin_Xaxis)
+                                    {
+                                        sGMin_Xaxis = S_BMG160SampleLst[iPointNum].v_GYROX_S16r;
+                                    }
+
+                                    if (S_BMG160SampleLst[iPointNum].v_GYROY_S16r >= sGMax_Yaxis)
+                                    {
+                                        sGMax_Yaxis = S_BMG160SampleLst[iPointNum].v_GYROY_S16r;
+                                    }
+                                    else if (S_BMG160SampleLst[iPointNum].v_GYROY_S16r <= sGMin_Yaxis)
+                                    {
+                                        sGMin_Yaxis = S_BMG160SampleLst[iPointNum].v_GYROY_S16r;
+                                    }
+
+                                    if (S_BMG160SampleLst[iPointNum].v_GYROZ_S16r >= sGMax_Zaxis)
+                                    {
+                                        sGMax_Zaxis = S_BMG160SampleLst[iPointNum].v_GYROZ_S16r;
+                                    }
+                                    else if (S_BMG160SampleLst[iPointNum].v_GYROZ_S16r <= sGMin_Zaxis)
+                                    {
+                                        sGMin_Zaxis = S_BMG160SampleLst[iPointNum].v_GYROZ_S16r;
+                                    }
                                     // As on the accelerometer side, the last sample in the bucket
                                     // supplies the status used for the interrupt traces.
                                     S_BMG160SampleMinMax.v_IntStatus2_u8r = S_BMG160SampleLst[iPointNum].v_IntStatus6_u8r;
