@@ -24,6 +24,8 @@ namespace DevelopmentDesktop
             if (bManuallyChanged)
                 return;
             bManuallyChanged = true;
+            // The code in use until now, for rescaling the LSB limits below.
+            prevGValue = Gyro_range;
             // Combo index to range code: 0 is ±2000, 1 is ±1000, 2 is ±500, 3 is ±250 and 4 is
             // ±125 deg/s. Gyro_range holds the code, e_GyroRange_sxr the enum and GyroRange the
             // full scale in deg/s. Any other index falls back to ±2000.
@@ -85,6 +87,7 @@ namespace DevelopmentDesktop
                 // b_CommandSent stays true until the reply handler clears it. The loop below waits
                 // on that flag.
                 S_BMG160GetRange.b_CommandSent = true;
+                S_BMG160GetRange.b_TimeOut = false;
                 byte[] TxBytes = ConvertStringToByteArray(GetRangeCommand);
                 bCommandStatus = ProtocolHandler.M_TransmitCommandToBoard(TxBytes);
 
@@ -166,11 +169,12 @@ namespace DevelopmentDesktop
                         // covers every range.
                         if (yMax != 32768 || yMin != -32768)
                         {
-                            // Each limit is divided by the ratio Gyro_range / prevGValue and
-                            // truncated to an integer. It is then snapped to a multiple of 16, the
+                            // Each limit is scaled by the ratio of the old to the new full scale
+                            // (a factor of 2 per code step) and truncated to an integer. It is
+                            // then snapped to a multiple of 16, the
                             // LSB step used by the Y-limit spinners.
-                            yMax = Convert.ToDecimal((int)(Convert.ToDouble(yMax) / ((Gyro_range / prevGValue))));
-                            yMin = Convert.ToDecimal((int)(Convert.ToDouble(yMin) / ((Gyro_range / prevGValue))));
+                            yMax = Convert.ToDecimal((int)(Convert.ToDouble(yMax) * Math.Pow(2, Gyro_range - prevGValue)));
+                            yMin = Convert.ToDecimal((int)(Convert.ToDouble(yMin) * Math.Pow(2, Gyro_range - prevGValue)));
                             yMax = MakePerfectMultiple(yMax, 16);
                             yMin = MakePerfectMultiple(yMin, 16);
                             // The window must keep at least 16 LSB between min and max. Example:
@@ -306,7 +310,7 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
             S_BMG160GetBandWidth.b_CommandSent = true;
-            // Unlike the range read, the timeout flag is cleared here before sending. The wait is
+            // As in the range read, the timeout flag is cleared here before sending. The wait is
             // 200 ms, then up to 11 polls of 50 ms each.
             S_BMG160GetBandWidth.b_TimeOut = false;
             byte[] TxBytes = ConvertStringToByteArray(GetBandWidthCommand);
