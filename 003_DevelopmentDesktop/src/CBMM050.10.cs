@@ -95,7 +95,7 @@ namespace DevelopmentDesktop
                             // The marker is only taken as a packet start when it lies early enough
                             // in the report for the packet to follow it. Otherwise it is stepped
                             // over like any other byte.
-                            if (i + 10 <= 65)
+                            if (i + 0x12 < v_abyResponse.Length)
                             {
                                 // The validity byte says which halves of the packet hold fresh
                                 // data: 1 means accel only, 2 means mag only, and 3 means both.
@@ -200,7 +200,7 @@ namespace DevelopmentDesktop
                         case 18:
                         case 46:
                         case 78:
-                            if (i + 10 <= 65)
+                            if (i + 0x12 < v_abyResponse.Length)
                             {
                                 if (v_abyResponse[i + 1] == 3 ||
                                     v_abyResponse[i + 1] == 1 ||
