@@ -35,9 +35,10 @@ namespace DevelopmentDesktop
                      if(result[i].Contains("BOARD"))
                      {
 
-                        // If the family token is the last one, result[i] here is past the end and
-                        // throws outside any try. The caller receives that exception.
+                        // If the family token is the last one, there is nothing more to read and
+                        // the loop ends.
                         i++;
+                        if (i >= result.Length) break;
 
                         if(result[i] == "VDD" && s_BoardGetVDD.b_CommandSent)
                         {
@@ -93,6 +94,7 @@ namespace DevelopmentDesktop
                      else if(result[i].Contains("BMC050") || result[i].Contains("ECOMPASS") || result[i].Contains("BMA222") || result[i].Contains("BMA250") || result[i].Contains("BMA020") || result[i].Contains("SMB380") || result[i].Contains("BMA220") ||result[i].Contains("BMC050E") ||result[i].Contains("BMC022E") || result[i].Contains("BMC056"))
                      {
                         i++;
+                        if (i >= result.Length) break;
 
                         #region Reg [REG] SubDrv->RegR
                         // Register address and data are both hexadecimal, for example "1A" and
