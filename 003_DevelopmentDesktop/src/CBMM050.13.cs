@@ -236,7 +236,7 @@ namespace DevelopmentDesktop
                         }
                         else
                         {
-                            CProtocol.objSensor = objBMA222Sensor;
+                            CProtocol.objSensor = objBMA250Sensor;
                         }
 
                         Hide();
@@ -690,7 +690,7 @@ namespace DevelopmentDesktop
             string strBuffTx = ts_BMM050SetIRQ;
             // Type and status are each formatted as X2 and separated by a comma; a status of 1
             // gives "01".
-            strBuffTx += String.Format("{0:X2},{1:X2})\r\n", Type, Status);
+            strBuffTx += String.Format("{0:X2},{1:X2})\r\n", (int)Type, Status);
 
             byte[] msgsent = ConvertStringToByteArray(strBuffTx);
             funcstatus = ProtocolHandler.M_TransmitCommandToBoard(msgsent);
