@@ -271,6 +271,10 @@ namespace DevelopmentDesktop
                                     nYMin.Increment = 0.20m;
                                     nYMin.DecimalPlaces = 2;
                                 }
+                                else if (GRange == 16)
+                                {
+                                    ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.g);
+                                }
 
                                 BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.g;
                                 BMMAccXX_Plotter.GraduationsY = 8;
@@ -321,6 +325,10 @@ namespace DevelopmentDesktop
                                     nYMin.Value = -80.00m;
                                     nYMin.DecimalPlaces = 2;
                                     nYMin.Increment = 0.20m;
+                                }
+                                else if (GRange == 16)
+                                {
+                                    ChangeYMinYMaxProperties(te_GRange.G_16, te_YAxisUnits.MeterPerSec2);
                                 }
 
                                 BMMAccXX_Plotter.eYUnit = GraphComponents_BMA250.Plotter.te_YAxisUnits.MeterPerSec2;
