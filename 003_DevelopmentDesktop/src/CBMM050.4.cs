@@ -347,6 +347,8 @@ namespace DevelopmentDesktop
                 {
                     Thread.Sleep(200);
                 }
+                else
+                    l_bResult = false;
                 l_Command = ts_BMM050SetImage3;
                 for (int i = 36; i < 50; i++)
                 {
@@ -478,6 +480,10 @@ namespace DevelopmentDesktop
                             {
                                 RetVar.b_readstatus = false;
                             }
+                        }
+                        else
+                        {
+                            RetVar.b_readstatus = false;
                         }
 
                     }
