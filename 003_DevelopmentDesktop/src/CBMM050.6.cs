@@ -436,11 +436,11 @@ namespace DevelopmentDesktop
                                 sample.v_sACCY_Min = v_sYAxis_Min;
                                 sample.v_sACCZ_Max = v_sZAxis_Max;
                                 sample.v_sACCZ_Min = v_sZAxis_Min;
-                                // The slot index is i1 / (max_loopcount + 1). Example: with
-                                // max_loopcount 5, i1 = 0, 5, 10, 15 maps to slots 0, 0, 1, 2.
-                                // This is not i1 / max_loopcount, so it differs from the slot the
-                                // first pass filled for the same window.
-                                sample.v_IntStatus2_u8r = u8_IntStatus1_Arr[i1 / (max_loopcount + 1)];
+                                // The slot index is i1 / max_loopcount. Example: with
+                                // max_loopcount 5, i1 = 0, 5, 10, 15 maps to slots 0, 1, 2, 3.
+                                // This matches the slot the first pass filled for the same
+                                // window.
+                                sample.v_IntStatus2_u8r = u8_IntStatus1_Arr[i1 / max_loopcount];
                                 UpdateGraph_MinMax(sample);
                                 BMMAccXX_Plotter.UpdateDisplay();
 
