@@ -151,14 +151,18 @@ namespace DevelopmentDesktop
 
                     case 7:
                         // On the E_COM interface, the high rates at indexes 7 to 10 are not
-                        // applied. Instead this branch sets the accelerometer to 100 Hz and leaves
-                        // the magnetometer values from the previous run unchanged.
+                        // applied. Instead this branch sets both the accelerometer and the
+                        // magnetometer to 100 Hz.
                         if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
                         {
                             e_Bandwidth380_sxr = te_SMB380Bandwidth.BW100;
                             ReadOutRateInHz = 100;
                             ReadOutRateInHundredsOfus = 1 * 100;
                             e_ActualBandwidth380 = te_SMB380Bandwidth.BW100;
+                            e_MagBandwidth_sxr = te_BMM050MagBandwidth.BW100;
+                            MagReadOutRateInHz = 100;
+                            MagReadOutRateInHundredsOfus = 1 * 100;
+                            e_ActualMagBandwidth = te_BMM050MagBandwidth.BW100;
                         }
                         else
                         {
@@ -178,6 +182,10 @@ namespace DevelopmentDesktop
                             ReadOutRateInHz = 100;
                             ReadOutRateInHundredsOfus = 1 * 100; 
                             e_ActualBandwidth380 = te_SMB380Bandwidth.BW100;
+                            e_MagBandwidth_sxr = te_BMM050MagBandwidth.BW100;
+                            MagReadOutRateInHz = 100;
+                            MagReadOutRateInHundredsOfus = 1 * 100;
+                            e_ActualMagBandwidth = te_BMM050MagBandwidth.BW100;
                         }
                         else
                         {
@@ -195,6 +203,10 @@ namespace DevelopmentDesktop
                             ReadOutRateInHz = 100;
                             ReadOutRateInHundredsOfus = 1 * 100;
                             e_ActualBandwidth380 = te_SMB380Bandwidth.BW100;
+                            e_MagBandwidth_sxr = te_BMM050MagBandwidth.BW100;
+                            MagReadOutRateInHz = 100;
+                            MagReadOutRateInHundredsOfus = 1 * 100;
+                            e_ActualMagBandwidth = te_BMM050MagBandwidth.BW100;
                         }
                         else
                         {
@@ -211,6 +223,10 @@ namespace DevelopmentDesktop
                             ReadOutRateInHz = 100;
                             ReadOutRateInHundredsOfus = 1 * 100;
                             e_ActualBandwidth380 = te_SMB380Bandwidth.BW100;
+                            e_MagBandwidth_sxr = te_BMM050MagBandwidth.BW100;
+                            MagReadOutRateInHz = 100;
+                            MagReadOutRateInHundredsOfus = 1 * 100;
+                            e_ActualMagBandwidth = te_BMM050MagBandwidth.BW100;
                         }
                         else
                         {
