@@ -1774,7 +1774,8 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
-            // System.Timers.Timer raises Elapsed on a thread-pool thread, not on the UI thread.
+            // Elapsed is marshalled onto the UI thread through the form as synchronizing object.
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
             DataExportDlg.Owner = this;
         }
@@ -2255,6 +2256,15 @@ namespace DevelopmentDesktop
                     MessageBox.Show("Please enter a valid integer for rolling time in hours", "Invalid value found");
                     return;
                 }
+                try
+                {
+                    Convert.ToUInt32(txtRollTimemin.Text);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Please enter a valid integer for rolling time in minutes", "Invalid value found");
+                    return;
+                }
                 // Minutes above 60 carry into hours. For example, 0 h 90 min becomes 1 h 30 min.
                 // Exactly 60 is kept as 60 min, and values below 1 become 1.
                 if (Convert.ToInt32(txtRollTimemin.Text) > 60)
@@ -2377,7 +2387,7 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// This runs on a timer thread and only mirrors the protocol's connection flag into the
+        /// This runs on the UI thread and only mirrors the protocol's connection flag into the
         /// LED.
         /// </summary>
         private void ConnectedStatusTimer_Elapsed(object sender, ElapsedEventArgs e)
