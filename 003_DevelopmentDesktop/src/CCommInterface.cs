@@ -20,6 +20,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private CProtocol objProtocol;
         private CSearchingPorts objSearchingPorts;
+        private AutoResetEvent objSearchingPortsReady = new AutoResetEvent(false);
         private IContainer components = null;
         #endregion
 
@@ -171,9 +172,9 @@ namespace DevelopmentDesktop
                 Thread objThreadLoad = new Thread(m_LoadWaitMsg);
                 objThreadLoad.Name = "CommInterface_Load_LoadWaitMsg";
                 objThreadLoad.Start();
-                // objSearchingPorts is created on the wait thread; this pause gives that thread
-                // time to assign it before the loop below writes to it.
-                Thread.Sleep(500);
+                // objSearchingPorts is created on the wait thread; this wait blocks until that thread
+                // has assigned it before the loop below writes to it.
+                objSearchingPortsReady.WaitOne();
                 int[] arrPorts = m_GetPortNames();
                 foreach (int iPortName in arrPorts)
                 {
@@ -213,7 +214,7 @@ namespace DevelopmentDesktop
                 Thread objThreadLoad = new Thread(m_LoadWaitMsg);
                 objThreadLoad.Name = "CommInterface_ConnDisConn_LoadWaitMsg";
                 objThreadLoad.Start();
-                Thread.Sleep(500);
+                objSearchingPortsReady.WaitOne();
 
                 int[] arrPorts = m_GetPortNames();
                 foreach (int iPortName in arrPorts)
@@ -294,8 +295,10 @@ namespace DevelopmentDesktop
         #region User Defined Functions
         private void m_LoadWaitMsg()
         {
-            objSearchingPorts = new CSearchingPorts();
-            objSearchingPorts.ShowDialog();
+            CSearchingPorts objNewSearchingPorts = new CSearchingPorts();
+            objSearchingPorts = objNewSearchingPorts;
+            objSearchingPortsReady.Set();
+            objNewSearchingPorts.ShowDialog();
         }
 
         private int[] m_GetPortNames()
