@@ -29,6 +29,7 @@ namespace DevelopmentDesktop
         private CProtocol objProtocol;
         private CSearchingPorts objSearchingPorts;
         private CBMI055 OBMI055;
+        private AutoResetEvent m_evtWaitMsgCreated = new AutoResetEvent(false);
         
 
         #endregion
@@ -258,6 +259,7 @@ namespace DevelopmentDesktop
                 Thread workerThd = new Thread(m_LoadWaitMsg);
                 workerThd.Name = "CommInterface_Load_LoadWaitMsg";
                 workerThd.Start();
+                m_evtWaitMsgCreated.WaitOne();
                 Thread.Sleep(500);
 
                 arrPortNames = m_GetPortNames();
@@ -305,6 +307,7 @@ namespace DevelopmentDesktop
                 workerThd = new Thread(m_LoadWaitMsg);
                 workerThd.Name = "CommInterface_ConnDisConn_LoadWaitMsg";
                 workerThd.Start();
+                m_evtWaitMsgCreated.WaitOne();
                 Thread.Sleep(500);
 
                 arrPortNames = m_GetPortNames();
@@ -403,6 +406,7 @@ namespace DevelopmentDesktop
         private void m_LoadWaitMsg()
         {
             objSearchingPorts = new CSearchingPorts();
+            m_evtWaitMsgCreated.Set();
             objSearchingPorts.ShowDialog();
         }
 
