@@ -571,6 +571,7 @@ namespace DevelopmentDesktop
             if (prevFileWriteMode != currentFileWriteMode)
             {
                 currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
             }
 
             if (prevAccXSelected != curAccXSelected)
@@ -952,6 +953,7 @@ namespace DevelopmentDesktop
                 if (prevFileWriteMode != currentFileWriteMode)
                 {
                     currentFileWriteMode = prevFileWriteMode;
+                    eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
                 }
 
                 if (prevAccXSelected != curAccXSelected)
