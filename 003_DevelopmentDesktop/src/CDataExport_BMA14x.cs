@@ -487,11 +487,12 @@ namespace DevelopmentDesktop
                 if (bException == false)
                 {
                     Filepath = Path.GetFullPath(fileName);
-                    // A name without an extension was just created by the test open. It is
-                    // deleted, and logging uses the same name with ".txt" instead.
+                    // A name without an extension may just have been created by the test open. It
+                    // is deleted if empty, and logging uses the same name with ".txt" instead.
                     if (Path.HasExtension(Filepath) == false)
                     {
-                        File.Delete(Filepath);
+                        if (new FileInfo(Filepath).Length == 0)
+                            File.Delete(Filepath);
                         fileName = System.IO.Path.ChangeExtension(Filepath, ".txt");
                         Filepath = Path.GetFullPath(fileName);
                     }
@@ -515,6 +516,7 @@ namespace DevelopmentDesktop
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
@@ -1081,7 +1083,6 @@ namespace DevelopmentDesktop
                 else if (byVddState == 0x01)
                     VddState = eVddState.ON;
 
-                bDataExport = true;
                 bFirstData = true;
 
                 // Overwrite truncates the file here again, even though btnOK_Click already did so
@@ -1094,6 +1095,7 @@ namespace DevelopmentDesktop
                 {
                     sw = File.CreateText(fileName);
                 }
+                bDataExport = true;
             }
         }
 
@@ -1186,6 +1188,7 @@ namespace DevelopmentDesktop
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
