@@ -943,13 +943,14 @@ namespace DevelopmentDesktop
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Undo reverts the last edit of the destination box. The restored text also passes
+            // The destination box is reset to the last accepted path. The restored text also passes
             // through txtDestination_TextChanged, so fileName follows it.
-            txtDestination.Undo();
+            txtDestination.Text = Filepath;
 
             // The accepted mode and selections are copied back from the snapshot, so the next load
             // and the worker both see the state from before this dialog was opened.
             if (!(prevFileWriteMode == currentFileWriteMode)) currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = (prevFileWriteMode == "Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
             if (!(prevAccXSelected == curAccXSelected)) curAccXSelected = prevAccXSelected;
             if (!(prevAccYSelected == curAccYSelected)) curAccYSelected = prevAccYSelected;
@@ -2022,9 +2023,10 @@ namespace DevelopmentDesktop
         {
             if (bDataExpCloseBMA190)
             {
-                txtDestination.Undo();
+                txtDestination.Text = Filepath;
 
                 if (!(prevFileWriteMode == currentFileWriteMode)) currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = (prevFileWriteMode == "Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
                 if (!(prevAccXSelected == curAccXSelected)) curAccXSelected = prevAccXSelected;
                 if (!(prevAccYSelected == curAccYSelected)) curAccYSelected = prevAccYSelected;
