@@ -488,13 +488,13 @@ namespace DevelopmentDesktop
 
                     if (bException == false)
                     {
-                        // A path with no extension has its just-created file deleted and is
+                        // A path with no extension has its file deleted if empty and is
                         // switched to .txt. From then on, logging goes to "name.txt" and not to
                         // the name that was typed.
                         Filepath = Path.GetFullPath(fileName);
                         if (Path.HasExtension(Filepath) == false)
                         {
-                            File.Delete(Filepath);
+                            if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                             fileName = Path.ChangeExtension(Filepath, ".txt");
                             Filepath = Path.GetFullPath(fileName);
                         }
@@ -522,6 +522,7 @@ namespace DevelopmentDesktop
             this.txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
+            this.eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
             if (prevAccYSelected != curAccYSelected)
@@ -789,6 +790,7 @@ namespace DevelopmentDesktop
                 this.txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
+                this.eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected)
