@@ -618,7 +618,8 @@ namespace DevelopmentDesktop
                                // path with ".txt", so the export goes to a .txt file instead.
                                if (!Path.HasExtension(Filepath))
                                {
-                                   File.Delete(Filepath);
+                                   if (new FileInfo(Filepath).Length == 0)
+                                       File.Delete(Filepath);
                                    fileName = (Path.ChangeExtension(Filepath, ".txt"));
                                    Filepath = Path.GetFullPath(fileName);
                                }
@@ -653,7 +654,10 @@ namespace DevelopmentDesktop
             // only when the change was a single edit.
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
+            {
                 currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+            }
 
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
@@ -1124,7 +1128,10 @@ namespace DevelopmentDesktop
                 txtDestination.Undo();
 
                 if (prevFileWriteMode != currentFileWriteMode)
+                {
                     currentFileWriteMode = prevFileWriteMode;
+                    eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+                }
 
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
