@@ -103,9 +103,9 @@ namespace DevelopmentDesktop
         public double ReadOutRateInHz = 100;
         /// <summary>
         /// The length of one sample in units of 100 µs. It must match ReadOutRateInHz, since
-        /// timestamps use this value while the header prints the other. 10 corresponds to 100 Hz.
+        /// timestamps use this value while the header prints the other. 100 corresponds to 100 Hz.
         /// </summary>
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
 
         public enum OpMode {NormalPower=0, LowPower=1, Suspend=2};
 
@@ -267,8 +267,8 @@ namespace DevelopmentDesktop
             {
                 // The stop time is not read from the clock; it is the start time plus DataCount
                 // sample periods. ReadOutRateInHundredsOfus * 1000 gives ticks of 100 ns per
-                // sample, so with the default 10 a sample period is 10000 ticks = 1 ms, and 500
-                // samples give a stop time 0.5 s after FirstDataTime.
+                // sample, so with the default 100 a sample period is 100000 ticks = 10 ms, and 500
+                // samples give a stop time 5 s after FirstDataTime.
                 TimeSpan runningtime = new TimeSpan(Convert.ToInt64(DataCount * ReadOutRateInHundredsOfus * 1000));
                 PresentDataTime = FirstDataTime.Add(runningtime);
 
@@ -438,11 +438,11 @@ namespace DevelopmentDesktop
                         Filepath = Path.GetFullPath(fileName);            //Get entire path of file      
                         try
                         {
-                            // The test open created a file without an extension. That file is
+                            // If the test open left an empty file without an extension, that file is
                             // deleted, and .txt is appended so the export writes to name.txt
                             // instead. Any exception in this block is swallowed, and the dialog
                             // then stays open.
-                            if (Path.HasExtension(Filepath) == false)       //If filename does not contain an extension
+                            if (Path.HasExtension(Filepath) == false && new FileInfo(Filepath).Length == 0)       //If filename does not contain an extension
                             {
                                 File.Delete(Filepath);                      //Delete the empty file that was created
                                 fileName = Path.ChangeExtension(Filepath, ".txt");
@@ -662,8 +662,8 @@ namespace DevelopmentDesktop
                                 // Each row's timestamp is derived the same way, as FirstDataTime
                                 // plus DataCount sample periods, so row times are evenly spaced by
                                 // the readout rate rather than by when the worker happened to read
-                                // the buffer. With the default 10, the third row (DataCount 2) is
-                                // stamped 2 ms after the start.
+                                // the buffer. With the default 100, the third row (DataCount 2) is
+                                // stamped 20 ms after the start.
                                 TimeSpan runningtime = new TimeSpan(Convert.ToInt64(DataCount * ReadOutRateInHundredsOfus * 1000));
                                 PresentDataTime = FirstDataTime.Add(runningtime);
 
