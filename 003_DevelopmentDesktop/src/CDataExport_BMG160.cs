@@ -603,7 +603,7 @@ namespace DevelopmentDesktop
                             // StartDataExport runs.
                             if (!Path.HasExtension(Filepath))
                             {
-                                File.Delete(Filepath);
+                                if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                                 fileName = Path.ChangeExtension(Filepath, ".txt");
                                 Filepath = Path.GetFullPath(fileName);
                             }
@@ -1469,6 +1469,7 @@ namespace DevelopmentDesktop
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Data Export";
             this.Load += new System.EventHandler(this.cDataExport_BMA250_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.cDataExport_BMA250_FormClosed);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.panel2.ResumeLayout(false);
