@@ -329,6 +329,8 @@ namespace DevelopmentDesktop
                     chkAccZ.Checked = false;
                 }
  				
+                prevGSelected = curGSelected;
+                chkGrange.Checked = curGSelected;
                 // This first pass only sets prev. The block below repeats it and also sets the
                 // check box.
                 if (curLSBSelected)
@@ -483,6 +485,8 @@ namespace DevelopmentDesktop
         /// Invoked from an external source.
         public void StopDataExport()
         {
+			lock (BMG160LogProtect)
+			{
 			double StopTime = 0;
 
 			// The larger value is the slower sensor, and it sets the row spacing. Example:
@@ -514,6 +518,7 @@ namespace DevelopmentDesktop
             DataCount = 0;
 
 			if (sw != null) sw.Close();
+			}
         }
 
 
@@ -673,6 +678,7 @@ namespace DevelopmentDesktop
             	}
             	else {
                 	bException = false;
+                	bool bFileExisted = File.Exists(fileName);
                 	// The file is opened and closed right away only to prove that it can be
                 	// written. The stream used for logging is opened later in StartDataExport.
                 	if (eWriteMode == eFileWriteMode.Append)
@@ -717,10 +723,10 @@ namespace DevelopmentDesktop
                 	if (!bException){
                     	Filepath = Path.GetFullPath(fileName);              //Extracts only the path from filename
                     	try {
-                        	// The probe has just created the name without an extension. It is
-                        	// deleted, and the log goes to the same name with .txt added.
+                        	// A file the probe created, or truncated in Overwrite mode, under the name
+                        	// without an extension is deleted, and the log goes to the same name with .txt added.
                         	if (!Path.HasExtension(Filepath)) {             //checks if file has extension. if not , it adds .txt extension
-                            	File.Delete(Filepath);
+                            	if (!bFileExisted || eWriteMode == eFileWriteMode.Overwrite) File.Delete(Filepath);
                             	fileName = Path.ChangeExtension(Filepath, ".txt");
                             	Filepath = Path.GetFullPath(fileName);      //extracts only path after ".txt" extension has been added to the filename
                         	}
@@ -752,6 +758,7 @@ namespace DevelopmentDesktop
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
             
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
@@ -969,8 +976,8 @@ namespace DevelopmentDesktop
                             DataCount = 1;
                         }// first data - end
 
-                        // iLoopCounter stays 0 and both counts are zeroed at the end of the body,
-                        // so at most one pair is logged per 20 ms pass.
+                        // iLoopCounter stays 0 and both counts drop by one at the end of the body,
+                        // so every pair buffered at the start of the pass is logged.
                         while (DataCountGyroRB > iLoopCounter && DataCountAccRB > iLoopCounter)
                         {
 							SGyroxyz = CBMI055.objGyroRingBuffer.M_ReadOneSampleForLogging();
@@ -1048,7 +1055,7 @@ namespace DevelopmentDesktop
                             sw.WriteLine(tempString);
 
                             }
-                        DataCountGyroRB = 0; DataCountAccRB = 0;            //Helper variables re intialized to 0 for each time
+                        DataCountGyroRB--; DataCountAccRB--;            //Helper variables count down the samples left in this pass
                         // Clears the sample structures before the next pass reads into them.
                         SGyroxyz.clear(); SACCXYZ.clear();
                         }
@@ -1069,6 +1076,7 @@ namespace DevelopmentDesktop
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected)
