@@ -916,10 +916,10 @@ namespace DevelopmentDesktop
 
                                     try
                                     {
-                                        // A name without an extension gets ".txt". The empty file
+                                        // A name without an extension whose file is empty gets ".txt". The empty file
                                         // just created under the bare name is deleted first, so it
                                         // does not stay behind.
-                                        if (Path.HasExtension(Filepath) == false)
+                                        if (Path.HasExtension(Filepath) == false && new FileInfo(Filepath).Length == 0)
                                         {
                                             File.Delete(Filepath);
                                             fileName = Path.ChangeExtension(Filepath, ".txt");
@@ -991,26 +991,31 @@ namespace DevelopmentDesktop
                         // stays at its last value.
                         if (bFirstData)
                         {
-                            if (strSID.Equals(BMC050ID))
+                            if (strSID.Equals(BMC050ID) || strSID.Equals(BMM050ID))
                             {
                                 sw.WriteLine(" ");
                                 sw.WriteLine("# Development Board Data Export");
                                 // Under the BMC050 SID, the accelerometer chip id picks the sensor
                                 // name and the power-mode source. Chip 13 reads the BMA255
                                 // settings, while 12 and 0x0B read the BMA250 settings.
-                                if (CBMM050.STAccelChipID == 12)
+                                if (strSID.Equals(BMM050ID))
+                                {
+                                    sw.WriteLine("# BMM050 Sensor ; Display Sampling Rate: " + ReadOutRateInHz.ToString() + "Hz");
+                                    sw.WriteLine("# Magnetic Sensor Preset: " + BMC050Mode + "; Data Output Rate: " + BMC050DataOutputRate + "Hz;");
+                                }
+                                else if (CBMM050.STAccelChipID == 12)
                                 {
                                     sw.WriteLine("# BMC050 Sensor ; Display Sampling Rate: " + ReadOutRateInHz.ToString() + "Hz");
                                     sw.WriteLine("# Magnetic Sensor Preset: " + BMC050Mode + "; Data Output Rate: " + BMC050DataOutputRate + "Hz;");
                                     sw.WriteLine("# Accelerometer Power Mode: " + CBMM050.BMA250Mode + "; Bandwidth: " + CBMM050.BMA250Bandwidth + "Hz;");
                                 }
-                                if (CBMM050.STAccelChipID == 0x0B)
+                                else if (CBMM050.STAccelChipID == 0x0B)
                                 {
                                     sw.WriteLine("# BMC022 Sensor ; Display Sampling Rate: " + ReadOutRateInHz.ToString() + "Hz");
                                     sw.WriteLine("# Magnetic Sensor Preset: " + BMC050Mode + "; Data Output Rate: " + BMC050DataOutputRate + "Hz;");
                                     sw.WriteLine("# Accelerometer Power Mode: " + CBMM050.BMA250Mode + "; Bandwidth: " + CBMM050.BMA250Bandwidth + "Hz;");
                                 }
-                                if (CBMM050.STAccelChipID == 13)
+                                else if (CBMM050.STAccelChipID == 13)
                                 {
                                     sw.WriteLine("# BMC055 Sensor ; Display Sampling Rate: " + ReadOutRateInHz.ToString() + "Hz");
                                     sw.WriteLine("# Magnetic Sensor Preset: " + BMC050Mode + "; Data Output Rate: " + BMC050DataOutputRate + "Hz;");
