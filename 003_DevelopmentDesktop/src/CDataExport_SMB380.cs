@@ -487,6 +487,7 @@ namespace DevelopmentDesktop
                 else
                 {
                     bException = false;
+                    bool bFileExisted = File.Exists(fileName);
                     if (eWriteMode == eFileWriteMode.Append)
                     {
                         try
@@ -548,10 +549,10 @@ namespace DevelopmentDesktop
 
                         try
                         {
-                            // The probe has just created a file with no extension. It is deleted,
-                            // and logging goes to the same name with ".txt" added; for example,
-                            // "log" becomes "log.txt".
-                            if (!Path.HasExtension(Filepath))
+                            // A file with no extension is deleted, unless it already existed and
+                            // is being appended to, and logging goes to the same name with ".txt"
+                            // added; for example, "log" becomes "log.txt".
+                            if (!Path.HasExtension(Filepath) && !(eWriteMode == eFileWriteMode.Append && bFileExisted))
                             {
                                 File.Delete(Filepath);
                                 fileName = Path.ChangeExtension(Filepath, ".txt");
@@ -586,6 +587,7 @@ namespace DevelopmentDesktop
 
             if(prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = (currentFileWriteMode == "Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
@@ -961,6 +963,7 @@ namespace DevelopmentDesktop
 
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = (currentFileWriteMode == "Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
