@@ -96,12 +96,15 @@ namespace DevelopmentDesktop
                else if (eQueryOption == DialogResult.OK)
                {                    
                     // The wait dialog runs on its own thread because the port scan below blocks
-                    // this one; the 500 ms pause gives that thread time to create
+                    // this one; the wait below lasts until that thread has created
                     // objSearchingPorts, which the scan writes to.
                     Thread WaitMsg = new Thread(m_LoadWaitMsg);
                     WaitMsg.Name = "Main_LoadWaitMsg";
                     WaitMsg.Start();
-                    Thread.Sleep(500);
+                    while (objSearchingPorts == null)
+                    {
+                        Thread.Sleep(50);
+                    }
                     
                     //Assuming fail always
                     eResponse = CProtocol.te_SIDCommandResponse.E_NoResponseForSID;
