@@ -334,19 +334,18 @@ namespace DevelopmentDesktop
             try
             {
                 // The owner is cast through object to CBMA222, so the direct cast compiles; if the
-                // owner is not a CBMA222 or is null, the exception is swallowed below and the
-                // previously held image stays in place.
+                // owner is not a CBMA222 or is null, the exception is caught below and the
+                // previously held image is marked as not read.
                 s_BMA222ImageRegister = ((CBMA222)(object)this.Owner).BMA222_ReadImage();
 
             }
 
             catch
             {
-
+                s_BMA222ImageRegister.b_readstatus = false;
             }
-            // With a failed or skipped read, b_readstatus is whatever the last stored image held;
-            // a struct never filled in defaults to false, so a first-time failure returns false
-            // here.
+            // With a failed read, b_readstatus is false, so the stale image is not shown and false
+            // is returned here.
             if (!s_BMA222ImageRegister.b_readstatus)
             {
                 bReturnCode = false;
