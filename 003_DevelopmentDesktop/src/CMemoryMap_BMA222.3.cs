@@ -197,10 +197,10 @@ namespace DevelopmentDesktop
             // stored value is centred on zero. Reading the LSB after the MSB does not matter here,
             // because the combination happens only on this line.
             OffsetX = Convert.ToInt16(OffsetXLsb | (OffsetXMsb<<2));
-            // X removes a bias of 2048 while Y and Z remove 1024. Change one of these constants
+            // X, Y and Z each remove a bias of 1024. Change one of these constants
             // only together with how the matching field is read, or the displayed offset shifts by
             // the difference.
-            OffsetX -= 2048;
+            OffsetX -= 1024;
             // The Y offset uses the same layout as X. For example, MSB 256 and LSB 0 give 256 << 2
             // = 1024, which becomes 0 after the bias is removed. LSB 3 with the same MSB gives
             // 1027, which becomes 3.
