@@ -462,17 +462,14 @@ namespace DevelopmentDesktop
 			string A;
 			A = txt15h.Text;
 			// Shorter text is ignored, so typing a partial bit pattern does not change the
-			// register until eight characters are present.
-			if (A.Length < 8)
+			// register until eight characters are present. Longer text, or text with characters
+			// other than 0 and 1, is ignored too.
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
-			// Characters other than 0 and 1 make this throw FormatException. More than 64 digits
-			// also throws.
 			dd = Convert.ToInt64(A, 2);
 			int cc;
 			cc = Convert.ToInt32(dd);
-			// A value outside the control's Minimum/Maximum throws ArgumentOutOfRangeException.
-			// With nine or more digits, "100000000" gives 256.
 			n15h.Value = Convert.ToDecimal(cc);
 		}
 		private void txt14h_TextChanged(System.Object sender, System.EventArgs e)
