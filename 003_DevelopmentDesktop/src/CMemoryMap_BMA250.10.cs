@@ -27,8 +27,8 @@ namespace DevelopmentDesktop
             this.txt01h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_VersionReg, 2).PadLeft(8, '0');
             this.txt02h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccXLSBReg, 2).PadLeft(8, '0');
             this.txt03h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccXMSBReg, 2).PadLeft(8, '0');
-            this.txt04h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccYMSBReg, 2).PadLeft(8, '0');
-            this.txt05h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccYLSBReg, 2).PadLeft(8, '0');
+            this.txt04h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccYLSBReg, 2).PadLeft(8, '0');
+            this.txt05h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccYMSBReg, 2).PadLeft(8, '0');
             this.txt06h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccZLSBReg, 2).PadLeft(8, '0');
             this.txt07h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_AccZMSBReg, 2).PadLeft(8, '0');
             this.txt08h.Text = Convert.ToString(cRegisterVariable_BMA250.Temp_TempReg, 2).PadLeft(8, '0');
@@ -387,9 +387,10 @@ namespace DevelopmentDesktop
         }
         private void nE42h_ValueChanged(object sender, EventArgs e)
         {
-            // This handler has no bManuallyChanged check. It therefore also runs when
-            // UpdateUI_ImageReg assigns nE42h.Value, and stores the byte that was just read from
-            // the same field.
+            // Like the other handlers, this returns early while bManuallyChanged is set, so an
+            // assignment of nE42h.Value in UpdateUI_BinaryView is not treated as a user edit.
+            if (bManuallyChanged)
+                return;
             cRegisterVariable_BMA250.Temp_Dev_Config = Convert.ToByte(this.nE42h.Value);
             cRegisterVariable_BMA250.EE_DevConfig = cRegisterVariable_BMA250.Temp_Dev_Config;
             bManuallyChanged = true;
