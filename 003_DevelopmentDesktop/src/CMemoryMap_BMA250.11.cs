@@ -1570,6 +1570,18 @@ namespace DevelopmentDesktop
         #region "Binary Text Box Field Event Function"
 
         /// <summary>
+        /// true when the text holds at least eight binary digits whose value lies within the limits
+        /// </summary>
+        private bool M_IsBinaryInRange(String M_txtBinary, decimal dMinimum, decimal dMaximum)
+        {
+            if (M_txtBinary.Length < 8 || !M_txtBinary.All(c => c == '0' || c == '1')) return false;
+            String M_digits = M_txtBinary.TrimStart('0');
+            if (M_digits.Length > 62) return false;
+            Int64 iMValue64 = Convert.ToInt64("0" + M_digits, 2);
+            return iMValue64 >= dMinimum && iMValue64 <= dMaximum;
+        }
+
+        /// <summary>
         /// on change of text value 
         /// update Numeric UpDown value for EEPROM array
         /// </summary>
@@ -1580,12 +1592,12 @@ namespace DevelopmentDesktop
             String M_txtBinary;
             M_txtBinary = txt15h.Text;
             // The value is parsed only once at least eight characters are present, so a partly
-            // typed byte does not change the control. Text longer than eight digits can give a
-            // value above a byte, which the control's own limits then decide.
-            if (M_txtBinary.Length >= 8)
+            // typed byte does not change the control. Text whose value lies outside the control's
+            // limits is left unapplied.
+            if (M_IsBinaryInRange(M_txtBinary, n15h.Minimum, n15h.Maximum))
             {
-                // This parses the text as base 2. A character other than 0 or 1 makes Convert
-                // throw, so only well-formed binary text reaches the control. For example,
+                // This parses the text as base 2. Text with a character other than 0 or 1 is
+                // skipped above, so only well-formed binary text reaches the control. For example,
                 // "00011010" gives 26.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
                 int iMValue = Convert.ToInt32(iMValue64);
@@ -1604,7 +1616,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt14h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n14h.Minimum, n14h.Maximum))
             {
                 // This is a base-2 parse; an eight-digit string maps to 0 to 255, for example
                 // "11111111" gives 255.
@@ -1623,7 +1635,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt13h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n13h.Minimum, n13h.Maximum))
             {
                 // This is a base-2 parse of the typed bits, with the most significant bit first.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1641,7 +1653,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt12h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n12h.Minimum, n12h.Maximum))
             {
                 // This is a base-2 parse; "00000001" gives 1.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1659,7 +1671,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt11h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n11h.Minimum, n11h.Maximum))
             {
                 // This is a base-2 parse of the mode control byte text.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1677,7 +1689,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt10h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n10h.Minimum, n10h.Maximum))
             {
                 // This is a base-2 parse of the bandwidth byte text.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1695,7 +1707,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt0Fh.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n0Fh.Minimum, n0Fh.Maximum))
             {
                 // This is a base-2 parse; the value reaches the register only through n0Fh's
                 // handler.
@@ -1714,7 +1726,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt2Bh.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n2Bh.Minimum, n2Bh.Maximum))
             {
                 // This is a base-2 parse feeding n2Bh, whose handler updates Temp_Tap_Threshold.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1732,7 +1744,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt2Ah.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n2Ah.Minimum, n2Ah.Maximum))
             {
                 // This is a base-2 parse feeding n2Ah, whose handler updates Temp_Tap_Param.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1750,7 +1762,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt29h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n29h.Minimum, n29h.Maximum))
             {
                 // This is a base-2 parse feeding n29h, whose handler updates Temp_Ctrl_rfu_6.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1768,7 +1780,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt28h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n28h.Minimum, n28h.Maximum))
             {
                 // This is a base-2 parse feeding n28h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1786,7 +1798,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt27h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n27h.Minimum, n27h.Maximum))
             {
                 // This is a base-2 parse feeding n27h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1804,7 +1816,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt26h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n26h.Minimum, n26h.Maximum))
             {
                 // This is a base-2 parse feeding n26h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1822,7 +1834,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt25h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n25h.Minimum, n25h.Maximum))
             {
                 // This is a base-2 parse feeding n25h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1840,7 +1852,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt24h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n24h.Minimum, n24h.Maximum))
             {
                 // This is a base-2 parse feeding n24h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1858,7 +1870,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt23h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n23h.Minimum, n23h.Maximum))
             {
                 // This is a base-2 parse feeding n23h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1876,7 +1888,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt22h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n22h.Minimum, n22h.Maximum))
             {
                 // This is a base-2 parse feeding n22h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1894,7 +1906,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt21h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n21h.Minimum, n21h.Maximum))
             {
                 // This is a base-2 parse feeding n21h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1912,7 +1924,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt20h.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n20h.Minimum, n20h.Maximum))
             {
                 // This is a base-2 parse feeding n20h.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1930,7 +1942,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt1Fh.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n1Fh.Minimum, n1Fh.Maximum))
             {
                 // This is a base-2 parse feeding n1Fh, whose handler updates Temp_Ctrl_rfu_5.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1948,7 +1960,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt1Eh.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n1Eh.Minimum, n1Eh.Maximum))
             {
                 // This is a base-2 parse feeding n1Eh, whose handler updates Temp_Int_Src.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
@@ -1966,7 +1978,7 @@ namespace DevelopmentDesktop
         {
             String M_txtBinary;
             M_txtBinary = txt1Dh.Text;
-            if (M_txtBinary.Length >= 8)
+            if (M_IsBinaryInRange(M_txtBinary, n1Dh.Minimum, n1Dh.Maximum))
             {
                 // This is a base-2 parse feeding n1Dh, whose handler updates Temp_Ctrl_rfu_4.
                 Int64 iMValue64 = Convert.ToInt64(M_txtBinary, 2);
