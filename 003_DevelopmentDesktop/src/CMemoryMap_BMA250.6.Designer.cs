@@ -4,10 +4,15 @@ namespace DevelopmentDesktop
 {
     public partial class CMemoryMap_BMA250 : global::System.Windows.Forms.Form
     {
+        private static bool IsBinaryText(global :: System.String s)
+        {
+            foreach (char c in s) if (c != '0' && c != '1') return false;
+            return true;
+        }
         private void txt1Ch_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt1Ch.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n1Ch.Value = tmpInt;
@@ -15,7 +20,7 @@ namespace DevelopmentDesktop
         private void txt1Bh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt1Bh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n1Bh.Value = tmpInt;
@@ -23,7 +28,7 @@ namespace DevelopmentDesktop
         private void txt1Ah_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt1Ah.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n1Ah.Value = tmpInt;
@@ -31,7 +36,7 @@ namespace DevelopmentDesktop
         private void txt19h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt19h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n19h.Value = tmpInt;
@@ -39,7 +44,7 @@ namespace DevelopmentDesktop
         private void txt18h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt18h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n18h.Value = tmpInt;
@@ -47,7 +52,7 @@ namespace DevelopmentDesktop
         private void txt17h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt17h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n17h.Value = tmpInt;
@@ -55,7 +60,7 @@ namespace DevelopmentDesktop
         private void txt16h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt16h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n16h.Value = tmpInt;
@@ -63,7 +68,7 @@ namespace DevelopmentDesktop
         private void txtE41h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE41h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE41h.Value = tmpInt;
@@ -71,7 +76,7 @@ namespace DevelopmentDesktop
         private void txtE40h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE40h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE40h.Value = tmpInt;
@@ -79,7 +84,7 @@ namespace DevelopmentDesktop
         private void txt3Fh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Fh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Fh.Value = tmpInt;
@@ -87,7 +92,7 @@ namespace DevelopmentDesktop
         private void txt3Eh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Eh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Eh.Value = tmpInt;
@@ -95,7 +100,7 @@ namespace DevelopmentDesktop
         private void txt3Dh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Dh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Dh.Value = tmpInt;
@@ -103,7 +108,7 @@ namespace DevelopmentDesktop
         private void txt3Ch_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Ch.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Ch.Value = tmpInt;
@@ -111,7 +116,7 @@ namespace DevelopmentDesktop
         private void txt3Bh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Bh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Bh.Value = tmpInt;
@@ -119,7 +124,7 @@ namespace DevelopmentDesktop
         private void txt3Ah_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt3Ah.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n3Ah.Value = tmpInt;
@@ -127,7 +132,7 @@ namespace DevelopmentDesktop
         private void txt39h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt39h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n39h.Value = tmpInt;
@@ -135,7 +140,7 @@ namespace DevelopmentDesktop
         private void txt38h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt38h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n38h.Value = tmpInt;
@@ -143,7 +148,7 @@ namespace DevelopmentDesktop
         private void txt37h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt37h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n37h.Value = tmpInt;
@@ -151,7 +156,7 @@ namespace DevelopmentDesktop
         private void txt36h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt36h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n36h.Value = tmpInt;
@@ -159,7 +164,7 @@ namespace DevelopmentDesktop
         private void txt35h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt35h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n35h.Value = tmpInt;
@@ -167,7 +172,7 @@ namespace DevelopmentDesktop
         private void txt34h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt34h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n34h.Value = tmpInt;
@@ -175,7 +180,7 @@ namespace DevelopmentDesktop
         private void txt33h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt33h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n33h.Value = tmpInt;
@@ -183,7 +188,7 @@ namespace DevelopmentDesktop
         private void txt32h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt32h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n32h.Value = tmpInt;
@@ -191,7 +196,7 @@ namespace DevelopmentDesktop
         private void txt31h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt31h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n31h.Value = tmpInt;
@@ -199,7 +204,7 @@ namespace DevelopmentDesktop
         private void txt30h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt30h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n30h.Value = tmpInt;
@@ -207,7 +212,7 @@ namespace DevelopmentDesktop
         private void txt2Fh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt2Fh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n2Fh.Value = tmpInt;
@@ -215,7 +220,7 @@ namespace DevelopmentDesktop
         private void txt2Eh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt2Eh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n2Eh.Value = tmpInt;
@@ -223,7 +228,7 @@ namespace DevelopmentDesktop
         private void txt2Dh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt2Dh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n2Dh.Value = tmpInt;
@@ -231,7 +236,7 @@ namespace DevelopmentDesktop
         private void txt2Ch_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txt2Ch.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             n2Ch.Value = tmpInt;
@@ -239,7 +244,7 @@ namespace DevelopmentDesktop
         private void txtE42h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE42h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE42h.Value = tmpInt;
@@ -247,7 +252,7 @@ namespace DevelopmentDesktop
         private void txtE43h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE43h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE43h.Value = tmpInt;
@@ -255,7 +260,7 @@ namespace DevelopmentDesktop
         private void txtE44h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE44h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE44h.Value = tmpInt;
@@ -263,7 +268,7 @@ namespace DevelopmentDesktop
         private void txtE45h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE45h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE45h.Value = tmpInt;
@@ -271,7 +276,7 @@ namespace DevelopmentDesktop
         private void txtE46h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE46h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE46h.Value = tmpInt;
@@ -279,7 +284,7 @@ namespace DevelopmentDesktop
         private void txtE47h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE47h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE47h.Value = tmpInt;
@@ -287,7 +292,7 @@ namespace DevelopmentDesktop
         private void txtE48h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE48h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE48h.Value = tmpInt;
@@ -295,7 +300,7 @@ namespace DevelopmentDesktop
         private void txtE49h_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE49h.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE49h.Value = tmpInt;
@@ -303,7 +308,7 @@ namespace DevelopmentDesktop
         private void txtE4Ah_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE4Ah.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE4Ah.Value = tmpInt;
@@ -311,7 +316,7 @@ namespace DevelopmentDesktop
         private void txtE4Bh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE4Bh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE4Bh.Value = tmpInt;
@@ -319,7 +324,7 @@ namespace DevelopmentDesktop
         private void txtE4Ch_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE4Ch.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE4Ch.Value = tmpInt;
@@ -327,7 +332,7 @@ namespace DevelopmentDesktop
         private void txtE4Dh_TextChanged(object sender, global::System.EventArgs e)
         {
             global :: System.String tmpBin = this.txtE4Dh.Text;
-            if (tmpBin.Length < 8) return;
+            if (tmpBin.Length < 8 || !IsBinaryText(tmpBin)) return;
             global :: System.Int64 tmpValue = global :: System.Convert.ToInt64(tmpBin, 2);
             global :: System.Int32 tmpInt = (global :: System.Int32)tmpValue;
             nE4Dh.Value = tmpInt;
