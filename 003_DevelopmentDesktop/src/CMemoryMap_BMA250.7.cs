@@ -200,7 +200,7 @@ namespace DevelopmentDesktop
 			// and the offset register shifted above it. The result is then re-centred by
 			// subtracting a fixed bias.
 			OffsetX = Convert.ToInt16(OffsetXLsb | (OffsetXMsb << 2));
-			OffsetX -= 2048;
+			OffsetX -= 1024;
 			OffsetY = Convert.ToInt16(OffsetYLsb | (OffsetYMsb << 2));
 			OffsetY -= 1024;
 			OffsetZ = Convert.ToInt16(OffsetZLsb | (OffsetZMsb << 2));
