@@ -696,6 +696,7 @@ namespace DevelopmentDesktop
                 // the eleven entries is code 15.
                 byte bytSleepDur = (byte)(Convert.ToByte(cmbSleepdur255.SelectedIndex) + 5);
                 cRegisterVariable_BMA255.Mode_Ctrl = RegVariable.SetParamValue(cRegisterVariable_BMA255.Mode_Ctrl, RegVariable.P_SleepDur, bytSleepDur);
+                byPrevSleepDur = (byte)cmbSleepdur255.SelectedIndex;
             }
         }
         #endregion
