@@ -651,8 +651,8 @@ namespace DevelopmentDesktop
 
         private void cmbSleepdur280_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Compared with the index saved when the view was loaded, so refilling the combo from
-            // the registers does not write anything back.
+            // Compared with the index last saved, at load or after a write, so refilling the combo
+            // from the registers does not write anything back.
             if (byPrevSleepDur != cmbSleepdur280.SelectedIndex)
             {
                 byte RegModVal;
@@ -664,6 +664,7 @@ namespace DevelopmentDesktop
                 // value is stored back into Mode_Ctrl. The other bits keep the values they had
                 // before the call.
                 cRegisterVariable_BMA280.Mode_Ctrl = RegVariable.SetParamValue(cRegisterVariable_BMA280.Mode_Ctrl, RegVariable.P_SleepDur, RegModVal);
+                byPrevSleepDur = ((byte)(cmbSleepdur280.SelectedIndex));
             }
 		}
 		private void cmbRange280_SelectedIndexChanged(object sender, EventArgs e)
