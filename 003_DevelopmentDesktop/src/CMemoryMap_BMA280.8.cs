@@ -28,8 +28,8 @@ namespace DevelopmentDesktop
             txt01h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_VersionReg, 2).PadLeft(8, '0');
             txt02h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccXLSBReg, 2).PadLeft(8, '0');
             txt03h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccXMSBReg, 2).PadLeft(8, '0');
-            txt04h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccYMSBReg, 2).PadLeft(8, '0');
-            txt05h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccYLSBReg, 2).PadLeft(8, '0');
+            txt04h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccYLSBReg, 2).PadLeft(8, '0');
+            txt05h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccYMSBReg, 2).PadLeft(8, '0');
             txt06h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccZLSBReg, 2).PadLeft(8, '0');
             txt07h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_AccZMSBReg, 2).PadLeft(8, '0');
             txt08h.Text = Convert.ToString(cRegisterVariable_BMA280.Temp_TempReg, 2).PadLeft(8, '0');
@@ -95,8 +95,8 @@ namespace DevelopmentDesktop
             n01h.Value = cRegisterVariable_BMA280.Temp_VersionReg;
             n02h.Value = cRegisterVariable_BMA280.Temp_AccXLSBReg;
             n03h.Value = cRegisterVariable_BMA280.Temp_AccXMSBReg;
-            n04h.Value = cRegisterVariable_BMA280.Temp_AccYMSBReg;
-            n05h.Value = cRegisterVariable_BMA280.Temp_AccYLSBReg;
+            n04h.Value = cRegisterVariable_BMA280.Temp_AccYLSBReg;
+            n05h.Value = cRegisterVariable_BMA280.Temp_AccYMSBReg;
             n06h.Value = cRegisterVariable_BMA280.Temp_AccZLSBReg;
             n07h.Value = cRegisterVariable_BMA280.Temp_AccZMSBReg;
             n08h.Value = cRegisterVariable_BMA280.Temp_TempReg;
