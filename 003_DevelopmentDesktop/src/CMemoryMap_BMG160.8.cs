@@ -362,8 +362,8 @@ namespace DevelopmentDesktop
                     }
                     A_TempRegisterValues = cRegisterVariable_BMG160.WriteRegisterToArray();
                     MemorySaveDialog.FileName = MemoryMapfileName;
-                    // File.CreateText overwrites any existing file. All I/O errors are swallowed
-                    // by the empty catch below, so a failed save shows no message.
+                    // File.CreateText overwrites any existing file. I/O errors are caught below
+                    // and reported to the user.
                     sw = File.CreateText(MemoryMapfileName);
                     sw.WriteLine("BMG160 Development Desktop-Memory Map Register values");
                     sw.WriteLine("Date and time of file saved " + DateTime.UtcNow);
@@ -380,8 +380,9 @@ namespace DevelopmentDesktop
                     sw.WriteLine("END");
                     sw.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Unable to save the register values: " + ex.Message, "Error");
                 }
             }
             else
@@ -440,13 +441,19 @@ namespace DevelopmentDesktop
                 // Exactly 64 lines, for addresses 0x00 to 0x3F, are read in file order. The
                 // address column is ignored, so the lines must be in the same order the save
                 // routine writes them. If the file has fewer lines, ReadLine returns null and the
-                // Substring call fails.
+                // import stops with an error.
                 for (int delay_ctr = 0; delay_ctr <= 0x3F; delay_ctr++)
                 {
                     strRead = sw.ReadLine();
+                    if (strRead == null || strRead.Length < 14)
+                    {
+                        sw.Close();
+                        MessageBox.Show("Register values stored are incorrect.Please load a valid file", "Error");
+                        return;
+                    }
                     // Each data line is written as "0x" + address + six spaces + "0x" + value. The
                     // characters at index 10 to 13 are therefore the "0xNN" value. A line shorter
-                    // than 14 characters throws from Substring, and no handler here catches that.
+                    // than 14 characters is rejected before Substring.
                     strRead = strRead.Substring(10, 4);
                     strRead = strRead.ToString();
                     try
