@@ -245,6 +245,8 @@ namespace DevelopmentDesktop
                   {
                       if (CBMG160.V_FIFOdataReady)
                       {
+                          this.Invoke(new MethodInvoker(() =>
+                          {
                           // The count is taken once, so samples that arrive while this loop runs
                           // wait for a later pass.
                           int cnt = CBMG160.ObjFIFORingbuffer.M_GetBufferCountForLogging();
@@ -257,10 +259,10 @@ namespace DevelopmentDesktop
                                   S_FIFOData = CBMG160.ObjFIFORingbuffer.M_ReadOneSampleForLogging();
                               }
                               current_axis = S_FIFOData.Axis;
-                              // The header row and the buffer size are reset only when the axis
-                              // code changes. Consecutive samples with the same code keep filling
-                              // the same buffer.
-                              if (current_axis != prv_axis)
+                              // The header row and the buffer size are reset for the first sample
+                              // of a read and when the axis code changes. Consecutive samples with
+                              // the same code keep filling the same buffer.
+                              if (current_axis != prv_axis || i == 0)
                               {
                                   // The axis code sets both the column layout and the bytes per
                                   // frame. Codes 0 to 2 are one axis at 2 bytes. Codes 3 to 5 are
@@ -731,8 +733,8 @@ namespace DevelopmentDesktop
                           // Streaming ends after one full buffer has been shown. The button turns
                           // the flag back on for each new read.
                           objprotocol.SetDataStreamingStatus(false);
-                          // This runs on the background thread. The button is enabled again
-                          // through Invoke when the control is owned by another thread.
+                          // The button is enabled again through Invoke when the control is
+                          // owned by another thread.
                           if (this.btnFIFORead.InvokeRequired)
                           {
                               ((CMemoryMap_BMG160)this).btnFIFORead.Invoke(new MethodInvoker(
@@ -746,6 +748,7 @@ namespace DevelopmentDesktop
                           {
                               this.btnFIFORead.Enabled = true;
                           }
+                          }));
                       }
                   }
               }
