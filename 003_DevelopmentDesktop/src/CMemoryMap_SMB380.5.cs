@@ -9,7 +9,7 @@ namespace DevelopmentDesktop
         /// Copies every cached field, raw register byte and EEPROM byte into the controls. Setting
         /// a NumericUpDown.Value to a different number raises its ValueChanged event, and a changed
         /// Checked raises CheckedChanged. So this refresh can run the edit handlers below, which
-        /// call UpdateUI again. The flag marks the whole refresh as a programmatic write. It is not
+        /// return at once while the flag is set. The flag marks the whole refresh as a programmatic write. It is not
         /// reset if a control assignment throws.
         /// </summary>
         private void UpdateUI()
@@ -386,6 +386,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void chkLGIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             //use the temporally stored current value in the EEPROM Control2 register  for conversion.
             if (chkLGIntEnabled.Checked) LGIntrEnabled = 1;
             else LGIntrEnabled = 0;
@@ -403,6 +404,7 @@ namespace DevelopmentDesktop
 
         private void chkHGIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkHGIntEnabled.Checked) HGIntrEnabled = 1;
             else HGIntrEnabled = 0;
 
@@ -414,6 +416,7 @@ namespace DevelopmentDesktop
 
         private void chkAnyMotionIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkAnyMotionIntEnabled.Checked) AnyMotionIntrEnabled = 1;
             else AnyMotionIntrEnabled = 0;
             CRegisterVariable_SMB380.Temp_CTRL2_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL2_REG, RegVariable.P_AnyMotionIntEnabled, AnyMotionIntrEnabled);
@@ -423,6 +426,7 @@ namespace DevelopmentDesktop
 
         private void chkAlertEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkAlertEnabled.Checked) AlertIntrEnabled = 1;
             else AlertIntrEnabled = 0;
             CRegisterVariable_SMB380.Temp_CTRL2_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL2_REG, RegVariable.P_AlertIntEnabled, AlertIntrEnabled);
@@ -432,6 +436,7 @@ namespace DevelopmentDesktop
 
         private void chkAdvIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkAdvIntEnabled.Checked) AdvIntrEnabled = 1;
             else AdvIntrEnabled = 0;
 
@@ -444,6 +449,7 @@ namespace DevelopmentDesktop
 
         private void chkLatchIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkLatchIntEnabled.Checked) LatchIntrEnabled = 1;
             else LatchIntrEnabled = 0;
 
@@ -459,6 +465,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void chkSleep_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
                 if (chkSleep.Checked) Sleep = 1;
                 else Sleep = 0;
             CRegisterVariable_SMB380.Temp_CTRL1_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL1_REG, RegVariable.P_Sleep, Sleep);
@@ -467,6 +474,7 @@ namespace DevelopmentDesktop
 
         private void chkWakeUp_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkWakeUp.Checked) Wakeup = 1;
             else Wakeup = 0;
             // Wake-up is stored in CTRL4 and mirrored to EEPROM, unlike Sleep.
@@ -478,6 +486,7 @@ namespace DevelopmentDesktop
 
         private void chkNewDataIntEnabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkNewDataIntEnabled.Checked) NewDataIntrEnabled = 1;
             else NewDataIntrEnabled = 0;
 
@@ -494,6 +503,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void chkEEW_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkEEW.Checked) EEW = 1;
             else EEW = 0;
 
@@ -503,6 +513,7 @@ namespace DevelopmentDesktop
 
         private void chkShadowDisabled_CheckedChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             if (chkShadowDisabled.Checked) ShadowDisabled = 1;
             else ShadowDisabled = 0;
             CRegisterVariable_SMB380.Temp_CTRL4_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL4_REG, RegVariable.P_ShadowDisabled, ShadowDisabled);
@@ -519,6 +530,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void nLGThreshold_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             //value is in char unit
             CRegisterVariable_SMB380.Temp_LOW_TH_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_LOW_TH_REG, RegVariable.P_LGThreshold, (byte)nLGThreshold.Value);
             RegVariable.EE_LOW_TH_REG = CRegisterVariable_SMB380.Temp_LOW_TH_REG;
@@ -532,6 +544,7 @@ namespace DevelopmentDesktop
 
         private void nLGDuration_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_LOW_DUR_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_LOW_DUR_REG, RegVariable.P_LGDuration, (byte)nLGDuration.Value);
             RegVariable.EE_LOW_DUR_REG = CRegisterVariable_SMB380.Temp_LOW_DUR_REG;
 
@@ -542,6 +555,7 @@ namespace DevelopmentDesktop
 
         private void nLGHysteresis_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // LG hysteresis, HG hysteresis and the any-motion sample count all share this one
             // register. SetParamValue changes only the named field, so editing one keeps the other
             // two.
@@ -554,6 +568,7 @@ namespace DevelopmentDesktop
 
         private void nLGCounter_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // The LG counter shares CTRL2 with the HG counter and the interrupt enables.
             CRegisterVariable_SMB380.Temp_CTRL2_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL2_REG, RegVariable.P_LGCounter, (byte)nLGCounter.Value);
             RegVariable.EE_CTRL2_REG = CRegisterVariable_SMB380.Temp_CTRL2_REG;
@@ -565,6 +580,7 @@ namespace DevelopmentDesktop
 
         private void nHGThreshold_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_HIGH_TH_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_HIGH_TH_REG, RegVariable.P_HGThreshold, (byte)nHGThreshold.Value);
             RegVariable.EE_HIGH_TH_REG = CRegisterVariable_SMB380.Temp_HIGH_TH_REG;
 
@@ -574,6 +590,7 @@ namespace DevelopmentDesktop
 
         private void nHGDuration_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_HIGH_DUR_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_HIGH_DUR_REG, RegVariable.P_HGDuration, (byte)nHGDuration.Value);
             RegVariable.EE_HIGH_DUR_REG = CRegisterVariable_SMB380.Temp_HIGH_DUR_REG;
 
@@ -584,6 +601,7 @@ namespace DevelopmentDesktop
 
         private void nHGHysteresis_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_HYSTERESIS_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_HYSTERESIS_REG, RegVariable.P_HGHysteresis, (byte)nHGHysteresis.Value);
             RegVariable.EE_HYSTERESIS_REG = CRegisterVariable_SMB380.Temp_HYSTERESIS_REG;
 
@@ -593,6 +611,7 @@ namespace DevelopmentDesktop
 
         private void nHGCounter_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_CTRL2_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL2_REG, RegVariable.P_HGCounter, (byte)nHGCounter.Value);
             RegVariable.EE_CTRL2_REG = CRegisterVariable_SMB380.Temp_CTRL2_REG;
 
@@ -603,6 +622,7 @@ namespace DevelopmentDesktop
 
         private void nAnyMotionThreshold_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_MOTION_TH_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_MOTION_TH_REG, RegVariable.P_AnyMotionThreshold, (byte)nAnyMotionThreshold.Value);
             RegVariable.EE_MOTION_TH_REG = CRegisterVariable_SMB380.Temp_MOTION_TH_REG;
 
@@ -613,6 +633,7 @@ namespace DevelopmentDesktop
 
         private void nAnyMotionSamples_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // The any-motion sample count is stored in the hysteresis register, not in the motion
             // threshold register.
             CRegisterVariable_SMB380.Temp_HYSTERESIS_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_HYSTERESIS_REG, RegVariable.P_AnyMotionDur, (byte)nAnyMotionSamples.Value);
