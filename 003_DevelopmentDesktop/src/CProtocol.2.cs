@@ -131,7 +131,7 @@ namespace DevelopmentDesktop
                 if (words[i].Contains("BOARD"))
                 {
                     i++;
-                    if ((words[i] == "SID") && (s_BoardGetSID.b_CommandSent == true))
+                    if ((i < words.Length) && (words[i] == "SID") && (s_BoardGetSID.b_CommandSent == true))
                     {
                         i++;
                         try
