@@ -564,11 +564,11 @@ namespace DevelopmentDesktop
                         try
                         {
                             // A name without an extension is replaced by the same name with .txt.
-                            // The probe file created under the bare name is deleted first, so only
-                            // the .txt name remains.
+                            // An empty probe file under the bare name is deleted first, so only
+                            // the .txt name remains; a file that already holds data is kept.
                             if (!(Path.HasExtension(Filepath)))
                             {
-                                File.Delete(Filepath);
+                                if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                                 fileName = Path.ChangeExtension(Filepath, ".txt");
                                 Filepath = Path.GetFullPath(fileName);
                             }
