@@ -771,6 +771,7 @@ namespace DevelopmentDesktop
                 }
                 catch
                 {
+                    MessageBox.Show("Failed to save memory map.\n" + "Please Retry", "Error");
                 }
             }
             else
@@ -837,6 +838,12 @@ namespace DevelopmentDesktop
                 for (int i = 0x40; i <= 0x7F; i++)
                 {
                     MemoryMap = sr.ReadLine();
+                    if (MemoryMap == null || MemoryMap.Length < 14)
+                    {
+                        sr.Close();
+                        MessageBox.Show("Register values stored are incorrect.Please load a valid file", "Error");
+                        return;
+                    }
                     // Takes the 4 characters starting at character 10, for example "0x1F" from
                     // "0x40      0x1F". A base-16 conversion accepts the "0x" prefix, so this
                     // gives 31.
