@@ -1006,7 +1006,7 @@ namespace DevelopmentDesktop {
             this.nE55h.Size = new System.Drawing.Size(38, 22);
             this.nE55h.TabIndex = 795;
             this.nE55h.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.nE55h.ValueChanged += new System.EventHandler(this.nE54h_ValueChanged);
+            this.nE55h.ValueChanged += new System.EventHandler(this.nE55h_ValueChanged);
             // 
             // nE56h
             // 
