@@ -636,16 +636,13 @@ namespace DevelopmentDesktop
             P_LowPowerStat.BitMask = (byte)(0x01);
 
             // This block runs last, so it overwrites the earlier values for P_FlatInt,
-            // P_OrientInt, P_DtapInt, P_SlopeInt, P_HighInt, P_LowInt and P_DataInt. The second
-            // pair of assignments replaces the first, so P_FlatInt ends at position 6, mask 0x40,
-            // and P_OrientInt ends at position 5, mask 0x20. Moving or removing this block changes
-            // what the status fields decode to.
+            // P_OrientInt, P_DtapInt, P_SlopeInt, P_HighInt, P_LowInt and P_DataInt. P_FlatInt
+            // ends at position 7, mask 0x80, and P_OrientInt at position 6, mask 0x40. Moving or
+            // removing this block changes what the status fields decode to.
             P_FlatInt.BitPosition = 7;
             P_FlatInt.BitMask = (byte)(0x80);
-            P_FlatInt.BitPosition = 6;
-            P_FlatInt.BitMask = (byte)(0x40);
-            P_OrientInt.BitPosition = 5;
-            P_OrientInt.BitMask = (byte)(0x20);
+            P_OrientInt.BitPosition = 6;
+            P_OrientInt.BitMask = (byte)(0x40);
             P_DtapInt.BitPosition = 4;
             P_DtapInt.BitMask = (byte)(0x10);
             P_SlopeInt.BitPosition = 2;
