@@ -71,7 +71,7 @@ namespace DevelopmentDesktop
         /// Each unit is 100 µs of derived time between samples. See the tick arithmetic in the
         /// worker.
         /// </summary>
-        public int ReadOutRateInHundredsOfus = 10;
+        public int ReadOutRateInHundredsOfus = 100;
 
         StreamWriter sw, tempsw;
 
@@ -312,7 +312,7 @@ namespace DevelopmentDesktop
             {
                 // This uses the same tick arithmetic as the sample stamps. DataCount is one step
                 // past the last written sample here, so "# Stop" is one readout step after the
-                // last data line. With 3 samples and the default of 10, that is 4 ms after the
+                // last data line. With 3 samples and the default of 100, that is 40 ms after the
                 // start.
                 TimeSpan ts = new TimeSpan((DataCount * ReadOutRateInHundredsOfus) * 1000);
                 PresentDataTime = FirstDataTime.Add(ts);
@@ -534,11 +534,11 @@ namespace DevelopmentDesktop
                         try
                         {
                             // The probe has just created or opened a file with no extension. That
-                            // file is removed, and the log name switches to the same path with
-                            // ".txt".
+                            // file is removed if it is empty, and the log name switches to the same
+                            // path with ".txt".
                             if (!Path.HasExtension(Filepath))
                             {
-                                File.Delete(Filepath);
+                                if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                                 fileName = Path.ChangeExtension(Filepath, "txt");
                                 Filepath = Path.GetFullPath(fileName);
                             }
@@ -567,6 +567,7 @@ namespace DevelopmentDesktop
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
             if (prevAccYSelected != curAccYSelected)
@@ -1179,8 +1180,8 @@ namespace DevelopmentDesktop
                                 // Timestamps are derived from the sample count, not read from the
                                 // clock. One TimeSpan tick is 100 ns, so each unit of
                                 // ReadOutRateInHundredsOfus adds 1000 ticks, or 100 µs. With the
-                                // default of 10, each sample is 10,000 ticks (1 ms) after the one
-                                // before. With DataCount 5, the sample is stamped 5 ms after
+                                // default of 100, each sample is 100,000 ticks (10 ms) after the one
+                                // before. With DataCount 5, the sample is stamped 50 ms after
                                 // FirstDataTime.
                                 TimeSpan ts = new TimeSpan((DataCount * ReadOutRateInHundredsOfus) * 1000);
                                 PresentDataTime = FirstDataTime.Add(ts);
@@ -1725,6 +1726,7 @@ namespace DevelopmentDesktop
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected)
