@@ -236,6 +236,7 @@ namespace DevelopmentDesktop
             }
             else
             {
+                bool bFileExisted = File.Exists(fileName);
                 if (this.eWriteMode == eFileWriteMode.Append)
                 {
                     try
@@ -289,12 +290,12 @@ namespace DevelopmentDesktop
                     }
                 }
 
-                // A path without an extension is removed again and replaced by the same name with
-                // ".txt". The probe above has just created the file under that path.
+                // A new path without an extension is removed again and replaced by the same name
+                // with ".txt". The probe above has just created the file under that path.
                 if(bException == false)
                 {
                     Filepath = Path.GetFullPath(fileName);
-                    if(Path.HasExtension(Filepath) == false)
+                    if(Path.HasExtension(Filepath) == false && bFileExisted == false)
                     {
                         File.Delete(Filepath);
                         fileName = Path.ChangeExtension(Filepath, ".txt");
@@ -318,6 +319,7 @@ namespace DevelopmentDesktop
             if (prevFileWriteMode != currentFileWriteMode)
             {
                 currentFileWriteMode = prevFileWriteMode;
+                this.eWriteMode = currentFileWriteMode.Equals("Append") ? eFileWriteMode.Append : eFileWriteMode.Overwrite;
             }
             // Cleared so FormClosed does not undo the text a second time.
             bDataExpCloseBMP085 = false;
@@ -619,6 +621,7 @@ namespace DevelopmentDesktop
                 if (prevFileWriteMode != currentFileWriteMode)
                 {
                     currentFileWriteMode = prevFileWriteMode;
+                    this.eWriteMode = currentFileWriteMode.Equals("Append") ? eFileWriteMode.Append : eFileWriteMode.Overwrite;
                 }
             }
             bDataExpCloseBMP085 = true;
