@@ -244,6 +244,8 @@ namespace DevelopmentDesktop
                             // outside this range, or whose third character is not a tab, is
                             // skipped silently. A later line for the same address overwrites the
                             // earlier one.
+                            try
+                            {
                             if (TempAddressString == "40" && TempDataTabString == "\t")
                                 buff[0x00] = Convert.ToByte(TempDataString, 16);
 
@@ -339,6 +341,21 @@ namespace DevelopmentDesktop
 
                             if (TempAddressString == "5F" && TempDataTabString == "\t")
                                 buff[0x1F] = Convert.ToByte(TempDataString, 16);
+                            }
+                            catch (FormatException)
+                            {
+                                flag = false;
+                                System.Windows.Forms.MessageBox.Show("The File contents are invalid", "Invalid File");
+                                Close();
+                                break;
+                            }
+                            catch (ArgumentException)
+                            {
+                                flag = false;
+                                System.Windows.Forms.MessageBox.Show("The File contents are invalid", "Invalid File");
+                                Close();
+                                break;
+                            }
 
                         }
                         else
