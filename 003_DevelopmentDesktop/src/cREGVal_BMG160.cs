@@ -1315,10 +1315,10 @@ namespace DevelopmentDesktop
                 P_Drive_Amp.BitMask = 0x30;
 
                 P_Temp_Offset.BitPosition = 0;
-                P_Temp_Offset.BitMask = 0x21;
+                P_Temp_Offset.BitMask = 0x3f;
 
                 P_EN_Corr.BitPosition = 6;
-                P_EN_Corr.BitMask = 0x3f;
+                P_EN_Corr.BitMask = 0x40;
 
                 P_Select_QuadReg.BitPosition = 7;
                 P_Select_QuadReg.BitMask = 0x80;
