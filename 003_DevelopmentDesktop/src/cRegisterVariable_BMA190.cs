@@ -557,8 +557,8 @@ namespace DevelopmentDesktop
             VersionReg = A_RegisterValue_U8R[1]; 
             AccXLSBReg  = A_RegisterValue_U8R[2]; 
             AccXMSBReg  = A_RegisterValue_U8R[3]; 
-            AccYMSBReg  = A_RegisterValue_U8R[4]; 
-            AccYLSBReg  = A_RegisterValue_U8R[5];
+            AccYLSBReg  = A_RegisterValue_U8R[4]; 
+            AccYMSBReg  = A_RegisterValue_U8R[5];
             AccZLSBReg  = A_RegisterValue_U8R[6]; 
             AccZMSBReg  = A_RegisterValue_U8R[7]; 
             TempReg  = A_RegisterValue_U8R[8];
