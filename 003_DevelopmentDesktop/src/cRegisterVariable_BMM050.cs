@@ -588,7 +588,7 @@ namespace DevelopmentDesktop
 			this.P_HighThreshold.BitPosition = 0;
 			this.P_TrimRegisterProtection.BitMask = 248;
 			this.P_TrimRegisterProtection.BitPosition = 3;
-			this.P_I2CAddres.BitMask = 240;
+			this.P_I2CAddres.BitMask = 15;
 			this.P_I2CWdtEn.BitMask = 16;
 			this.P_I2CWdtSel.BitMask = 32;
 			this.P_I2CDisableDelays.BitMask = 64;
@@ -610,8 +610,8 @@ namespace DevelopmentDesktop
 			this.P_Bandgap.BitPosition = 0;
 			this.P_FlipsenseHysteresis.BitMask = 192;
 			this.P_FlipDriveCurrentSource.BitMask = 63;
-			this.P_FlipsenseHysteresis.BitPosition = 0;
-			this.P_FlipDriveCurrentSource.BitPosition = 6;
+			this.P_FlipsenseHysteresis.BitPosition = 6;
+			this.P_FlipDriveCurrentSource.BitPosition = 0;
 			this.P_DEMdisable.BitMask = 128;
 			this.P_flipd_disable_icmfb.BitMask = 64;
 			// Clkm uses mask 63, the low six bits, values 0 to 63. DEMdisable at bit 7 and
@@ -625,14 +625,14 @@ namespace DevelopmentDesktop
 			this.P_I2CdisableDelays.BitMask = 8;
 			// I2CDelayTrim uses mask 7, bits 0 to 2, values 0 to 7.
 			this.P_I2CDelayTrim.BitMask = 7;
-			this.P_Bandgap_tc.BitPosition = 7;
-			this.P_pad_drv_Trim.BitPosition = 5;
-			this.P_I2CdisableDelays.BitPosition = 0;
+			this.P_Bandgap_tc.BitPosition = 6;
+			this.P_pad_drv_Trim.BitPosition = 4;
+			this.P_I2CdisableDelays.BitPosition = 3;
 			this.P_I2CDelayTrim.BitPosition = 0;
 			this.P_flipdfreq.BitMask = 3;
 			this.P_Clklj.BitMask = 248;
 			this.P_flipdfreq.BitPosition = 0;
-			this.P_Clklj.BitPosition = 6;
+			this.P_Clklj.BitPosition = 3;
 			// flipsreversepolarity is a single flag at bit 2 of register byte 25.
 			this.P_flipsreversepolarity.BitMask = 4;
 			this.P_flipsreversepolarity.BitPosition = 2;
@@ -650,7 +650,7 @@ namespace DevelopmentDesktop
 			this.P_FlipPickupVoltage.BitMask = 7;
 			this.P_FlipsenseGain.BitMask = 56;
 			this.P_good_bad_die.BitMask = 192;
-			this.P_FlipsenseGain.BitPosition = 4;
+			this.P_FlipsenseGain.BitPosition = 3;
 			this.P_FlipPickupVoltage.BitPosition = 0;
 			this.P_good_bad_die.BitPosition = 6;
 			// From CP_CRC onward every descriptor covers a whole byte.
@@ -892,6 +892,9 @@ namespace DevelopmentDesktop
 			cRegisterVariable_BMM050.Temp_Trim_flipdfreq = cRegisterVariable_BMM050.Trim_flipdfreq;
 			cRegisterVariable_BMM050.Temp_Trim_Clklj = cRegisterVariable_BMM050.Trim_Clklj;
 			cRegisterVariable_BMM050.Temp_Trim_GainTrimHallvi = cRegisterVariable_BMM050.Trim_GainTrimHallvi;
+			cRegisterVariable_BMM050.Temp_Trim_Flipnrrep_per_reset = cRegisterVariable_BMM050.Trim_Flipnrrep_per_reset;
+			cRegisterVariable_BMM050.Temp_Trim_Ibias = cRegisterVariable_BMM050.Trim_Ibias;
+			cRegisterVariable_BMM050.Temp_Trim_good_bad_die = cRegisterVariable_BMM050.Trim_good_bad_die;
 			cRegisterVariable_BMM050.Temp_Trim_FlipsenseGain = cRegisterVariable_BMM050.Trim_FlipsenseGain;
 			cRegisterVariable_BMM050.Temp_Trim_FlipPickupVoltage = cRegisterVariable_BMM050.Trim_FlipPickupVoltage;
 			cRegisterVariable_BMM050.Temp_Trim_CP_CRC = cRegisterVariable_BMM050.Trim_CP_CRC;
