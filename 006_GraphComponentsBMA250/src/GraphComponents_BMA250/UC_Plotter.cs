@@ -351,6 +351,7 @@ namespace GraphComponents_BMA250
         public override void Draw(Graphics graphics)
         {
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            CalculateGraphArea();
             // ControlStyles.Opaque suppresses background painting, so the whole client area is
             // filled here first.
             graphics.FillRectangle(objBGGraphBrush, this.ClientRectangle);
