@@ -903,8 +903,8 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// On close, every process whose name starts with "Development" is killed, which can
-        /// include this one.
+        /// On close, only this tool's own process is killed; other programs and other copies are
+        /// left running.
         /// </summary>
         private void CBMM050_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -912,7 +912,7 @@ namespace DevelopmentDesktop
 
             foreach (Process proces in proceses)
             {
-                if (proces.ProcessName.StartsWith("Development"))
+                if (proces.ProcessName.StartsWith("Development") && proces.Id == Process.GetCurrentProcess().Id)
                 {
                     proces.Kill();
                 }
