@@ -789,11 +789,11 @@ namespace DevelopmentDesktop
 
         private void CBMA250_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Every process whose name starts with "DevelopmentDesktop" is killed, including this
-            // one. Closing this window ends all running instances of the tool, not just this one.
+            // Only this tool's own process is killed; other programs and other copies are left
+            // running.
             foreach (var process in System.Diagnostics.Process.GetProcesses())
             {
-                if (process.ProcessName.StartsWith("DevelopmentDesktop"))
+                if (process.ProcessName.StartsWith("DevelopmentDesktop") && process.Id == System.Diagnostics.Process.GetCurrentProcess().Id)
                 {
                     process.Kill();
                 }
