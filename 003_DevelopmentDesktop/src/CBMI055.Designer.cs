@@ -233,6 +233,14 @@ namespace DevelopmentDesktop
                         V_BMA255ImageRegister.b_readstatus = false;
                     }
                 }
+                else
+                {
+                    V_BMA255ImageRegister.b_readstatus = false;
+                }
+            }
+            else
+            {
+                V_BMA255ImageRegister.b_readstatus = false;
             }
             S_BMA255GetIMAGE0Command.b_TimeOut = false;
             S_BMA255GetIMAGE0Command.V_TimeOutCounter_byte = 0;
