@@ -449,10 +449,18 @@ namespace DevelopmentDesktop
                 else if (strRead[i].CompareTo("255") == 0)
                 {
                     i++;
-                    // These two conversions sit outside any try block.
-                    axis = Convert.ToByte(strRead[i], 10);
-                    i++;
-                    by_FIFO_PacketNo = Convert.ToByte(strRead[i], 10);
+                    // A missing or malformed field skips the reply; scanning goes on with the
+                    // next token.
+                    try
+                    {
+                        axis = Convert.ToByte(strRead[i], 10);
+                        i++;
+                        by_FIFO_PacketNo = Convert.ToByte(strRead[i], 10);
+                    }
+                    catch
+                    {
+                        continue;
+                    }
                     // The packet count and the bytes used per packet depend on the axis selection
                     // and the FIFO mode set elsewhere. For an axis code outside 0 to 3, the values
                     // from the previous packet are kept.
