@@ -338,7 +338,7 @@ namespace DevelopmentDesktop
                         i++;
                         // Rechecks the pending flag because the reader thread and
                         // M_TransmitSIDCommand both change it.
-                        if ((words[i] == "SID") && (s_BoardGetSID.b_CommandSent == true))
+                        if ((i < words.Length) && (words[i] == "SID") && (s_BoardGetSID.b_CommandSent == true))
                         {
                             i++;
                             try
