@@ -220,6 +220,26 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void YMinAndYMaxTooCloseAreMovedApartByTheFull0_20g()
+        {
+            BMA255 window = Open();
+            try
+            {
+                NumericUpDown yMin = Harness.Find<NumericUpDown>(window, "nYMin");
+                NumericUpDown yMax = Harness.Find<NumericUpDown>(window, "nYMax");
+                // While streaming the correction is made without its message box.
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                decimal max = yMax.Value;
+                yMin.Value = max - 0.1m;
+                Assert.Equal(max - 0.2m, yMin.Value);
+                yMax.Value = yMin.Value + 0.1m;
+                Assert.Equal(max, yMax.Value);
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { CloseAll(); }
+        }
+
+        [Fact]
         public void GyroscopeButtonOpensTheGyroWindow_WhoseAccelerometerButtonComesBack()
         {
             BMA255 window = Open();
