@@ -43,6 +43,7 @@ namespace DevelopmentDesktop
             // out and the polling loop below waits on it.
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             S_BMA255GetRange.b_CommandSent = true;
+            S_BMA255GetRange.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             // The connection flags are raised after every transmit, whatever bStatus holds.
             CProtocol.b_ConnStatusTogglingFlag = true;
@@ -130,6 +131,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetSleepDuration.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             s_BMA255GetSleepDuration.b_CommandSent = true;
+            s_BMA255GetSleepDuration.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
@@ -180,6 +182,7 @@ namespace DevelopmentDesktop
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             s_BMA255GetLatchDuration.b_CommandSent = true;
+            s_BMA255GetLatchDuration.b_TimeOut = false;
             CProtocol.b_ConnStatusTogglingFlag = true;
 
             CProtocol.b_ConnectedStatus = true;
@@ -236,6 +239,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetSlpTmrMode.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             s_BMA255GetSlpTmrMode.b_CommandSent = true;
+            s_BMA255GetSlpTmrMode.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
@@ -260,6 +264,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetSelfTestMode.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             s_BMA255GetSelfTestMode.b_CommandSent = true;
+            s_BMA255GetSelfTestMode.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
@@ -284,6 +289,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetSelfTestSign.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             s_BMA255GetSelfTestSign.b_CommandSent = true;
+            s_BMA255GetSelfTestSign.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
@@ -306,6 +312,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetBandWidth.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             S_BMA255GetBandWidth.b_CommandSent = true;
+            S_BMA255GetBandWidth.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
@@ -390,6 +397,7 @@ namespace DevelopmentDesktop
             sftl_CommandString = ts_BMA255GetOperationMode.CommandPortion;
             bt_FTLBMA255Command = ConvertStringToByteArray(sftl_CommandString);
             S_BMA255GetMode.b_CommandSent = true;
+            S_BMA255GetMode.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(bt_FTLBMA255Command);
             CProtocol.b_ConnStatusTogglingFlag = true;
 
