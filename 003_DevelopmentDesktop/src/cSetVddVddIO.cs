@@ -374,8 +374,8 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Validates the input, writes it to the board, and closes the form only if the write
-        /// succeeds. Unlike Apply, it does not check VDD against VDDIO and does not read the values
-        /// back.
+        /// succeeds. Like Apply, it checks VDD against VDDIO; unlike Apply, it does not read the
+        /// values back.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -387,6 +387,12 @@ namespace DevelopmentDesktop
                 ModifiedVdd = Convert.ToUInt16(txtVDD.Text);
                 ModifiedVddIo = Convert.ToUInt16(txtVDDIO.Text);
                 bool bProceed = true;
+                // As in Apply, SMB380, BMA020 and BMA190 require VDD to be at least VDDIO.
+                if ((eSensor == SensorType.SMB380 || eSensor == SensorType.BMA020 || eSensor == SensorType.BMA190) && ModifiedVdd < ModifiedVddIo)
+                {
+                    MessageBox.Show("Please enter a VDD value greater than (or) equal to VDDIO", "Invalid VDD");
+                    return;
+                }
                 if (bProceed)
                 {
                     // With neither radio button checked, the state keeps its last value.
