@@ -982,9 +982,10 @@ namespace DevelopmentDesktop
                 // back.
                 Thread.Sleep(50);
 
-                // The flag is raised and lowered straight away, so no image command runs between
-                // the two assignments in this path.
+                // The write flag stays set while the get-image command runs and is cleared after
+                // it, before the register data is converted.
                 cRegisterVariable_BMA280.bFlagWrite = true;
+                bool bTemp = SendGetImageCommand();
                 cRegisterVariable_BMA280.bFlagWrite = false;
                 ConvertRegData2Interpreted();
 
