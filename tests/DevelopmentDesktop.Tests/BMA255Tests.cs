@@ -220,32 +220,6 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
-        public void DataExportKeepsAnEarlierLogChosenWithoutExtension()
-        {
-            // A bare name (no '/') in the working directory: in append mode the log goes to the .txt name.
-            string file = "dd_bma255_earlier_log";
-            File.WriteAllText(file, "# earlier log" + Environment.NewLine);
-            CBMA255 window = Open();
-            try
-            {
-                Harness.WhenShown<CDataExport_BMA255>(dialog =>
-                {
-                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
-                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
-                });
-                Harness.Field<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").PerformClick();
-                Assert.True(File.Exists(file));
-                Assert.Equal("# earlier log" + Environment.NewLine, File.ReadAllText(file));
-            }
-            finally
-            {
-                Close(window, "CBMA255_FormClosed");
-                File.Delete(file);
-                File.Delete(file + ".txt");
-            }
-        }
-
-        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMA255 window = Open();

@@ -181,6 +181,32 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportKeepsAnEarlierLogChosenWithoutExtension()
+        {
+            // A bare name without extension: in append mode the log goes to the same name with .txt.
+            string file = "dd_bmi055_accel_earlier_log";
+            File.WriteAllText(file, "# earlier log" + Environment.NewLine);
+            BMA255 window = Open();
+            try
+            {
+                Harness.WhenShown<DataExport_BMA255>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Assert.True(File.Exists(file));
+                Assert.Equal("# earlier log" + Environment.NewLine, File.ReadAllText(file));
+            }
+            finally
+            {
+                CloseAll();
+                File.Delete(file);
+                File.Delete(file + ".txt");
+            }
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             BMA255 window = Open();
