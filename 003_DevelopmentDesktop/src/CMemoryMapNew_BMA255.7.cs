@@ -772,7 +772,7 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Writes the new sleep duration back into the cached mode-control value only when the
-        /// index differs from the one stored during the last read. Because of this check, selecting
+        /// index differs from the one stored at the last read or change. Because of this check, selecting
         /// the index programmatically during a read does not cause a write.
         /// </summary>
         private void cmbSleepdur255_SelectedIndexChanged(object sender, EventArgs e)
@@ -783,6 +783,7 @@ namespace DevelopmentDesktop
                 // mapping. For example, index 0 gives 5 and index 10 gives 15.
                 byte V_byCmbSleepDurIndex_u8 = (byte)(Convert.ToByte(cmbSleepdur255.SelectedIndex) + 5);
                 RegisterVariable_BMA255.Mode_Ctrl = RegVariable.SetParamValue(RegisterVariable_BMA255.Mode_Ctrl, RegVariable.P_SleepDur, V_byCmbSleepDurIndex_u8);
+                byPrevSleepDur = (byte)cmbSleepdur255.SelectedIndex;
             }
         }
 
