@@ -108,6 +108,8 @@ namespace DevelopmentDesktop
                 byte[] commandToTransmit = this.ConvertStringToByteArray(s);
                 // Raised before transmitting so a reply that arrives quickly cannot clear it
                 // before the wait loop starts.
+                this.S_BMA280GetMode.b_TimeOut = false;
+                this.S_BMA280GetMode.V_TimeOutCounter_byte = 0;
                 this.S_BMA280GetMode.b_CommandSent = true;
                 flag = this.ProtocolHandler.M_TransmitCommandToBoard(commandToTransmit);
                 // Waits until the reply clears the sent flag or about 31 polls of 10 ms (roughly
@@ -126,8 +128,9 @@ namespace DevelopmentDesktop
                     }
                 }
                 // The mode read back from the board must equal the requested enum value, so the
-                // enum values must match the board's mode codes.
-                if (this.STMode != (byte)this.e_OpMode)
+                // enum values must match the board's mode codes. A failed transmit or a timed-out
+                // wait counts as a failure, since STMode then holds an older value.
+                if (!flag || this.S_BMA280GetMode.b_TimeOut || this.STMode != (byte)this.e_OpMode)
                 {
                     MessageBox.Show("Setting of Operation Mode Failed", "Development Desktop");
                 }
