@@ -12,8 +12,8 @@ namespace DevelopmentDesktop.Tests
     // The BMA255 window (CBMA255): BMA255 (SID 22), BMA250E (SID 33) and BMA254 (SID 65) boards.
     public class BMA255Tests
     {
-        // CBMA255_FormClosed ends every process whose name starts with "Development" (other programs on
-        // this machine too), so the tests close the window without that handler. The board's register file
+        // CBMA255_FormClosed ends the program's own process, so the tests close the window without that
+        // handler. The board's register file
         // outlives the session: it is left cleared, as the other windows' tests expect it.
         internal static void Close(Form window, string closedHandler)
         {
