@@ -432,7 +432,6 @@ namespace DevelopmentDesktop
         {
             lock (BMP085LogProtect)
             {
-                this.bDataExport = true;
                 this.bFirstData = true;
                 if (this.eWriteMode == eFileWriteMode.Append)
                 {
@@ -442,6 +441,7 @@ namespace DevelopmentDesktop
                 {
                     sw = File.CreateText(fileName);
                 }
+                this.bDataExport = true;
                 // A fresh window of Samples entries, so averaging restarts with each export.
                 AbsPressureAvg = new float[Samples];
                 AbsPressureArrIndex = 0;
