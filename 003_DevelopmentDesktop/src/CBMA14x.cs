@@ -1558,6 +1558,8 @@ namespace DevelopmentDesktop
                 if (sArray[i].Contains("BOARD"))
                 {
                     i++;
+                    if (i >= sArray.Length)
+                        break;
                     if (sArray[i] == "VDD")
                     {
                         //Call back for BOARD_GET_VDD
@@ -1588,6 +1590,8 @@ namespace DevelopmentDesktop
                 else if (sArray[i].Contains("BMA140"))
                 {
                     i++;
+                    if (i >= sArray.Length)
+                        break;
                     if (sArray[i] == "RANGE")
                     {
                         //Call back for BMA140_GET_RANGE
@@ -1739,6 +1743,8 @@ namespace DevelopmentDesktop
                     if (sArray[i].Contains("BOARD"))
                     {
                         i++;
+                        if (i >= sArray.Length)
+                            break;
                         if (sArray[i] == "VDD")
                         {
                             //Call back for BOARD_GET_VDD
@@ -1765,6 +1771,8 @@ namespace DevelopmentDesktop
                     else if (sArray[i].Contains("BMA140"))
                     {
                         i++;
+                        if (i >= sArray.Length)
+                            break;
                         if (sArray[i] == "RANGE")
                         {
                             //Call back for BMA140_GET_RANGE
