@@ -428,6 +428,8 @@ namespace DevelopmentDesktop
                     if (sSplitArray[i].Contains("BOARD"))
                     {
                         i++;
+                        if (i >= sSplitArray.Length)
+                            break;
                         // A reply is accepted only while its request is pending. Unrequested or
                         // late replies are skipped token by token.
                         if ((sSplitArray[i] == "VDD") && (s_BoardGetVDD.b_CommandSent == true))
@@ -468,6 +470,8 @@ namespace DevelopmentDesktop
                     else if (sSplitArray[i].Contains("BMA120")||sSplitArray[i].Contains("BMA220"))
                     {
                         i++;
+                        if (i >= sSplitArray.Length)
+                            break;
                         if ((sSplitArray[i] == "REG") && (S_BMA120Register.b_CommandSent == true))
                         {
                             i++;
