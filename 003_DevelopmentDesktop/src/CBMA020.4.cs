@@ -478,9 +478,10 @@ namespace DevelopmentDesktop
                 // Handle Board vs. SMB380 responses
                 if (a_subStrings[i_Index].Contains("BOARD"))
                 {
-                    // The entry after the keyword is read without a bounds check, so the reply
-                    // text must not end right after "BOARD".
+                    // A reply that ends right after "BOARD" ends the parsing.
                     i_Index++;
+                    if (i_Index >= a_subStrings.Length)
+                        break;
                     // A reply is accepted only while its request is pending. Unsolicited or late
                     // replies only advance the index.
                     if (a_subStrings[i_Index] == "VDD" && s_BoardGetVDD.b_CommandSent == true)
@@ -528,6 +529,8 @@ namespace DevelopmentDesktop
                 else if (a_subStrings[i_Index].Contains("SMB380") || a_subStrings[i_Index].Contains("BMA020"))
                 {
                     i_Index++;
+                    if (i_Index >= a_subStrings.Length)
+                        break;
                     if (a_subStrings[i_Index] == "REG" && s_SMB380GetRegister.b_CommandSent == true)
                     {
                         i_Index++;
@@ -740,6 +743,8 @@ namespace DevelopmentDesktop
                 if (a_subStrings[i_Index].Contains("BOARD"))
                 {
                     i_Index++;
+                    if (i_Index >= a_subStrings.Length)
+                        break;
                     if (a_subStrings[i_Index] == "VDD" && s_BoardGetVDD.b_CommandSent == true)
                     {
                         i_Index++;
@@ -782,6 +787,8 @@ namespace DevelopmentDesktop
                 else if (a_subStrings[i_Index].Contains("SMB380") || a_subStrings[i_Index].Contains("BMA020"))
                 {
                     i_Index++;
+                    if (i_Index >= a_subStrings.Length)
+                        break;
                     if (a_subStrings[i_Index] == "REG" && s_SMB380GetRegister.b_CommandSent == true)
                     {
                         i_Index++;
