@@ -563,6 +563,8 @@ namespace DevelopmentDesktop
                 if (SplittedStrings[Index].Contains("BOARD"))
                 {
                     Index++;
+                    if (Index >= SplittedStrings.Length)
+                        break;
                     // A reply is only accepted when its request flag is still set. Unsolicited or
                     // late replies are skipped, and their tokens are scanned again as ordinary
                     // tokens.
@@ -609,6 +611,8 @@ namespace DevelopmentDesktop
                 else if(SplittedStrings[Index].Contains("BMA190"))
                 {
                     Index++;
+                    if (Index >= SplittedStrings.Length)
+                        break;
                     // Register address and data are hexadecimal, unlike the decimal board
                     // voltages.
                     if (SplittedStrings[Index] == "REG" && S_BMA190GetREGCommand.b_CommandSent == true)
