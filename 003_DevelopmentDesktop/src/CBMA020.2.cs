@@ -482,6 +482,7 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
             // Owner is set so the export dialog stays above this form and closes with it.
             DataExportDlg.Owner = this;
