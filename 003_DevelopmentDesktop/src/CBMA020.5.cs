@@ -384,8 +384,8 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// System.Timers.Timer raises this on a thread-pool thread, not the UI thread. It mirrors
-        /// the board link state on the LED and the grid.
+        /// This runs on the UI thread through the timer's synchronizing object. It mirrors the
+        /// board link state on the LED and the grid.
         /// </summary>
         private void ConnectedStatusTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
