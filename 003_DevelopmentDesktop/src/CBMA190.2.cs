@@ -758,11 +758,12 @@ namespace DevelopmentDesktop
             RegVariable.AssignBitDesc();
             DataExportDlg = new CDataExport_BMA190();
 
-            // System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI thread. It is
-            // created disabled with a 2000 ms interval.
+            // Elapsed is marshalled onto the UI thread through the form as synchronizing object. It
+            // is created disabled with a 2000 ms interval.
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
 
             // To have access to the Calling app window for "OnClosing" event
