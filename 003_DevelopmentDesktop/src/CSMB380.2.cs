@@ -484,11 +484,12 @@ namespace DevelopmentDesktop
             ProtocolHandler = new CProtocol();
             DataExportDlg = new CDataExport_SMB380();
 
-            // System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI thread. The
-            // timer stays off until enabled elsewhere, with a 2 s interval.
+            // Elapsed is marshalled onto the UI thread through the form as synchronizing object.
+            // The timer stays off until enabled elsewhere, with a 2 s interval.
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
 
             DataExportDlg.Owner = this;
