@@ -19,6 +19,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void nRange_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // Only the range field is replaced in control register 3. Bandwidth and the other bits
             // already in the register are kept, and the EE copy is then set equal to it.
             CRegisterVariable_SMB380.Temp_CTRL3_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL3_REG, RegVariable.P_Range, (Byte)nRange.Value); //hexval
@@ -34,6 +35,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void nBandwidth_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // Only the bandwidth field is replaced. The range bits in the same register are kept.
             CRegisterVariable_SMB380.Temp_CTRL3_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL3_REG, RegVariable.P_Bandwidth, (Byte)nBandwidth.Value); //hexval
             RegVariable.EE_CTRL3_REG = (Byte)CRegisterVariable_SMB380.Temp_CTRL3_REG;
@@ -48,6 +50,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void nWakeUpDuration_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // Only the wake-up duration field of control register 4 changes. The EE copy follows
             // so both register sets stay equal.
             CRegisterVariable_SMB380.Temp_CTRL4_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CTRL4_REG, RegVariable.P_WakeUpDuration, (Byte)nWakeUpDuration.Value); //hexval
@@ -63,6 +66,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void nCustomerData1_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             // Customer data 1 goes through SetParamValue, so only its field changes. The
             // raw-register handlers below overwrite the whole byte instead.
             CRegisterVariable_SMB380.Temp_CUSTOMER1_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CUSTOMER1_REG, RegVariable.P_CustomerData1, (Byte)nCustomerData1.Value); //hexval
@@ -78,6 +82,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void nCustomerData2_ValueChanged(object sender, EventArgs e)
         {
+            if (bManuallyChanged) return;
             CRegisterVariable_SMB380.Temp_CUSTOMER2_REG = RegVariable.SetParamValue(CRegisterVariable_SMB380.Temp_CUSTOMER2_REG, RegVariable.P_CustomerData2, (Byte)nCustomerData2.Value); //hexval
             RegVariable.EE_CUSTOMER2_REG = (Byte)CRegisterVariable_SMB380.Temp_CUSTOMER2_REG;
             ConvertRegData2Interpreted();
