@@ -562,9 +562,9 @@ namespace DevelopmentDesktop
         }
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Undo restores the path text, which raises TextChanged and resets fileName to the
-            // earlier value.
-            txtDestination.Undo();                /* undo TextChanged to reset the filename*/
+            // The path text goes back to the last accepted path, which raises TextChanged and
+            // resets fileName to it.
+            txtDestination.Text = Filepath;
 
             // The cur* selections roll back to the prev* values captured at Load, so a cancelled
             // dialog leaves the logging setup unchanged.
@@ -948,7 +948,7 @@ namespace DevelopmentDesktop
             // not restored on this path.
             if (bDataExpCloseBMA120 == true)
             {
-                txtDestination.Undo();                /* undo TextChanged to reset the filename*/
+                txtDestination.Text = Filepath;
 
                 if (prevFileWriteMode != currentFileWriteMode)
                 {
