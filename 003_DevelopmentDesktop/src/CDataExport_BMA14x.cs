@@ -508,12 +508,11 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// Restores the selections captured at Load. Undo reverts only the last edit of the
-        /// destination text.
+        /// Restores the selections captured at Load and the last accepted destination path.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            txtDestination.Undo();
+            txtDestination.Text = Filepath;
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
             eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
@@ -1185,7 +1184,7 @@ namespace DevelopmentDesktop
         {
             if (bDataExpCloseBMA14x)
             {
-                txtDestination.Undo();
+                txtDestination.Text = Filepath;
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
                 eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
