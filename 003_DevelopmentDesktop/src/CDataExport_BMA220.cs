@@ -517,9 +517,9 @@ namespace DevelopmentDesktop
         private void btnCancel_Click(object sender, EventArgs e)
         {
 
-            // Undo reverts only the last text edit of the destination box. The check box and mode
+            // The destination box goes back to the last accepted path. The check box and mode
             // fields go back to the prev* values captured when the dialog was loaded.
-            this.txtDestination.Undo();
+            this.txtDestination.Text = Filepath;
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
             this.eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
@@ -787,7 +787,7 @@ namespace DevelopmentDesktop
         {
             if (this.bDataExpCloseBMA120)
             {
-                this.txtDestination.Undo();
+                this.txtDestination.Text = Filepath;
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
                 this.eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
