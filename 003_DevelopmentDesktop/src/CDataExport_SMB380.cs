@@ -581,9 +581,8 @@ namespace DevelopmentDesktop
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Undo reverts only the last edit of the text box, not every change made since the
-            // dialog opened.
-            txtDestination.Undo();
+            // The text box goes back to the last accepted path.
+            txtDestination.Text = Filepath;
 
             if(prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
@@ -959,7 +958,7 @@ namespace DevelopmentDesktop
             // Load, the same as Cancel.
             if (bCloseDataExport)
             {
-                txtDestination.Undo();
+                txtDestination.Text = Filepath;
 
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
