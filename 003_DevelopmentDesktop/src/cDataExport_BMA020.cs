@@ -559,12 +559,12 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Cancel restores each cur* value and the write-mode string from the prev* snapshot taken
-        /// in Load. The Undo puts back the text box's previous text. The next Load then shows the
+        /// in Load. The text box gets back the last accepted path. The next Load then shows the
         /// settings that were there before this visit.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            txtDestination.Undo();
+            txtDestination.Text = Filepath;
             if (prevFileWriteMode != currentFileWriteMode)
                 currentFileWriteMode = prevFileWriteMode;
             eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
@@ -1723,7 +1723,7 @@ namespace DevelopmentDesktop
         {
             if (bCloseDataExport)
             {
-                txtDestination.Undo();
+                txtDestination.Text = Filepath;
                 if (prevFileWriteMode != currentFileWriteMode)
                     currentFileWriteMode = prevFileWriteMode;
                 eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
