@@ -315,7 +315,7 @@ namespace DevelopmentDesktop
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            txtDestination.Undo();
+            txtDestination.Text = Filepath;
             if (prevFileWriteMode != currentFileWriteMode)
             {
                 currentFileWriteMode = prevFileWriteMode;
@@ -617,7 +617,7 @@ namespace DevelopmentDesktop
         {
             if (bDataExpCloseBMP085)
             {
-                txtDestination.Undo();
+                txtDestination.Text = Filepath;
                 if (prevFileWriteMode != currentFileWriteMode)
                 {
                     currentFileWriteMode = prevFileWriteMode;
