@@ -224,6 +224,39 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportCancelledOverwriteStillAppends()
+        {
+            string file = "dd_bma120_cancel.txt";
+            File.WriteAllText(file, "earlier export\n");
+            CBMA120 window = Harness.Open<CBMA120>("13");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMA120>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem").PerformClick();
+                // Overwrite is picked, then the dialog is cancelled: Append must stay.
+                Harness.WhenShown<CDataExport_BMA120>(dialog =>
+                {
+                    Harness.Raise(dialog, "tgAppendOverwrite_Click");
+                    Harness.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem").PerformClick();
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                Harness.Pump(500);
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { Harness.Close(window); }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal("earlier export", lines[0]);
+            Assert.Contains(lines, l => l.StartsWith("# BMA120 Sensor"));
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMA120 window = Harness.Open<CBMA120>("13");
