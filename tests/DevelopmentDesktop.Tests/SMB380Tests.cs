@@ -208,6 +208,28 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportAppendToAnExistingFileWithoutExtensionKeepsIt()
+        {
+            string file = "dd_smb380_log";
+            File.WriteAllText(file, "earlier export\n");
+            CSMB380 window = Harness.Open<CSMB380>("3");
+            try
+            {
+                Harness.WhenShown<CDataExport_SMB380>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Harness.Field<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").PerformClick();
+            }
+            finally { Harness.Close(window); }
+            bool kept = File.Exists(file) && File.ReadAllText(file).StartsWith("earlier export");
+            File.Delete(file);
+            File.Delete(file + ".txt");
+            Assert.True(kept);
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CSMB380 window = Harness.Open<CSMB380>("3");
