@@ -1095,9 +1095,10 @@ namespace DevelopmentDesktop
                     // Waits 50 ms after the reset so the sensor can restart before its registers
                     // are used.
                     System.Threading.Thread.Sleep(50);
-                    // bFlagWrite is set and then cleared at once, with nothing between. Here only
-                    // the state false after reset matters.
+                    // bFlagWrite stays true while the image is read back, as in the image update
+                    // below.
                     cRegisterVariable_BMA222.bFlagWrite = true;
+                    SendGetImageCommand();
                     cRegisterVariable_BMA222.bFlagWrite = false;
                     // The register image is turned into readable values before
                     // InitializeParameters fills the controls from it.
