@@ -476,7 +476,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt14h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -488,7 +488,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt13h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -500,7 +500,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt12h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -512,7 +512,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt11h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -524,7 +524,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt10h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -536,7 +536,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt0Fh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -548,7 +548,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Bh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -560,7 +560,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Ah.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -572,7 +572,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt29h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -584,7 +584,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt28h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -596,7 +596,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt27h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -608,7 +608,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt26h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -620,7 +620,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt25h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -632,7 +632,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt24h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -644,7 +644,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt23h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -656,7 +656,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt22h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -668,7 +668,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt21h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -680,7 +680,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt20h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -692,7 +692,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Fh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -704,7 +704,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Eh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -716,7 +716,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Dh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -728,7 +728,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Ch.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -740,7 +740,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Bh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -752,7 +752,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt1Ah.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -764,7 +764,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt19h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -776,7 +776,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt18h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -788,7 +788,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt17h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -800,7 +800,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt16h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -812,7 +812,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Fh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -824,7 +824,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Eh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -836,7 +836,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Dh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -848,7 +848,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Ch.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -860,7 +860,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Bh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -872,7 +872,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt3Ah.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -884,7 +884,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt39h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -896,7 +896,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt38h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -908,7 +908,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt37h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -920,7 +920,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt36h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -932,7 +932,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt35h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -944,7 +944,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt34h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -956,7 +956,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt33h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -968,7 +968,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt32h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -980,7 +980,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt31h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -992,7 +992,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt30h.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -1004,7 +1004,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Fh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -1016,7 +1016,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Eh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -1028,7 +1028,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Dh.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
@@ -1040,7 +1040,7 @@ namespace DevelopmentDesktop
 		{
 			string A;
 			A = txt2Ch.Text;
-			if (A.Length < 8)
+			if (A.Length != 8 || A.Trim('0', '1').Length != 0)
 				return ;
 			long dd;
 			dd = Convert.ToInt64(A, 2);
