@@ -465,10 +465,11 @@ namespace DevelopmentDesktop
         {
             //undo the previously remebered changes in case of cancel
             txtDestination.Undo();                             
-            // Cancel restores the cur flags and the mode string from the prev snapshot taken at
-            // Load, so the next Load shows the earlier state. The checkboxes themselves are reset
-            // on that Load.
+            // Cancel restores the cur flags, the mode string and eWriteMode from the prev
+            // snapshot taken at Load, so the next Load shows the earlier state. The checkboxes
+            // themselves are reset on that Load.
             if (prevFileWriteMode != currentFileWriteMode) currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
             if (prevAccXSelected != curAccXSelected) curAccXSelected = prevAccXSelected;
             if (prevAccYSelected != curAccYSelected) curAccYSelected = prevAccYSelected;
             if (prevAccZSelected != curAccZSelected) curAccZSelected = prevAccZSelected;
@@ -930,6 +931,7 @@ namespace DevelopmentDesktop
                 //undo the previously remebered changes in case of close
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode) currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
                 if (prevAccXSelected != curAccXSelected) curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected) curAccYSelected = prevAccYSelected;
                 if (prevAccZSelected != curAccZSelected) curAccZSelected = prevAccZSelected;
