@@ -157,10 +157,10 @@ namespace DevelopmentDesktop
         public double ReadOutRateInHz = 100;
         /// <summary>
         /// This value is in units of 100 µs per sample. It drives every row timestamp;
-        /// ReadOutRateInHz only appears in the header text. The default 10 gives 1 ms per sample in
-        /// the timestamp formula.
+        /// ReadOutRateInHz only appears in the header text. The default 100 gives 10 ms per sample,
+        /// matching the default 100 Hz.
         /// </summary>
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
         public string strSID = "";
 
         private System.ComponentModel.IContainer components = null;
@@ -853,8 +853,8 @@ namespace DevelopmentDesktop
                                 // Each row's time is derived, not read from the clock. TimeSpan
                                 // counts 100 ns ticks, so DataCount × ReadOutRateInHundredsOfus ×
                                 // 1000 ticks is DataCount periods of ReadOutRateInHundredsOfus ×
-                                // 100 µs. For example, DataCount 5 with the default 10 gives 5 ×
-                                // 10 × 1000 = 50,000 ticks, or 5 ms after FirstDataTime.
+                                // 100 µs. For example, DataCount 5 with the default 100 gives 5 ×
+                                // 100 × 1000 = 500,000 ticks, or 50 ms after FirstDataTime.
                                 TimeSpan TickCountTS = new TimeSpan(Convert.ToInt64((DataCount) * (ReadOutRateInHundredsOfus) * 1000));
                                 PresentDataTime = FirstDataTime.Add(TickCountTS);
                                 DateTimeString = PresentDataTime.ToString("MMM-dd-yyyy", CultureInfo.InvariantCulture) + " ; " + PresentDataTime.ToString("HH:mm:ss.fffffff", CultureInfo.InvariantCulture);
