@@ -277,6 +277,21 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportClosedAfterPickingOverwrite_KeepsAppending()
+        {
+            CBMA222 window = Harness.Open<CBMA222>(SID);
+            try
+            {
+                // Closed by the title bar route, not OK: the choice must not stick.
+                Harness.WhenShown<CDataExport_BMA222>(dialog => Harness.Raise(dialog, "lblOverwrite_Click"));
+                Harness.Field<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").PerformClick();
+                CDataExport_BMA222 export = Harness.Field<CDataExport_BMA222>(window, "DataExportDlg");
+                Assert.Equal(CDataExport_BMA222.eFileWriteMode.Append, export.eWriteMode);
+            }
+            finally { Harness.Close(window); }
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMA222 window = Harness.Open<CBMA222>(SID);
