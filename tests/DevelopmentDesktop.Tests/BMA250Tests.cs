@@ -166,6 +166,24 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void StreamingReportWithAFrameStartingAtByte54IsReadWithoutError()
+        {
+            CBMA250 window = Open();
+            try
+            {
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                Assert.True(window.GetDataStreamingStatus());
+                // A 65-byte USB report whose last frame marker (21, 7) lands at byte 54.
+                byte[] report = new byte[65];
+                report[54] = 21;
+                report[55] = 7;
+                window.M_ProcessData_USB(report);
+                Harness.Find<Button>(window, "btnStop").PerformClick();
+            }
+            finally { Close(window); }
+        }
+
+        [Fact]
         public void ResetInterruptClearsTheLamps_ResetSensorIsSent()
         {
             CBMA250 window = Open();
