@@ -314,8 +314,10 @@ namespace DevelopmentDesktop
                 else if (words[x].CompareTo("255") == 0)
                 {
                     x++;
-                    // These conversions are not inside a try block. A non-numeric axis or packet
-                    // number throws out of this method.
+                    // A missing or non-numeric axis or packet number, or packet number 0,
+                    // throws; the packet is then dropped and the scan goes on.
+                    try
+                    {
                     axis = System.Convert.ToByte(words[x], 10);
                     x++;
                     by_FIFO_PacketNo = System.Convert.ToByte(words[x], 10);
@@ -422,8 +424,8 @@ namespace DevelopmentDesktop
                     }
 
                     // Packet n goes to offset (n-1)*25 in the assembled buffer. Packet number 0
-                    // gives a negative index and throws. The partial buffer is zeroed after each
-                    // copy, so a short next packet does not carry stale bytes.
+                    // gives a negative index, so the packet is dropped. The partial buffer is
+                    // zeroed after each copy, so a short next packet does not carry stale bytes.
                     for (int j = 0; j < by_FIFOPacketExtract; j++)
                     {
                         BMA280FIFODATA[j + ((by_FIFO_PacketNo - 1) * 25)] = by_BMG160_FIFOPartialData[j];
@@ -443,6 +445,10 @@ namespace DevelopmentDesktop
                         S_BMA280GetFIFODataCmd.b_CommandSent = false;
                         S_BMA280GetFIFODataCmd.V_TimeOutCounter_byte = 0;
                         S_BMA280GetFIFODataCmd.b_TimeOut = false;
+                    }
+                    }
+                    catch (Exception)
+                    {
                     }
                 }
                 #region FIFO
