@@ -77,7 +77,14 @@ namespace DevelopmentDesktop
                 else if (astrTokens[iIndex].CompareTo("255") == 0)
                 {
                     iIndex++;
-                    axis = Convert.ToByte(astrTokens[iIndex], 10);
+                    try
+                    {
+                        axis = Convert.ToByte(astrTokens[iIndex], 10);
+                    }
+                    catch
+                    {
+
+                    }
                 }
                 else if (astrTokens[iIndex].Contains("BMA255"))
                 {
