@@ -338,6 +338,7 @@ namespace DevelopmentDesktop
                 // index 3 writes 0x0B; the combo's order must match that code sequence.
                 byte byCalTigger = (byte)(Convert.ToByte(cmbBandWidth280.SelectedIndex) + 0x8);
                 cRegisterVariable_BMA280.Bandwidth = RegVariable.SetParamValue(cRegisterVariable_BMA280.Bandwidth, RegVariable.P_Bandwidth, byCalTigger);
+                byPrevBandwidth = (byte)cmbBandWidth280.SelectedIndex;
             }
         }
 
@@ -384,6 +385,7 @@ namespace DevelopmentDesktop
                 // RangeSel is read back from the register variable so it holds exactly what was
                 // stored after SetParamValue applied the field.
                 RangeSel = RegVariable.GetParamValue(cRegisterVariable_BMA280.Range_Selection, RegVariable.P_RangeSel);
+                byPrevRange = (byte)cmbRange280.SelectedIndex;
 
             }
         }
