@@ -685,7 +685,9 @@ namespace DevelopmentDesktop
             }
             catch (Exception E)
             {
-
+                bInternallyModified = false;
+                nYMin.Enabled = true;
+                MessageBox.Show("Please enter a valid YMin value", "Invalid value");
             }
         }
 
@@ -789,7 +791,9 @@ namespace DevelopmentDesktop
             }
             catch (Exception E)
             {
-
+                bInternallyModified = false;
+                nYMax.Enabled = true;
+                MessageBox.Show("Please enter a valid YMax value", "Invalid value");
             }
         }
 
