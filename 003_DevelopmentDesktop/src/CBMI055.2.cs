@@ -25,6 +25,7 @@ namespace DevelopmentDesktop
             byte[] Tcc = ConvertStringToByteArray(tcommand);
 
             S_BMA255GetRange.b_CommandSent = true;
+            S_BMA255GetRange.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(Tcc);
 
             CProtocol.b_ConnStatusTogglingFlag = true;
@@ -136,6 +137,7 @@ namespace DevelopmentDesktop
             Tcc = ConvertStringToByteArray(tcommand);
 
             S_BMA255GetBandWidth.b_CommandSent = true;
+            S_BMA255GetBandWidth.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(Tcc);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
@@ -215,6 +217,7 @@ namespace DevelopmentDesktop
             Tcc = ConvertStringToByteArray(tcommand);
 
             S_BMA255GetMode.b_CommandSent = true;
+            S_BMA255GetMode.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(Tcc);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
@@ -302,6 +305,7 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnectedStatus = true;
 
             S_BMG160GetRange.b_CommandSent = true;
+            S_BMG160GetRange.b_TimeOut = false;
             byte[] GyroData = ConvertStringToByteArray(GyroCommand);
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(GyroData);
 
@@ -405,6 +409,7 @@ namespace DevelopmentDesktop
             CProtocol.b_ConnectedStatus = true;
 
             S_BMG160GetBandWidth.b_CommandSent = true;
+            S_BMG160GetBandWidth.b_TimeOut = false;
             byte[] GyroData1 = ConvertStringToByteArray(GyroCommand1);
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(GyroData1);
 
@@ -517,6 +522,7 @@ namespace DevelopmentDesktop
             GyroData = ConvertStringToByteArray(GyroCommand);
 
             S_BMG160GetOperationMode.b_CommandSent = true;
+            S_BMG160GetOperationMode.b_TimeOut = false;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(GyroData);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
