@@ -136,6 +136,7 @@ namespace DevelopmentDesktop
                 byte[] bArrPacketCommand = ConvertStringToByteArray(SCommandToSend);
 
                 S_BMG160GetOperationMode.b_CommandSent = true;
+                S_BMG160GetOperationMode.b_TimeOut = false;
 
                 //Transmit the command to the board
                 bResult = ProtocolHandler.M_TransmitCommandToBoard(bArrPacketCommand);
