@@ -64,6 +64,8 @@ namespace DevelopmentDesktop.Tests
             {
                 GraphComponents_BMA250.Plotter accel = Harness.Field<GraphComponents_BMA250.Plotter>(window, "BMA255_Plotter");
                 GraphComponents_BMA14x.Plotter gyro = Harness.Field<GraphComponents_BMA14x.Plotter>(window, "BMG160_Plotter");
+                // At 1000 Hz every time/div puts several gyro samples into each plotted point.
+                Harness.Find<ComboBox>(window, "cbAccelBandwidth").SelectedIndex = 7;
                 Harness.Find<Button>(window, "btnStart").PerformClick();
                 Assert.True(window.GetDataStreamingStatus());
                 string[] plots = { "BMA255_Plotter", "BMA255_Plotter_Intr1", "BMA255_Plotter_Intr2", "BMG160_Plotter", "BMG160_Plotter_Intr1", "BMG160_Plotter_Intr2" };
@@ -72,7 +74,7 @@ namespace DevelopmentDesktop.Tests
                 Assert.False(window.GetDataStreamingStatus());
 
                 // The board's accel swings +-1000 of 2048 counts (12-bit), its gyro +-4000 counts, i.e.
-                // +-244 deg/s at range 2000; X and Z are a half period apart.
+                // +-244 deg/s at range 2000; X and Z are a half period apart, so a point's X max is its Z min.
                 int n = Count(accel, 0), m = Count(gyro, 0);
                 float[] ax = Enumerable.Range(0, n).Select(i => accel.Channels[0].Points[i].fMax).ToArray();
                 float[] gx = Enumerable.Range(0, m).Select(i => gyro.Channels[0].Points[i].fMax).ToArray();
@@ -82,8 +84,10 @@ namespace DevelopmentDesktop.Tests
                 for (int i = 0; i < m; i++)
                 {
                     Assert.InRange(gx[i], -4001, 4001);
-                    Assert.InRange(gx[i] + gyro.Channels[2].Points[i].fMax, -2, 2);
+                    Assert.InRange(gx[i] + gyro.Channels[2].Points[i].fMin, -2, 2);
                 }
+                // A point holds several samples and shows their peaks, not just the first one.
+                Assert.Contains(Enumerable.Range(0, m), i => gx[i] > gyro.Channels[0].Points[i].fMin);
                 Assert.Equal(GraphComponents_BMA14x.Plotter.te_YAxisUnits.DegreePerSec, gyro.eYUnit);
             }
             finally { Close(window); }
@@ -125,6 +129,27 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(2, Harness.Find<ComboBox>(window, "cbGyroRange").SelectedIndex);
                 Assert.Equal(3, Harness.Find<ComboBox>(window, "cbGyroBandwidth").SelectedIndex);
                 Assert.Equal(BMG160_PowerModeStrgConstants.SUSPEND, Harness.Find<ComboBox>(window, "cbGyroPowermode").SelectedItem);
+            }
+            finally { Close(window); }
+        }
+
+        [Fact]
+        public void GyroLimitsInLSBKeepTheirRateWhenTheRangeChanges()
+        {
+            CBMI055 window = Open();
+            try
+            {
+                ComboBox range = Harness.Find<ComboBox>(window, "cbGyroRange");
+                NumericUpDown yMax = Harness.Find<NumericUpDown>(window, "n_GyroYMax");
+                NumericUpDown yMin = Harness.Find<NumericUpDown>(window, "n_GyroYMin");
+                range.SelectedIndex = 0;
+                Harness.Find<ComboBox>(window, "cbGyroYaxisunits").SelectedIndex = 0;   // LSB
+                yMax.Value = 4000;
+                yMin.Value = -4000;
+                // +-4000 counts at +-2000 deg/s are +-244 deg/s, which at +-500 deg/s are +-16000 counts.
+                range.SelectedIndex = 2;
+                Assert.Equal(16000m, yMax.Value);
+                Assert.Equal(-16000m, yMin.Value);
             }
             finally { Close(window); }
         }
