@@ -130,6 +130,32 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void MemoryMapWritesTheSleepDurationPickedAgainAfterAnother()
+        {
+            CBMA280 window = Open();
+            byte[] registers = BMA255Tests.BoardRegisters();
+            registers[0x11] = 0x10;   // sleep duration code 8, the fourth entry
+            int shown = -1, written = -1;
+            try
+            {
+                Harness.WhenShown<CMemoryMap_BMA280>(map =>
+                {
+                    Harness.Find<TabControl>(map, "tabMemoryMap").SelectedIndex = 1;
+                    ComboBox sleep = Harness.Find<ComboBox>(map, "cmbSleepdur280");
+                    shown = sleep.SelectedIndex;
+                    sleep.SelectedIndex = 5;
+                    sleep.SelectedIndex = 3;
+                    Harness.Find<Button>(map, "btnWriteImageBinary").PerformClick();
+                    written = registers[0x11] & 0x1E;
+                });
+                Harness.Field<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
+            }
+            finally { BMA255Tests.Close(window, null); }
+            Assert.Equal(3, shown);
+            Assert.Equal(0x10, written);
+        }
+
+        [Fact]
         public void RegisterAccessWritesAndReadsARegister()
         {
             CBMA280 window = Open();
