@@ -121,6 +121,30 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void LsbLimitsFollowARangeChangeFromTheWidestRange()
+        {
+            CBMG160 window = Harness.Open<CBMG160>("27");
+            ComboBox range = Harness.Find<ComboBox>(window, "cbRange");
+            try
+            {
+                range.SelectedIndex = 0;
+                Harness.Find<ComboBox>(window, "cbYAxisUnits").SelectedIndex = 0;
+                NumericUpDown yMax = Harness.Find<NumericUpDown>(window, "nYMax"), yMin = Harness.Find<NumericUpDown>(window, "nYMin");
+                yMax.Value = 4000;
+                yMin.Value = -4000;
+                // +-4000 counts at +-2000 deg/s are +-244 deg/s, which at +-500 deg/s are +-16000 counts.
+                range.SelectedIndex = 2;
+                Assert.Equal(16000m, yMax.Value);
+                Assert.Equal(-16000m, yMin.Value);
+            }
+            finally
+            {
+                range.SelectedIndex = 0;
+                Close(window);
+            }
+        }
+
+        [Fact]
         public void DegreesPerSecondScaleTheCountsByTheRangeStep()
         {
             using (Plotter plotter = new Plotter())
@@ -343,6 +367,31 @@ namespace DevelopmentDesktop.Tests
             File.Delete(file);
             Assert.Contains(lines, l => l.StartsWith("# BMG160 Sensor ;\tBandwidth : 523 Hz ;\t Range : 2000 °/s ;"));
             Assert.True(lines.Count(l => l.Trim().Length > 0 && !l.StartsWith("#")) > 10);
+        }
+
+        [Fact]
+        public void DataExportInAppendModeKeepsAnExistingFileWithoutExtension()
+        {
+            string file = "dd_bmg160_log";
+            File.WriteAllText(file, "earlier log\n");
+            CBMG160 window = Harness.Open<CBMG160>("27");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMG160>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<CheckBox>(dialog, "chkAppend").Checked = true;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Assert.Equal("earlier log\n", File.ReadAllText(file));
+            }
+            finally
+            {
+                Close(window);
+                File.Delete(file);
+                File.Delete(file + ".txt");
+            }
         }
 
         [Fact]
