@@ -249,6 +249,40 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void MemoryMapFIFOReadShowsTheSameFramesWhenReadAgain()
+        {
+            CBMG160 window = Harness.Open<CBMG160>("27");
+            try
+            {
+                window.BMG160_SetFIFO_OperatingMode(CBMG160.te_BMG160_FIFO_OperatingMode.Stream);
+                window.BMG160_SetFIFO_DataSelection(CBMG160.te_BMG160_FIFO_DataSelection.X);
+                Harness.WhenShown<CMemoryMap_BMG160>(dialog =>
+                {
+                    Harness.Find<TabControl>(dialog, "tabControlEX1").SelectedIndex = 4;
+                    Button read = Harness.Find<Button>(dialog, "btnFIFORead");
+                    DataGridView grid = Harness.Find<DataGridView>(dialog, "FIFODataGrid");
+                    // Read waits for the FIFO mode that the page's poller asks for first, as a user's click does.
+                    Assert.True(Harness.PumpUntil(() => !window.bl_fifomode_ready, 10000));
+                    // X alone: LSB, MSB per frame; frame 26 is 5656 (1618h), on both reads.
+                    for (int n = 0; n < 2; n++)
+                    {
+                        read.PerformClick();
+                        Assert.True(Harness.PumpUntil(() => read.Enabled, 10000));
+                        Assert.Equal(new object[] { "26", "18", "16" }, grid.Rows[26].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.Value));
+                    }
+                    dialog.Close();
+                });
+                Menu(window, "memoryMapToolStripMenuItem");
+            }
+            finally
+            {
+                window.BMG160_SetFIFO_OperatingMode(CBMG160.te_BMG160_FIFO_OperatingMode.Bypass);
+                window.BMG160_SetFIFO_DataSelection(CBMG160.te_BMG160_FIFO_DataSelection.XYZ);
+                Close(window);
+            }
+        }
+
+        [Fact]
         public void MemoryMapIsNotShownWhenTheImageCannotBeRead()
         {
             CBMG160 window = Harness.Open<CBMG160>("27");
