@@ -315,6 +315,60 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void BMM150_DataExportWritesHeaderAndRowsDatedToday()
+        {
+            string file = "dd_bmm150_export.txt";
+            File.Delete(file);
+            CBMM050 window = Open("9");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Click(window, "btnStart");
+                Harness.Pump(2000);
+                Click(window, "btnStop");
+            }
+            finally { Close(window); }
+            string[] lines = File.ReadAllLines(file);
+            Assert.Contains(lines, l => l.StartsWith("# BMM050 Sensor"));
+            Assert.Contains(lines, l => l.StartsWith("# Date; Time;"));
+            string[] rows = lines.Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
+            Assert.True(rows.Length > 5);
+            Assert.Contains(DateTime.Now.Year.ToString(), rows[0].Split(';')[0]);   // not year 0001
+        }
+
+        [Fact]
+        public void DataExportAppendsToAnExistingFileWithoutExtension()
+        {
+            string file = "dd_bmm050_log";
+            File.WriteAllText(file, "# earlier session" + Environment.NewLine);
+            CBMM050 window = Open("18");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();   // append is the default
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Click(window, "btnStart");
+                Harness.Pump(1000);
+                Click(window, "btnStop");
+            }
+            finally { Close(window); File.Delete(file + ".txt"); }
+            string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+            File.Delete(file);
+            Assert.Equal("# earlier session", lines.FirstOrDefault());
+            Assert.Contains(lines, l => l.StartsWith("# Date; Time;"));
+        }
+
+        [Fact]
         public void SetVddVddIOReadsTheBoardAndWritesNewValues()
         {
             CBMM050 window = Open("18");
@@ -470,6 +524,35 @@ namespace DevelopmentDesktop.Tests
                 Assert.Equal(1, Count(CBMM050.objMagRingBuffer));
                 Assert.Equal(-200, CBMM050.objAccRingBuffer.M_ReadOneSampleForDisplay().v_ACCXSample_S16r);
                 Assert.Equal(400, CBMM050.objMagRingBuffer.M_ReadOneSampleForDisplay().v_MagxSample_S16r);
+            }
+            finally
+            {
+                window.M_SetStreamingstatusfalse();
+                window.Dispose();
+            }
+        }
+
+        /// <summary>A marker too near the report's end for a whole 19-byte frame is no frame.</summary>
+        [Fact]
+        public void UsbParser_SkipsAMarkerTooNearTheReportsEnd()
+        {
+            CProtocol.SID = 18;
+            CBMM050 window = new CBMM050();
+            try
+            {
+                window.M_SetStreamingstatustrue();
+                FieldInfo command = typeof(CBMM050).GetField("S_BMM050GetACCXYZ", BindingFlags.Instance | BindingFlags.NonPublic);
+                object streaming = command.GetValue(window);
+                streaming.GetType().GetField("b_CommandSent").SetValue(streaming, true);
+                command.SetValue(window, streaming);
+                CBMM050.objAccRingBuffer.M_ClearBuffer();
+
+                byte[] report = new byte[65];
+                report[50] = 18;
+                report[51] = 3;
+                window.M_ProcessData_USB(report);
+
+                Assert.Equal(0, Count(CBMM050.objAccRingBuffer));
             }
             finally
             {
