@@ -214,9 +214,9 @@ namespace DevelopmentDesktop
             {
                 if (words[dll_counter].Contains("BOARD"))
                 {
-                    // The index is advanced without checking the length, so a report that ends in
-                    // "BOARD" or "SMB380" reads past the end of the token array.
+                    // A report that ends in "BOARD" or "SMB380" has nothing more to read.
                     dll_counter++;
+                    if (dll_counter >= words.Length) break;
                     if (words[dll_counter] == "VDD")
                     {
                         if (s_BoardGetVDD.b_CommandSent)
@@ -263,6 +263,7 @@ namespace DevelopmentDesktop
                 else if ((words[dll_counter].Contains("SMB380")  || (words[dll_counter].Contains("BMA020"))))
                 {
                     dll_counter++;
+                    if (dll_counter >= words.Length) break;
                     if (words[dll_counter] == "REG")
                     {
                         if (s_SMB380GetRegister.b_CommandSent)
@@ -515,6 +516,7 @@ namespace DevelopmentDesktop
                 if (words[dll_counter].Contains("BOARD"))
                 {
                     dll_counter++;
+                    if (dll_counter >= words.Length) break;
                     if (words[dll_counter] == "VDD")
                     {
                         if (s_BoardGetVDD.b_CommandSent)
@@ -557,6 +559,7 @@ namespace DevelopmentDesktop
                 else if (words[dll_counter].Contains("SMB380"))
                 {
                     dll_counter++;
+                    if (dll_counter >= words.Length) break;
                     if (words[dll_counter] == "REG")
                     {
                         if (s_SMB380GetRegister.b_CommandSent)
