@@ -397,8 +397,9 @@ namespace DevelopmentDesktop
                 {
                    
                     #region Processing Board Commands
-                    // The index is not checked against the array length before this access.
+                    // A reply that ends right after the keyword has nothing more to read.
                     i++;
+                    if (i >= strRead.Length) break;
 
                     // A reply is accepted only while its command is flagged as sent, so an
                     // unrequested reply is skipped token by token.
@@ -576,6 +577,7 @@ namespace DevelopmentDesktop
                 {
                     #region Processing BMA255 Commands
                     i++;
+                    if (i >= strRead.Length) break;
 
                     if (strRead[i] == "FIFOFRAMECOUNT" && (S_BMA255GetFIFOFramecntCmd.b_CommandSent == true))
                     {
