@@ -32,10 +32,10 @@ namespace DevelopmentDesktop
                 // starts a board reply.
                 if (Response_StringArray[V_Index_u16].Contains("BOARD"))
                 {
-                    // The board keyword is consumed here, so a reply that ends right after it
-                    // indexes past the array. The first field after the keyword is read before any
-                    // try block.
+                    // The board keyword is consumed here; a reply that ends right after it has
+                    // nothing more to read, so the loop ends.
                     V_Index_u16++;
+                    if (V_Index_u16 >= Response_StringArray.Length) break;
                     //Processing the Vdd Response from Board
                     if ((Response_StringArray[V_Index_u16] == "VDD") && (s_BoardGetVDD.b_CommandSent))
                     {
@@ -210,6 +210,7 @@ namespace DevelopmentDesktop
                 else if (Response_StringArray[V_Index_u16].Contains("BMA255"))
                 {
                     V_Index_u16++;
+                    if (V_Index_u16 >= Response_StringArray.Length) break;
                     if ((Response_StringArray[V_Index_u16] == "FIFOFRAMECOUNT") && (S_BMA255GetFIFOFramecntCmd.b_CommandSent))
                     {
                         V_Index_u16++;
