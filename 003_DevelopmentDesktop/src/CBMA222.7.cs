@@ -27,10 +27,9 @@ namespace DevelopmentDesktop
 			{
 				if (str[index].Contains("BOARD"))
 				{
-					// A tag as the last token makes this index equal to the array length, so the
-					// next access throws IndexOutOfRangeException, which no try block here
-					// catches.
+					// A tag as the last token leaves nothing more to read, so the loop ends.
 					index++;
+					if (index >= str.Length) break;
 					if (str[index] == "VDD")
 					{
 						// A value is taken only while the matching request is pending; an
@@ -81,6 +80,7 @@ namespace DevelopmentDesktop
 				else if (str[index].Contains("BMA222"))
 				{
 					index++;
+					if (index >= str.Length) break;
 					if (str[index] == "REG")
 					{
 						if (S_BMA222GetREGCommand.b_CommandSent == true)
