@@ -11,7 +11,7 @@ using Plotter = GraphComponents_BMP085.Plotter;
 
 namespace DevelopmentDesktop.Tests
 {
-    // The BMP085 pressure window (CBMP085, SIDs 8 and 15) against the stand-in board, and its 004 plotter.
+    // The BMP085 pressure window (CBMP085, SIDs 8 and 15) against the stand-in board, and its GraphComponents_BMP085 plotter.
     public class BMP085Tests : IDisposable
     {
         private CBMP085 w;
@@ -294,7 +294,7 @@ namespace DevelopmentDesktop.Tests
             Assert.True(about);
         }
 
-        // 004: a running plot paints before its first sample arrives; samples lie PlotRate ms apart.
+        // GraphComponents_BMP085: a running plot paints before its first sample arrives; samples lie PlotRate ms apart.
         [Fact]
         public void PlotterPaintsBeforeTheFirstSample_AndDrawsSamplesPlotRateApart()
         {

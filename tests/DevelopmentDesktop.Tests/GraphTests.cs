@@ -5,7 +5,7 @@ using P14x = GraphComponents_BMA14x.Plotter;
 
 namespace DevelopmentDesktop.Tests
 {
-    // The plot libraries: 006 (GraphComponents_BMA250) and 005 (GraphComponents_BMA14x).
+    // The plot libraries GraphComponents_BMA250 and GraphComponents_BMA14x.
     // A 100 x 200 graph area and a 100 ms range at 20 ms per sample give 5 points at X = 0, 25, 50, 75, 100.
     public class GraphTests
     {
