@@ -973,15 +973,15 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// On close, this kills every running process whose name starts with "Development". Any
-        /// other program whose name starts the same way is killed as well.
+        /// On close, this kills this tool's own process; other programs and other copies are left
+        /// running.
         /// </summary>
         private void CBMG160_FormClosed(object sender, FormClosedEventArgs e)
         {
             Process[] psStarInstances = Process.GetProcesses();
             foreach (Process p in psStarInstances)
             {
-                if (p.ProcessName.StartsWith("Development"))
+                if (p.ProcessName.StartsWith("Development") && p.Id == Process.GetCurrentProcess().Id)
                 {
                     p.Kill();
                 }

@@ -894,8 +894,7 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// This ends every running process whose name starts with "Development", including
-        /// instances other than this form's.
+        /// This ends this tool's own process; other programs and other copies are left running.
         /// </summary>
         private void CBMI055_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -904,7 +903,7 @@ namespace DevelopmentDesktop
             for (int i = 0; i < prcs.Length; i++)
             {
                 ExcelProcess = prcs[i];
-                if (ExcelProcess.ProcessName.StartsWith("Development"))
+                if (ExcelProcess.ProcessName.StartsWith("Development") && ExcelProcess.Id == Process.GetCurrentProcess().Id)
                 { ExcelProcess.Kill(); }
             }
         }
