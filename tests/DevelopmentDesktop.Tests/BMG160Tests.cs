@@ -17,8 +17,7 @@ namespace DevelopmentDesktop.Tests
         }
 
         /// <summary>
-        /// Closes the window without its FormClosed handler, which ends every process whose name
-        /// begins with "Development" (the program's exit, and any other program instance on the machine).
+        /// Closes the window without its FormClosed handler, which ends the program's own process.
         /// </summary>
         static void Close(CBMG160 window)
         {

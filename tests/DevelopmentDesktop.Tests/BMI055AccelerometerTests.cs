@@ -42,7 +42,7 @@ namespace DevelopmentDesktop.Tests
             return next;
         }
 
-        // The windows' FormClosed handlers end every process named Development*: they are closed without
+        // The windows' FormClosed handlers end the program's own process: they are closed without
         // it. The board's registers and settings are left as they were.
         void CloseAll()
         {

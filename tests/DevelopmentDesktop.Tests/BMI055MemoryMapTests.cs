@@ -13,7 +13,7 @@ namespace DevelopmentDesktop.Tests
     public class BMI055MemoryMapTests
     {
         // Opens the IMU window, shows the dialog T from its menu item and runs inspect on it; the program's
-        // message boxes are closed as they come up. CBMI055_FormClosed ends every process named Development*,
+        // message boxes are closed as they come up. CBMI055_FormClosed ends the program's own process,
         // so the window is closed without it; the board's registers are left cleared. set puts registers
         // the board holds before the dialog opens.
         static void WithDialog<T>(string menuItem, Action<T, byte[]> inspect, Action<byte[]> set = null) where T : Form

@@ -26,7 +26,7 @@ namespace DevelopmentDesktop.Tests
             return Harness.Open<CBMI055>("6");
         }
 
-        // The windows' FormClosed handlers end every process named Development*; the tests close them
+        // The windows' FormClosed handlers end the program's own process; the tests close them
         // without it. The board's register file and settings (the window sends its settings as it
         // loads) are left as they were.
         static void Close(Form window, string closedHandler = "CBMI055_FormClosed", bool restore = true)

@@ -13,7 +13,7 @@ namespace DevelopmentDesktop.Tests
     {
         /// <summary>
         /// Opens the window as Harness.Open does, without its FormClosed handler: that handler ends
-        /// every process whose name starts with "Development", and any close runs it (also the one
+        /// the program's own process, and any close runs it (also the one
         /// that follows an error in the message loop).
         /// </summary>
         static CBMM050 Open(string sid)
