@@ -662,33 +662,33 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_Analog(ts_BMA120Sample_Analog s_S_ACCXYZ_Analog)
         {
-            float BuildRadsopverBy8 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCX_u16r * 0.000050354f);
-            float BuildRadsopverBy9 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCY_u16r * 0.000050354f);
-            float BuildRadsopverBy10 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCZ_u16r * 0.000050354f);
+            float Calc1 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCX_u16r * 0.000050354f);
+            float Calc2 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCY_u16r * 0.000050354f);
+            float Calc3 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCZ_u16r * 0.000050354f);
 
             #region bounds
             // Values below 0.3 are pinned to 0.3. Values above 1.3 are pinned just under 1.3, so
             // points stay inside the visible range.
-            if (BuildRadsopverBy8 < 0.3f) BuildRadsopverBy8 = 0.3f;
-            else if (BuildRadsopverBy8 > 1.3f) BuildRadsopverBy8 = 1.2999f;
+            if (Calc1 < 0.3f) Calc1 = 0.3f;
+            else if (Calc1 > 1.3f) Calc1 = 1.2999f;
 
-            if (BuildRadsopverBy9 < 0.3f) BuildRadsopverBy9 = 0.3f;
-            else if (BuildRadsopverBy9 > 1.3f) BuildRadsopverBy9 = 1.2999f;
+            if (Calc2 < 0.3f) Calc2 = 0.3f;
+            else if (Calc2 > 1.3f) Calc2 = 1.2999f;
 
-            if (BuildRadsopverBy10 < 0.3f) BuildRadsopverBy10 = 0.3f;
-            else if (BuildRadsopverBy10 > 1.3f) BuildRadsopverBy10 = 1.2999f;
+            if (Calc3 < 0.3f) Calc3 = 0.3f;
+            else if (Calc3 > 1.3f) Calc3 = 1.2999f;
             #endregion
 
             GraphComponents_BMA14x.Channel.ts_PtMinMax stPtMinMax = new GraphComponents_BMA14x.Channel.ts_PtMinMax();
             stPtMinMax.fMin = 0;
 
-            stPtMinMax.fMax = BuildRadsopverBy8;
+            stPtMinMax.fMax = Calc1;
             BMA120_Plotter.Channels[0].s_PtMinMax = stPtMinMax;
 
-            stPtMinMax.fMax = BuildRadsopverBy9;
+            stPtMinMax.fMax = Calc2;
             BMA120_Plotter.Channels[1].s_PtMinMax = stPtMinMax;
 
-            stPtMinMax.fMax = BuildRadsopverBy10;
+            stPtMinMax.fMax = Calc3;
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
             if ((s_S_ACCXYZ_Analog.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
