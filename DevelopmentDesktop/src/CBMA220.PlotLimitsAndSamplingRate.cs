@@ -106,10 +106,10 @@ namespace DevelopmentDesktop
             // guards stop the handlers re-entering each other.
             if (bMinMaxModified || bInternallyModified)
                 return;
-            decimal TengYMin;
+            decimal Temp_YMin;
             try
             {
-                TengYMin = nYMin.Value;
+                Temp_YMin = nYMin.Value;
             }
             catch (Exception)
             {
@@ -123,8 +123,8 @@ namespace DevelopmentDesktop
                 case 0:
                     // Snap YMin to the 0.2 grid, then keep it at least one grid step below YMax.
                     // The 20 graduations below assume this grid.
-                    TengYMin = this.MakePerfectMultiple(TengYMin, 0.2m);
-                    dDiffernce = Convert.ToDouble(nYMax.Value - TengYMin);
+                    Temp_YMin = this.MakePerfectMultiple(Temp_YMin, 0.2m);
+                    dDiffernce = Convert.ToDouble(nYMax.Value - Temp_YMin);
                     if (dDiffernce<=0 || dDiffernce < 0.2)
                     {
                         if (btnStart.Enabled)
@@ -132,41 +132,41 @@ namespace DevelopmentDesktop
                         // Clamp instead of rejecting: with YMax 1.0 and YMin 1.0 entered, YMin
                         // becomes 0.8. The message shows only while acquisition is stopped, so a
                         // running plot is not blocked by a dialog.
-                        TengYMin = nYMax.Value - (0.2m);
+                        Temp_YMin = nYMax.Value - (0.2m);
                     }
                     // Writing nYMin.Value raises this handler again. The flag makes that call
                     // return at once.
                     bInternallyModified = true;
-                    nYMin.Value = TengYMin;
+                    nYMin.Value = Temp_YMin;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 20;
                     break;
                 case 1:
-                    TengYMin = this.MakePerfectMultiple(TengYMin, 0.2m);
-                    dDiffernce = Convert.ToDouble(nYMax.Value - TengYMin);
+                    Temp_YMin = this.MakePerfectMultiple(Temp_YMin, 0.2m);
+                    dDiffernce = Convert.ToDouble(nYMax.Value - Temp_YMin);
                     if (dDiffernce <= 0 || dDiffernce < 0.2)
                     {
                         if (btnStart.Enabled)
                             MessageBox.Show("YMin must be atleast 0.20 m/s² lesser than YMax", "Value Out of Range");
-                        TengYMin = nYMax.Value - (0.2m);
+                        Temp_YMin = nYMax.Value - (0.2m);
                     }
                     bInternallyModified = true;
-                    nYMin.Value = TengYMin;
+                    nYMin.Value = Temp_YMin;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 20;
                     break;
                 case 2:
                     // LSB limits use a grid of 16 counts and pair with 16 graduations.
-                    TengYMin = this.MakePerfectMultiple(TengYMin, 16m);
-                    dDiffernce = Convert.ToDouble(nYMax.Value - TengYMin);
+                    Temp_YMin = this.MakePerfectMultiple(Temp_YMin, 16m);
+                    dDiffernce = Convert.ToDouble(nYMax.Value - Temp_YMin);
                     if (dDiffernce <= 0 || dDiffernce < 16)
                     {
                         if (btnStart.Enabled)
                             MessageBox.Show("YMin must be atleast 16 LSB lesser than YMax", "Value Out of Range");
-                        TengYMin = nYMax.Value - (16);
+                        Temp_YMin = nYMax.Value - (16);
                     }
                     bInternallyModified = true;
-                    nYMin.Value = TengYMin;
+                    nYMin.Value = Temp_YMin;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 16;
                     break;
@@ -186,10 +186,10 @@ namespace DevelopmentDesktop
         {
             if (bMinMaxModified || bInternallyModified)
                 return;
-            decimal TengYMax;
+            decimal Temp_YMax;
             try
             {
-                TengYMax = nYMax.Value;
+                Temp_YMax = nYMax.Value;
             }
             catch (Exception)
             {
@@ -203,44 +203,44 @@ namespace DevelopmentDesktop
                 case 0:
                     // This mirrors the YMin handler: snap YMax to the grid, then keep it at least
                     // one step above YMin.
-                    TengYMax = this.MakePerfectMultiple(TengYMax, 0.2m);
-                    dDiffernce = Convert.ToDouble(TengYMax - nYMin.Value);
+                    Temp_YMax = this.MakePerfectMultiple(Temp_YMax, 0.2m);
+                    dDiffernce = Convert.ToDouble(Temp_YMax - nYMin.Value);
                     if (dDiffernce <= 0 || dDiffernce < 0.2)
                     {
                         if (btnStart.Enabled)
                             MessageBox.Show("YMax must be atleast 0.20 g greater than YMin", "Value Out of Range");
-                        TengYMax = nYMin.Value + (0.2m);
+                        Temp_YMax = nYMin.Value + (0.2m);
                     }
                     bInternallyModified = true;
-                    nYMax.Value = TengYMax;
+                    nYMax.Value = Temp_YMax;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 20;
                     break;
                 case 1:
-                    TengYMax = this.MakePerfectMultiple(TengYMax, 0.2m);
-                    dDiffernce = Convert.ToDouble(TengYMax - nYMin.Value);
+                    Temp_YMax = this.MakePerfectMultiple(Temp_YMax, 0.2m);
+                    dDiffernce = Convert.ToDouble(Temp_YMax - nYMin.Value);
                     if (dDiffernce <= 0 || dDiffernce < 0.2)
                     {
                         if (btnStart.Enabled)
                             MessageBox.Show("YMax must be atleast 0.20 m/s² greater than YMin", "Value Out of Range");
-                        TengYMax = nYMin.Value + (0.2m);
+                        Temp_YMax = nYMin.Value + (0.2m);
                     }
                     bInternallyModified = true;
-                    nYMax.Value = TengYMax;
+                    nYMax.Value = Temp_YMax;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 20;
                     break;
                 case 2:
-                    TengYMax = this.MakePerfectMultiple(TengYMax, 16);
-                    dDiffernce = Convert.ToDouble(TengYMax - nYMin.Value);
+                    Temp_YMax = this.MakePerfectMultiple(Temp_YMax, 16);
+                    dDiffernce = Convert.ToDouble(Temp_YMax - nYMin.Value);
                     if (dDiffernce <= 0 || dDiffernce < 16)
                     {
                         if (btnStart.Enabled)
                             MessageBox.Show("YMax must be atleast 16 LSB greater than YMin", "Value Out of Range");
-                        TengYMax = nYMin.Value + (16);
+                        Temp_YMax = nYMin.Value + (16);
                     }
                     bInternallyModified = true;
-                    nYMax.Value = TengYMax;
+                    nYMax.Value = Temp_YMax;
                     bInternallyModified = false;
                     this.BMA120_Plotter.GraduationsY = 16;//in LSB
                     break;
