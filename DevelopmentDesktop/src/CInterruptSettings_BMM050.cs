@@ -198,7 +198,7 @@ namespace DevelopmentDesktop
         /// This forces every LED to off, including the main interrupt light, without reading the
         /// sensor. The next ActivateInterrupts call replaces this state.
         /// </summary>
-        public void M_ClearInterruptLEDs()//Bug #40941 Reset interrupt does not clear the interrupt bit
+        public void M_ClearInterruptLEDs()
         {
             //reset  interrupt leds
             Led_OffsetSTS.Active = false;
