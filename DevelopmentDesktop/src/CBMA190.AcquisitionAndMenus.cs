@@ -444,7 +444,6 @@ namespace DevelopmentDesktop
 
             if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
-                // Fix for FW issue 005
                 M_StopDataAcquisition();
             }
             // Fix for FW issue 001
