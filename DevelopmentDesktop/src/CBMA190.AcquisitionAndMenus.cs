@@ -446,7 +446,6 @@ namespace DevelopmentDesktop
             {
                 M_StopDataAcquisition();
             }
-            // Fix for FW issue 001
             System.Threading.Thread.Sleep(200);
 
             st_bDataStreamingStatus = false;
