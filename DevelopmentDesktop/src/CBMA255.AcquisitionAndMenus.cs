@@ -718,7 +718,7 @@ namespace DevelopmentDesktop
                         ActivateInterrupts(objtsBMA255IntStatus );
 
 
-                        //  To solve scrolling issue for continuous scroll. RC18
+                        //  To solve scrolling issue for continuous scroll.
                         if (GraphComponents_BMA250.Gridline.bStartScrolling)
                         {
                             // Same grid offset update as in the higher Time/Div branch; both must
