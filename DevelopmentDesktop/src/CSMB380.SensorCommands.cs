@@ -1116,7 +1116,7 @@ namespace DevelopmentDesktop
             {
                 Thread.Sleep(100);
                 s_SMB380GetImage2.V_TimeOutCounter_byte++;
-                if (s_SMB380GetImage2.V_TimeOutCounter_byte > 5)//Bug Fix 24 Feb
+                if (s_SMB380GetImage2.V_TimeOutCounter_byte > 5)
                 {
                     s_SMB380GetImage2.V_TimeOutCounter_byte = 0;
                     s_SMB380GetImage2.b_TimeOut = true;
