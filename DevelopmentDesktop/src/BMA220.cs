@@ -463,7 +463,7 @@ namespace DevelopmentDesktop
 
       #endregion
 
-      #region Set/Get Calmanual #[CR112]
+      #region Set/Get Calmanual
 
       public Boolean BMA120_SetCalManual(Byte byCalManualEnabled)
       {
