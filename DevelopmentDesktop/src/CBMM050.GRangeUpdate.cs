@@ -17,13 +17,6 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGRangeBMM050()
         {
-             // BST-BMC-FDS012, 03/23/2015, V2.2
-             // 01/30/2015: BST-BMC-FDS009: added changes for BMM150 
-             // 11/14/2014: BST-BMC-FDS012: added changes for BMM150 A to B
-             // 10/01/2014:  Added localization of font, strings.
-             // 07/14/2014 Rev 1653, v 2.2.0, BMA150, BMA150E, BMA356, 
-             //                 BMA355, BMA222, BMA222E, BMA253    
-             // 02/11/2014 Rev 1512, v 2.1.2, BMC050, BMC150, BMC055, BM056  
           
             M_Navigation_Clear();       // Clear RawData from previous readout
             
