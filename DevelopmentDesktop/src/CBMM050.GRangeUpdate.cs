@@ -732,8 +732,6 @@ namespace DevelopmentDesktop
         {
             if (bManuallyChanged) return;
 
-            // BST-BMC-FDS009, 02/25/2015:
-            // BST-BMC-FDS008, 10/21/2014:
             // For some reason, they locked the LATCH and set the INT_RST to 1 all the time.
             // Since not real reason is given for this, I prefer to modify as they had before.
 
