@@ -735,8 +735,7 @@ namespace DevelopmentDesktop
             // For some reason, they locked the LATCH and set the INT_RST to 1 all the time.
             // Since not real reason is given for this, I prefer to modify as they had before.
 
-            // 30 AUG 2013, Rev 1463
-            // Solved bug: 19.16 Selecting latch bit must take effect only when data acquisition is stopped.
+            // Selecting latch bit must take effect only when data acquisition is stopped.
             //     If INT EN 1 bit is set and the LATCH is enabled the interrupt must not immediately fire 
             // because with SPI bus the bit is always latched. Turning OFF interrupt and re-enabling it  
             // after 100 us pollutes the lost interrupt bit, will always be set when re-enabling the INT EN 1 bit.
