@@ -742,7 +742,7 @@ namespace DevelopmentDesktop
             // previously the pallete wouldn't be updated to meet this.  Added somthing to update it to correctly
             //  reflect proper behavior for latched interrupts
 
-            // 16 JUN 2014, Rev 1612 Solved by validating whether we are using SPI interface for 
+            // Solved by validating whether we are using SPI interface for 
             // BMC050 only since there might be some changes in the future. 
             // In the future, if there is a new variant of the BMA150 then
             // the issue would have to be solved in: 
