@@ -754,7 +754,7 @@ namespace DevelopmentDesktop
               // On E_COM with acquisition running (btnStart disabled), readout is stopped before
               // the latch command is sent. The command is then not interleaved with streaming
               // data.
-              M_StopDataAcquisition();       // 16 JUN 2014, Rev 1613 Added. Solved I2C/SPI Communication error
+              M_StopDataAcquisition();       // Solved I2C/SPI Communication error
               // A 2 ms pause on each side of the command gives the board time between the stop,
               // the command and the restart.
               System.Threading.Thread.Sleep(2);
