@@ -807,7 +807,6 @@ namespace DevelopmentDesktop
             }
           
 
-            // BST-BMC-FDS009, 02/25/2015: Moved here: 
             if (BMM050_SetInterrupt(1, bySignalingEnabled) == false)
             {
                MessageBox.Show("Enable/Disable Signaling IRQ Interrupt Command failed \nPlease Retry", "Error");
