@@ -32,7 +32,7 @@ namespace DevelopmentDesktop
             // afresh.
             if (Gridline.ContinuousScroll == true && Gridline.bStartScrolling)
                 Gridline.bStartScrolling = false;
-            Gridline.bFirstTime = false; //v1.7.2 -- reset
+            Gridline.bFirstTime = false; // reset
 
             BMA222_Plotter.Stop();
             BMA222_Plotter_Intr1.Stop();
@@ -44,19 +44,19 @@ namespace DevelopmentDesktop
 
             // The board read is stopped before the COM acquisition stop, so no read is pending
             // when acquisition ends.
-            BMA222_StopReadingData(); // v2.2.0 move before COM report
+            BMA222_StopReadingData();
 
             // The acquisition stop is sent only over the COM interface.
-            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM) //v2.4
-                M_StopDataAcquisition(); // v2.2.0 was below COM report
+            if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
+                M_StopDataAcquisition();
 
             // This gives the board time to settle before the streaming status is reported as off.
-            Thread.Sleep(200); //v2.4.0 -- sync delay
+            Thread.Sleep(200); // sync delay
 
-            st_bDataStreamingStatus = false; //v2.0.1
+            st_bDataStreamingStatus = false;
             // The protocol layer is told streaming has stopped, so it treats later traffic as
             // non-streaming.
-            ProtocolHandler.SetDataStreamingStatus(st_bDataStreamingStatus);//v2.0.1
+            ProtocolHandler.SetDataStreamingStatus(st_bDataStreamingStatus);
 
             btnStop.Enabled = false;
 
@@ -70,11 +70,11 @@ namespace DevelopmentDesktop
             dataExportToolStripMenuItem.Enabled = true;
             memoryMapToolStripMenuItem.Enabled = true;
             // Register access is re-enabled only over COM.
-            if(CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM) //v2.4.0 phantom check
-                RegisterAccessStripMenuItem.Enabled = true; //v2.0.3
-            setVDDVDDIOToolStripMenuItem.Enabled = true; //v2.1.0
-            communicationInterfaceSelectionToolStripMenuItem.Enabled = true; //v2.1.1
-            interfaceSelectionToolStripMenuItem.Enabled = true; //v2.2
+            if(CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM) // phantom check
+                RegisterAccessStripMenuItem.Enabled = true;
+            setVDDVDDIOToolStripMenuItem.Enabled = true;
+            communicationInterfaceSelectionToolStripMenuItem.Enabled = true;
+            interfaceSelectionToolStripMenuItem.Enabled = true;
 
             // Range, bandwidth, sleep, latch and self-test settings come back only in normal and
             // low-power modes. In suspend mode only the sensor reset is offered.
@@ -164,7 +164,7 @@ namespace DevelopmentDesktop
 
                         // The count is cleared after one aggregated point is taken, so the next
                         // point waits for a fresh set of samples.
-                        HigherTimePerDiv_ClearCount(); //v1.7.2
+                        HigherTimePerDiv_ClearCount();
 
 
                         ts_BMA222_InterruptStatus s_IntrStatus = new ts_BMA222_InterruptStatus();
@@ -290,7 +290,7 @@ namespace DevelopmentDesktop
                                 // A slot is written only when bit 0 or bit 1 is set. An unflagged
                                 // slot keeps the zero from the array allocation.
                                 if ((v_IntStatus2_u8 & 0x01) == 0x01 ||
-                                    (v_IntStatus2_u8 & 0x02) == 0x02 ) //v2.4.0.80
+                                    (v_IntStatus2_u8 & 0x02) == 0x02 )
                                 {
                                     xsa_IntrPointsArr[s32IndexCount] = v_IntStatus2_u8;
                                 }                                    
@@ -570,7 +570,7 @@ namespace DevelopmentDesktop
             else
             {
                 sPts.fMax = 0;
-                sPts.fMin = 0; //v2.0.0 bug fix
+                sPts.fMin = 0;
                 Led_Interrupt1.Active = false;
             }
             BMA222_Plotter_Intr1.Channels[0].s_PtMinMax = sPts;
@@ -578,13 +578,13 @@ namespace DevelopmentDesktop
             if (GetInterruptBitValue(s_BMA222SampleMinMax.v_IntStatus2_u8r, 0x02))
             {
                 sPts.fMax = 1;
-                sPts.fMin = 1; // v2.0.0 bug fix
+                sPts.fMin = 1;
                 Led_Interrupt2.Active = true;
             }
             else
             {
                 sPts.fMax = 0;
-                sPts.fMin = 0; //v2.0.0 bug fix
+                sPts.fMin = 0;
                 Led_Interrupt2.Active = false;
             }
             BMA222_Plotter_Intr2.Channels[0].s_PtMinMax = sPts;
@@ -619,7 +619,7 @@ namespace DevelopmentDesktop
             else
             {
                 sPts.fMax = 0;
-                sPts.fMin = 0; //v2.0.0 bug fix
+                sPts.fMin = 0;
                 Led_Interrupt1.Active = false;
             }
             BMA222_Plotter_Intr1.Channels[0].s_PtMinMax = sPts;
@@ -627,13 +627,13 @@ namespace DevelopmentDesktop
             if (GetInterruptBitValue(s_BMA222SampleMinMax_HigherTimePerDiv.v_IntStatus2_u8r, 0x02))
             {
                 sPts.fMax = 1;
-                sPts.fMin = 1; // v2.0.0 bug fix
+                sPts.fMin = 1;
                 Led_Interrupt2.Active = true;
             }
             else
             {
                 sPts.fMax = 0;
-                sPts.fMin = 0; //v2.0.0 bug fix
+                sPts.fMin = 0;
                 Led_Interrupt2.Active = false;
             }
             BMA222_Plotter_Intr2.Channels[0].s_PtMinMax = sPts;
@@ -842,7 +842,6 @@ namespace DevelopmentDesktop
             // sensor.
             if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
-                // v1.7.7
                 CheckForDataAcquisition(sender, e);
             }
 
@@ -915,13 +914,13 @@ namespace DevelopmentDesktop
         {
             // The buffer is cleared even for programmatic changes, so samples at the old range are
             // never drawn with the new scale.
-            objRingBuffer.M_ClearBuffer();  //v2.4.0.54
+            objRingBuffer.M_ClearBuffer();
 
             if (bManuallyChanged) return;
 
             // This blocks re-entry from the combo-box handlers while the range is applied. It is
             // cleared at the end of both the success and failure paths.
-            bManuallyChanged = true; //v2.4.0.57
+            bManuallyChanged = true;
 
             if (prevGValue != GRange)
                 prevGValue = GRange; //2.4.0
@@ -956,11 +955,10 @@ namespace DevelopmentDesktop
 
             if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
-                // v1.7.7
                 CheckForDataAcquisition(sender, e);
             }
 
-            if (BMA222_SetRange(e_Range_sxr)) //v2.4.0.54
+            if (BMA222_SetRange(e_Range_sxr))
             {
                 // In LSB units the Y axis auto-ranges, so only g-based units rescale here.
                 if (eYAxisUnits == te_YAxisUnits.LSB)
@@ -992,12 +990,12 @@ namespace DevelopmentDesktop
 
                 // The buffer is cleared again, then after 500 ms, so samples already in flight at
                 // the old range are dropped before display resumes.
-                objRingBuffer.M_ClearBuffer(); //v1.7.3
-                Thread.Sleep(500); // v1.7.5
-                objRingBuffer.M_ClearBuffer(); //v1.7.5
+                objRingBuffer.M_ClearBuffer();
+                Thread.Sleep(500);
+                objRingBuffer.M_ClearBuffer();
 
                 // Display is switched on here, so a range change also resumes drawing.
-                bDisplayData = true; //v2.0.1
+                bDisplayData = true;
                 // Restart plotter.
                 BMA222_Plotter.Reset();
                 Gridline.V_stInitialOffset = 0f;
@@ -1011,7 +1009,7 @@ namespace DevelopmentDesktop
 
                 bManuallyChanged = false;
             }
-            else //v2.4.0.57
+            else
             {
                 MessageBox.Show("Range Selection Failed \nPlease retry", "Error");
                 bManuallyChanged = false;
@@ -1057,7 +1055,6 @@ namespace DevelopmentDesktop
 
             if (CProtocol.e_CommInterface == CProtocol.te_CommInterface.E_COM)
             {
-                // v1.7.7
                 CheckForDataAcquisition(sender, e);
             }
 
