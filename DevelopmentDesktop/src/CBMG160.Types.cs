@@ -29,7 +29,7 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Sample of the rate data along X, Y and Z together with the interrupt status registers.
-        /// Tracking: TCS-BMG160-003_UCD V1.6 - Table 3: Sample from Measurement Data X, Y  Z Register 
+        /// Table 3: Sample from Measurement Data X, Y  Z Register 
         /// </summary>
         public struct ts_BMG160Sample
         {
@@ -122,7 +122,7 @@ namespace DevelopmentDesktop
             public bool b_readstatus;
         }
         /// <summary>
-        /// Interrupt status.Copy of table 33.    Tracking: TCS-BMG160-003_UCD V1.6
+        /// Interrupt status.Copy of table 33.
         /// </summary>
         public struct ts_BMG160_InterruptStatus
         {
