@@ -1081,13 +1081,13 @@ namespace DevelopmentDesktop
 
             // Orientation is bits 4 and 5 of status register 4. For example, 0x20 gives 2, which
             // selects landscape left.
-            byte Leorient = (byte)((BMA280IntStatus.v_IntStatus4_u8r & 0x30) >> 4); //byte Mask
+            byte bCurrentOrientmode = (byte)((BMA280IntStatus.v_IntStatus4_u8r & 0x30) >> 4); //byte Mask
 
             // The picture is replaced only when the orientation changes, so repeated status
             // updates do not reload the image.
-            if (Leorient != prevOrientmode)
+            if (bCurrentOrientmode != prevOrientmode)
             {
-                switch (Leorient)
+                switch (bCurrentOrientmode)
                 {
                     case 0:
                         pbOrientMode.Image = DevelopmentDesktop.Properties.Resources.portraitup;
@@ -1106,7 +1106,7 @@ namespace DevelopmentDesktop
                         pbOrientMode.Image = DevelopmentDesktop.Properties.Resources.portraitup;
                         break;
                 }
-                prevOrientmode = Leorient;
+                prevOrientmode = bCurrentOrientmode;
             }
 
         }
