@@ -482,26 +482,26 @@ public partial class BMA255: CSensor
             bool error=true;
 
             /*ACTIVATION OF LOW,HIGH ,SIGNIFICANT MOTION , SLOW/NOMOTION , TAPS*/
-            Led_Low.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 1);
+            Led_Low.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, Low_Int);
 
-            Led_High.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 2);
+            Led_High.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, High_Int);
 
-            Led_Slope.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 4);
+            Led_Slope.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, Slope_Int);
 
-            Led_Slow.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 8);
+            Led_Slow.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, Slow_Int);
 
-            Led_DTap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 16);
+            Led_DTap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, DTap_Int);
 
-            Led_STap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 32);
+            Led_STap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, STap_Int);
 
             /*ACTIVATION OF DATA,FIFO FULL AND FIFO_WATER_MARK INTERRUPT*/
-            Led_Data.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, 128);
+            Led_Data.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, Data_Int);
 
-            Led_FIFOFull.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, 32);
+            Led_FIFOFull.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, FIFOFull_Int);
 
-            Led_FIFOWaterMark.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, 64);
+            Led_FIFOWaterMark.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r, FIFOWaterMark_Int);
             /*ACTIVATION OF ORIENTATION INTERRUPT*/
-            Led_Orient.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, 64);
+            Led_Orient.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r, Orient_Int);
             /*ACTIVATION OF FLAT INTERRUPT*/
 
             if (CMemoryMapNew_BMA255.flatflag)
