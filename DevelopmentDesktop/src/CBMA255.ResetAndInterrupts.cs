@@ -114,25 +114,25 @@ namespace DevelopmentDesktop
         {
             // Updating Interrupt LEDs
             Led_Low.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    1);
+                                                    Low_Int);
             Led_High.Active  = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    2);
+                                                    High_Int);
             Led_Slope.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    4);
+                                                    Slope_Int);
             Led_Slow.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    8);
+                                                    Slow_Int);
             Led_DTap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    16);
+                                                    DTap_Int);
             Led_STap.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    32);
+                                                    STap_Int);
             Led_Data.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r,
-                                                    128);
+                                                    Data_Int);
             Led_FIFOFull.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r,
-                                                        32);
+                                                        FIFOFull_Int);
             Led_FIFOWaterMark.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus2_u8r,
-                                                        64);
+                                                        FIFOWaterMark_Int);
             Led_Orient.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus1_u8r,
-                                                    64);
+                                                    Orient_Int);
             Led_Flat.Active = GetInterruptBitValue(BMA255IntStatus.v_IntStatus4_u8r,
                                                     128);
             byte bCurrentOrientmode;
