@@ -1067,16 +1067,16 @@ namespace DevelopmentDesktop
             // Each indicator tests one status bit mask. Status register 1 holds low, high, slope,
             // slow, double tap, single tap and orient; register 2 holds data and the FIFO flags;
             // register 4 holds flat.
-            Led_Low.Active          = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 1);
-            Led_High.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 2);
-            Led_Slope.Active        = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 4);
-            Led_Slow.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 8);
-            Led_DTap.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 16);
-            Led_STap.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 32);
-            Led_Data.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, 128);
-            Led_FIFOFull.Active     = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, 32);
-            Led_FIFOWaterMark.Active = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, 64);
-            Led_Orient.Active       = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, 64);
+            Led_Low.Active          = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, Low_Int);
+            Led_High.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, High_Int);
+            Led_Slope.Active        = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, Slope_Int);
+            Led_Slow.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, Slow_Int);
+            Led_DTap.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, DTap_Int);
+            Led_STap.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, STap_Int);
+            Led_Data.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, Data_Int);
+            Led_FIFOFull.Active     = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, FIFOFull_Int);
+            Led_FIFOWaterMark.Active = GetInterruptBitValue(BMA280IntStatus.v_IntStatus2_u8r, FIFOWaterMark_Int);
+            Led_Orient.Active       = GetInterruptBitValue(BMA280IntStatus.v_IntStatus1_u8r, Orient_Int);
             Led_Flat.Active         = GetInterruptBitValue(BMA280IntStatus.v_IntStatus4_u8r, 128);
 
             // Orientation is bits 4 and 5 of status register 4. For example, 0x20 gives 2, which
