@@ -14,12 +14,12 @@ namespace DevelopmentDesktop
             // Each status byte holds one flag per bit. In status 1 the masks are 1 low, 2 high, 4
             // slope, 16 double tap, 32 single tap, 64 orient and 128 flat; in status 2 they are 1
             // and 2 for the interrupt pins and 128 for data.
-            Led_Low.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 1);
-            Led_High.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 2);
-            Led_Slope.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 4);
-            Led_DTap.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 16);
-            Led_STap.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 32);
-            Led_Orient.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 64);
+            Led_Low.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, Low_Int);
+            Led_High.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, High_Int);
+            Led_Slope.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, Slope_Int);
+            Led_DTap.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, DTap_Int);
+            Led_STap.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, STap_Int);
+            Led_Orient.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, Orient_Int);
             if(Led_Orient.Active)
             {
                 // Bits 5..4 of the orient byte select the picture. Example: 0x20 gives 2,
@@ -50,10 +50,10 @@ namespace DevelopmentDesktop
                     }
                 }
             }
-            Led_Flat.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, 128);
-            Led_Interrupt1.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, 1);
-            Led_Interrupt2.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, 2);
-            Led_Data.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, 128);
+            Led_Flat.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus1_u8r, Flat_Int);
+            Led_Interrupt1.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, Int1);
+            Led_Interrupt2.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, Int2);
+            Led_Data.Active = GetInterruptBitValue(BMA222IntStatus.v_IntStatus2_u8r, Data_Int);
         }
         public Boolean BMA222SelfTest(te_BMA222Selftest e_selftest_sxr)
         {
