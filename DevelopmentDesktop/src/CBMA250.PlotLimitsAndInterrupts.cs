@@ -517,13 +517,13 @@ namespace DevelopmentDesktop
         {
             // Status byte 1 maps low, high, slope, double tap, single tap, orientation and flat to
             // bits 0x01, 0x02, 0x04, 0x10, 0x20, 0x40 and 0x80. Bit 0x08 is not shown.
-            Led_Low . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x01 ) ;
-            Led_High . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x02 ) ;
-            Led_Slope . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x04 ) ;
-            Led_DTap . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x10 ) ;
-            Led_STap . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x20 ) ;
-            Led_Orient . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x40 ) ;
-            Led_Flat . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , 0x80 ) ;
+            Led_Low . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , Low_Int ) ;
+            Led_High . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , High_Int ) ;
+            Led_Slope . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , Slope_Int ) ;
+            Led_DTap . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , DTap_Int ) ;
+            Led_STap . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , STap_Int ) ;
+            Led_Orient . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , Orient_Int ) ;
+            Led_Flat . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus1_u8r , Flat_Int ) ;
             if ( Led_Orient . Active )
             {
                 // The orientation code is bits 4 and 5 of v_Orientmode_u8r. For example, 0x20
@@ -564,7 +564,7 @@ namespace DevelopmentDesktop
             // ready in 0x80.
             Led_Interrupt1 . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus2_u8r , 0x01 ) ;
             Led_Interrupt2 . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus2_u8r , 0x02 ) ;
-            Led_Data . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus2_u8r , 0x80 ) ;
+            Led_Data . Active = GetInterruptBitValue ( BMA250IntStatus . v_IntStatus2_u8r , Data_Int ) ;
         }
 
         /// <summary>
