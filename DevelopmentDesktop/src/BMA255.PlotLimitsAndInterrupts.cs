@@ -515,7 +515,7 @@ public partial class BMA255: CSensor
             }
 
             // Bits 4-5 are masked and shifted, so mode_Orient is always 0 to 3.
-            byte mode_Orient = (byte)((BMA255IntStatus.v_IntStatus4_u8r & 0x30) >> 4);
+            byte mode_Orient = (byte)((BMA255IntStatus.v_IntStatus4_u8r & Orient_Mode) >> 4);
             // The image is replaced only when the mode changes, which avoids reloading the
             // resource on every status read.
             if (mode_Orient != prevOrientmode)

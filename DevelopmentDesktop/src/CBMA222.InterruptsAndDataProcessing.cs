@@ -25,7 +25,7 @@ namespace DevelopmentDesktop
                 // Bits 5..4 of the orient byte select the picture. Example: 0x20 gives 2,
                 // Landleft. The image is redrawn only when this value changes, which avoids
                 // reassigning it on every sample.
-                byte temporient = (byte)((BMA222IntStatus.v_Orientmode_u8r & 0x30) >> 4);
+                byte temporient = (byte)((BMA222IntStatus.v_Orientmode_u8r & Orient_Mode) >> 4);
                 if (temporient != prevOrientmode)
                 {
                     prevOrientmode = temporient;

@@ -528,7 +528,7 @@ namespace DevelopmentDesktop
             {
                 // The orientation code is bits 4 and 5 of v_Orientmode_u8r. For example, 0x20
                 // gives 2, which selects the landscape-left image.
-                byte val = (byte)((BMA250IntStatus.v_Orientmode_u8r & 0x30) >> 4);
+                byte val = (byte)((BMA250IntStatus.v_Orientmode_u8r & Orient_Mode) >> 4);
                 // The image is replaced only when the orientation changes, not on every status
                 // update.
                 if (val != prevOrientmode)

@@ -138,7 +138,7 @@ namespace DevelopmentDesktop
             byte bCurrentOrientmode;
             // Bits 4 and 5 of status byte 4 (mask 48) are shifted down to give an orientation code
             // of 0 to 3, for example 0x20 gives 2.
-            bCurrentOrientmode = (byte)((BMA255IntStatus.v_IntStatus4_u8r & 48) >> 4);
+            bCurrentOrientmode = (byte)((BMA255IntStatus.v_IntStatus4_u8r & Orient_Mode) >> 4);
             // The picture is only replaced when the orientation code changes, so repeated status
             // reads with the same code leave the image as it is.
             if (bCurrentOrientmode != prevOrientmode)

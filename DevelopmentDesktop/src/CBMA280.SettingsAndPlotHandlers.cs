@@ -1081,7 +1081,7 @@ namespace DevelopmentDesktop
 
             // Orientation is bits 4 and 5 of status register 4. For example, 0x20 gives 2, which
             // selects landscape left.
-            byte bCurrentOrientmode = (byte)((BMA280IntStatus.v_IntStatus4_u8r & 0x30) >> 4); //byte Mask
+            byte bCurrentOrientmode = (byte)((BMA280IntStatus.v_IntStatus4_u8r & Orient_Mode) >> 4); //byte Mask
 
             // The picture is replaced only when the orientation changes, so repeated status
             // updates do not reload the image.

@@ -482,7 +482,7 @@ namespace DevelopmentDesktop
                         {
                             // Bits 4 and 5 hold the orientation code, so after the shift it is in
                             // the range 0 to 3.
-                            v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & 0x30) >> 4);
+                            v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & Orient_Mode) >> 4);
                             // The picture is replaced only when the code changes. This avoids
                             // reloading the image resource on every status poll.
                             if (v_Orientmode_u8r != prevOrientmode)
@@ -698,7 +698,7 @@ namespace DevelopmentDesktop
                 Led_Flat.Active = GetInterruptBitValue(BMM050IntStatus.v_IntStatus1_u8r, 0x80);
                 if (Led_Orient.Active)
                 {
-                    v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & 0x30) >> 4);
+                    v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & Orient_Mode) >> 4);
                     if (v_Orientmode_u8r != prevOrientmode)
                     {
                         prevOrientmode = v_Orientmode_u8r;
@@ -738,7 +738,7 @@ namespace DevelopmentDesktop
                 Led_Flat.Active = GetInterruptBitValue(BMM050IntStatus.v_IntStatus1_u8r, 0x80);
                 if (Led_Orient.Active)
                 {
-                    v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & 0x30) >> 4);
+                    v_Orientmode_u8r = (byte)((BMM050IntStatus.v_Orientmode_u8r & Orient_Mode) >> 4);
                     if (v_Orientmode_u8r != prevOrientmode)
                     {
                         prevOrientmode = v_Orientmode_u8r;
