@@ -340,7 +340,7 @@ namespace USBHIDDRIVER.USB
             sinceFlush.Restart();
             if (regionPayloads.Count == 0)
                 return;
-            int firstPacket = upperRegion ? 128 : 0;
+            int firstPacket = upperRegion ? ReportsPerRegion : 0;
             for (int k = 0; k < ReportsPerRegion; k++)
             {
                 byte[] report = new byte[65];
