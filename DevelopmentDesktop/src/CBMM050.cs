@@ -30,65 +30,65 @@ namespace DevelopmentDesktop
         private const string BMC022EID = "46";
         private const string BMC056ID = "78";
         // Macros for Interrupt Mapping
-        private const byte Low_Int = (byte)1;                 //0x01
+        private const byte Low_Int = 1;                 //0x01
         /// <summary>
         /// Each event is a single bit, so several can be mapped at once by OR-ing them. For
         /// example, Low_Int | High_Int | Slope_Int gives 0x07.
         /// </summary>
-        private const byte High_Int = (byte)2;                //0x02
-        private const byte Slope_Int = (byte)4;               //0x04
-        private const byte Slope_Sign_Y = (byte)8;            //0x08
-        private const byte DTap_Int = (byte)16;               //0x10
-        private const byte STap_Int = (byte)32;               //0x20
-        private const byte Orient_Int = (byte)64;             //0x40
-        private const byte Flat_Int = (byte)128;              //0x80
+        private const byte High_Int = 2;                //0x02
+        private const byte Slope_Int = 4;               //0x04
+        private const byte Slope_Sign_Y = 8;            //0x08
+        private const byte DTap_Int = 16;               //0x10
+        private const byte STap_Int = 32;               //0x20
+        private const byte Orient_Int = 64;             //0x40
+        private const byte Flat_Int = 128;              //0x80
         /// <summary>
         /// Int1 and Int2 select an interrupt pin, not an event. Their values overlap Low_Int and
         /// High_Int, so they only make sense in a byte that holds pin selection rather than event
         /// bits.
         /// </summary>
-        private const byte Int1 = (byte)1;                    //0x01 , Interrupt 1
-        private const byte Int2 = (byte)2;                    //0x02 , Interrupt 2
+        private const byte Int1 = 1;                    //0x01 , Interrupt 1
+        private const byte Int2 = 2;                    //0x02 , Interrupt 2
         /// <summary>
         /// Data_Int and Flat_Int share 0x80. A test of bit 7 alone cannot tell them apart; which
         /// one it means depends on which byte is being tested.
         /// </summary>
-        private const byte Data_Int = (byte)128;              //0x80
+        private const byte Data_Int = 128;              //0x80
 
         //Macros for Interrupt mapping for BMA220 or BMA250 or BMA222          
-        private const byte Low_Int_222_250 = (byte)1;          //0x01
-        private const byte High_Int_222_250 = (byte)2;         //0x02
-        private const byte Slope_Int_222_250 = (byte)4;        //0x04
-        private const byte Slope_Sign_Y_222_250 = (byte)8;     //0x08
-        private const byte DTap_Int_222_250 = (byte)16;        //0x10
-        private const byte STap_Int_222_250 = (byte)32;        //0x20
-        private const byte Orient_Int_222_250 = (byte)64;      //0x40
-        private const byte Flat_Int_222_250 = (byte)128;       //0x80
+        private const byte Low_Int_222_250 = 1;          //0x01
+        private const byte High_Int_222_250 = 2;         //0x02
+        private const byte Slope_Int_222_250 = 4;        //0x04
+        private const byte Slope_Sign_Y_222_250 = 8;     //0x08
+        private const byte DTap_Int_222_250 = 16;        //0x10
+        private const byte STap_Int_222_250 = 32;        //0x20
+        private const byte Orient_Int_222_250 = 64;      //0x40
+        private const byte Flat_Int_222_250 = 128;       //0x80
         /// <summary>
         /// Same values as the unsuffixed set above, including 0x80 shared by Flat and Data.
         /// </summary>
-        private const byte Data_Int_222_250 = (byte)128;       //0x80
-        private const byte Int1_222_250 = (byte)1;             //0x01, Interrupt 1
-        private const byte Int2_222_250 = (byte)2;             //0x02, Interrupt 2
+        private const byte Data_Int_222_250 = 128;       //0x80
+        private const byte Int1_222_250 = 1;             //0x01, Interrupt 1
+        private const byte Int2_222_250 = 2;             //0x02, Interrupt 2
 
         /// <summary>
         /// Mask of bits 4 and 5. AND-ing a byte with it leaves 0x00, 0x10, 0x20 or 0x30, and
         /// shifting the result right by 4 gives 0 to 3.
         /// </summary>
-        private const byte Orient_Mode = (byte)0x30;              // Macro for orientation Flat status read
+        private const byte Orient_Mode = 0x30;              // Macro for orientation Flat status read
 
         /// <summary>
         /// One bit per axis and direction in the interrupt status byte. For example, a status of
         /// 0x09 means Low_X and High_X are both set. Overrun (0x40) is reported independently of
         /// the axis bits.
         /// </summary>
-        private const byte Low_X = (byte)0x01;                // Macros for IRQ Status
-        private const byte Low_Y = (byte)0x02;                
-        private const byte Low_Z = (byte)0x04;                
-        private const byte High_X = (byte)0x08;               
-        private const byte High_Y = (byte)0x10;             
-        private const byte High_Z = (byte)0x20;             
-        private const byte Overrun = (byte)0x40;             
+        private const byte Low_X = 0x01;                // Macros for IRQ Status
+        private const byte Low_Y = 0x02;                
+        private const byte Low_Z = 0x04;                
+        private const byte High_X = 0x08;               
+        private const byte High_Y = 0x10;             
+        private const byte High_Z = 0x20;             
+        private const byte Overrun = 0x40;             
 
         // For accelerometer plot update
         CBMA020 objBMA020Sensor;
