@@ -47,7 +47,7 @@ namespace DevelopmentDesktop
             // Byte 1 of the message selects the slot. Any byte value from 0 to 255 is a valid
             // index into the 256 slots, and a later packet with the same ID replaces the earlier
             // one.
-            by_Packet_Id = (byte)by_message[PACKET_ID_INDEX];
+            by_Packet_Id = by_message[PACKET_ID_INDEX];
             aby_buffer[by_Packet_Id] = by_message;
 
             // Packet_ID which lies from 0 to 127 belongs to lower region          
