@@ -92,10 +92,8 @@ namespace DevelopmentDesktop
 
         public byte[] m_Read_from_Block(int packetnumber)
         {
-            byte[] by_PacketRead;
             // Returns null for a slot that has not been written since the last clear.
-            by_PacketRead = (byte[])aby_buffer[packetnumber];
-            return by_PacketRead;
+            return aby_buffer[packetnumber];
         }
 
         public void m_Parseblock(byte by_blockinfo)
