@@ -1004,7 +1004,7 @@ namespace DevelopmentDesktop
             // lasts about 400 ms in all and the request is sent at most twice.
             while (!s_SMB380GetRegister.b_TimeOut && s_SMB380GetRegister.b_CommandSent)
             {
-                Thread.Sleep(Convert.ToInt32(200));
+                Thread.Sleep(200);
                 s_SMB380GetRegister.V_TimeOutCounter_byte++;
                 if (s_SMB380GetRegister.V_TimeOutCounter_byte > 1)
                 {
@@ -1062,7 +1062,7 @@ namespace DevelopmentDesktop
                 stStResponse.bTxSuccessful = true;
                 while (!s_SMB380SetSelfTest0.b_TimeOut && s_SMB380SetSelfTest0.b_CommandSent)
                 {
-                    Thread.Sleep(Convert.ToInt32(200));
+                    Thread.Sleep(200);
                     s_SMB380SetSelfTest0.V_TimeOutCounter_byte++;
                     if (s_SMB380SetSelfTest0.V_TimeOutCounter_byte > 1)
                     {
