@@ -811,28 +811,28 @@ namespace DevelopmentDesktop
             switch (  cbOffsetFinetuning . SelectedIndex)
             {
                 case 0 :
-                            Offset_FineTuning = (int)0;
+                            Offset_FineTuning = 0;
                             lblAxisSelection . Enabled = false ;
                                 chkEnOffsetX . Enabled   = false ;
                                 chkEnOffsetY . Enabled   = false ;
                                 chkEnOffsetZ . Enabled   = false ;
                             break;
                 case 1:
-                            Offset_FineTuning = (int)1;
+                            Offset_FineTuning = 1;
                             lblAxisSelection.Enabled = true ;
                                 chkEnOffsetX . Enabled   = true  ;
                                 chkEnOffsetY . Enabled   =   true;
                                 chkEnOffsetZ . Enabled   = true ;
                             break;
                 case 2:
-                            Offset_FineTuning = (int)2;
+                            Offset_FineTuning = 2;
                             lblAxisSelection . Enabled = true ;
                                 chkEnOffsetX . Enabled   = true  ;
                                 chkEnOffsetY . Enabled   = true  ;
                                 chkEnOffsetZ . Enabled   = true  ;
                             break;
                 case 3:
-                            Offset_FineTuning = (int)3;
+                            Offset_FineTuning = 3;
                             lblAxisSelection . Enabled = true ;
                                 chkEnOffsetX . Enabled   = true  ;
                                 chkEnOffsetY . Enabled   = true  ;
