@@ -615,7 +615,7 @@ namespace DevelopmentDesktop
         {
             lock (BMM050HigherTimePerDivProtect)
             {
-                CountUsedForHigherTimePerDiv = (int)0;
+                CountUsedForHigherTimePerDiv = 0;
             }
         }
 

@@ -41,7 +41,7 @@ namespace DevelopmentDesktop
             get { return (V_bContinuousScroll); }
         }
 
-        private int V_iWritePtr = (int)0;
+        private int V_iWritePtr = 0;
 
         /// <summary>
         /// Constructor
