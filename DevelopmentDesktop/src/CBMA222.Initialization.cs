@@ -707,11 +707,11 @@ namespace DevelopmentDesktop
             // prefix. The prefix is expected to end with the opening part of the call.
             if (b_LatchInterruptCtrl)
             {
-                strCommand += string.Format("{0:X})\r\n", (int)1);
+                strCommand += string.Format("{0:X})\r\n", 1);
             }
             else
             {
-                strCommand += string.Format("{0:X})\r\n", (int)0);
+                strCommand += string.Format("{0:X})\r\n", 0);
             }
 
             byte[] byteProtocolCommand = ConvertStringToByteArray(strCommand);
