@@ -667,7 +667,7 @@ namespace DevelopmentDesktop
                         Global.TempAccBw = 7.81;
                         // At 15.63 Hz the period is 6400/10 = 640 units, which is 64 ms.
                         this.ReadOutRateInHz = 15.63;
-                        this.ReadOutRateInHundredsOfus = (double)6400 / 10.0;
+                        this.ReadOutRateInHundredsOfus = 6400 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW781;
                         break;
                     }
@@ -678,7 +678,7 @@ namespace DevelopmentDesktop
                      
                         // At 31.26 Hz the period is 320 units, which is 32 ms.
                         this.ReadOutRateInHz = 31.26;
-                        this.ReadOutRateInHundredsOfus = (double)3200 / 10.0;
+                        this.ReadOutRateInHundredsOfus = 3200 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW1563;
                         break;
 
@@ -689,7 +689,7 @@ namespace DevelopmentDesktop
                         Global.TempAccBw = 31.25;
                        
                         this.ReadOutRateInHz = (double)(8000) / 128.0;
-                        this.ReadOutRateInHundredsOfus = (double)1600 / 10.0;
+                        this.ReadOutRateInHundredsOfus = 1600 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW3125;
                         break;
 
@@ -700,7 +700,7 @@ namespace DevelopmentDesktop
                         Global.TempAccBw = 62.50;
                         
                         this.ReadOutRateInHz = (double)(16000) / 128.0;
-                        this.ReadOutRateInHundredsOfus = (double)800 / 10.0;
+                        this.ReadOutRateInHundredsOfus = 800 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         break;
                     }
@@ -714,7 +714,7 @@ namespace DevelopmentDesktop
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 125;
                             this.ReadOutRateInHz = (double)(16000) / 128.0;
-                            this.ReadOutRateInHundredsOfus = (double)800 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
                         else
@@ -723,7 +723,7 @@ namespace DevelopmentDesktop
                             Global.TempAccBw = 125;
                             // 32000/128 = 250 Hz, and the period is 40 units, which is 4 ms.
                             this.ReadOutRateInHz = (double)(32000) / 128.0;
-                            this.ReadOutRateInHundredsOfus = (double)400 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 400 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW125;
                         }
                         break;
@@ -735,7 +735,7 @@ namespace DevelopmentDesktop
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 250;
                             this.ReadOutRateInHz = (double)(16000) / 128.0;
-                            this.ReadOutRateInHundredsOfus = (double)800 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
                         else
@@ -744,7 +744,7 @@ namespace DevelopmentDesktop
                             Global.TempAccBw = 250;
                             // 1000/2 = 500 Hz, and the period is 20 units, which is 2 ms.
                             this.ReadOutRateInHz = (double)(1000) / 2;
-                            this.ReadOutRateInHundredsOfus = (double)200 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 200 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW250;
                         }
                         break;
