@@ -832,14 +832,14 @@ namespace DevelopmentDesktop
 
             // Scale is 2000 / 2^(15 + Range_Calc) °/s per LSB. With Range_Calc 0, a raw value of
             // 16384 gives 1000.0000 °/s; with Range_Calc 1 it gives 500.0000 °/s.
-            GyroXInDegreePerSec     = (float)2000 / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroX);
+            GyroXInDegreePerSec     = 2000f / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroX);
             GyroXInDegreePerSecStr  = String.Format(CultureInfo.InvariantCulture, "{0:F4}", GyroXInDegreePerSec);
 
-            GyroYInDegreePerSec     = (float)2000 / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroY);
+            GyroYInDegreePerSec     = 2000f / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroY);
             GyroYInDegreePerSecStr = String.Format(CultureInfo.InvariantCulture, "{0:F4}", GyroYInDegreePerSec);
 
 
-            GyroZInDegreePerSec     = (float)2000 / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroZ);
+            GyroZInDegreePerSec     = 2000f / (float)Math.Pow(2, 15 + Range_Calc) * Convert.ToSingle(GyroZ);
             GyroZInDegreePerSecStr = String.Format(CultureInfo.InvariantCulture, "{0:F4}", GyroZInDegreePerSec);
 
             InterruptStatusByte1_Gyro = SGyroXYZ.v_IntStatus1_u8r;
