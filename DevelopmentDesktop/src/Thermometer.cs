@@ -99,7 +99,7 @@ namespace DevelopmentDesktop
             }
 
             //************************Fahrenheit scale on the left side***********************
-            spacing = line / (float)83;   // Spacing between lines
+            spacing = line / 83f;   // Spacing between lines
 
             // Draw the first lines
             g.DrawLine(Pens.Black, x - 12, ClientRectangle.Height - 32, x - 22, ClientRectangle.Height - 32);
