@@ -51,7 +51,7 @@ public partial class BMA255: CSensor
                     case (int)te_YAxisUnits.g:
                         // In g units the step is 0.02, so MakePerfectMultiple rounds 0.45 up to
                         // 0.46 and -0.45 up to -0.44.
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 0.02m);
                         CalcDifference = Convert.ToDouble(nYMax.Value - Temp_YMaxYMin);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
                         {
@@ -70,7 +70,7 @@ public partial class BMA255: CSensor
                         break;
 
                     case (int)te_YAxisUnits.MeterPerSec2: // 8mg/div
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 0.02m);
                         CalcDifference = Convert.ToDouble(nYMax.Value - Temp_YMaxYMin);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
                         {
