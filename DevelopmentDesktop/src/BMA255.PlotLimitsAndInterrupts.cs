@@ -59,7 +59,7 @@ public partial class BMA255: CSensor
                             // btnStart is enabled then. The value is still corrected while
                             // running, just without the prompt.
                             if (btnStart.Enabled) MessageBox.Show("The difference between YMin and YMax must be atleast 0.20", "Value Out of Range");
-                            Temp_YMaxYMin = nYMax.Value - (decimal)0.20;
+                            Temp_YMaxYMin = nYMax.Value - 0.2m;
                         }
                         bInternallyModified = true;
                         nYMin.Value = Temp_YMaxYMin;
@@ -75,7 +75,7 @@ public partial class BMA255: CSensor
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
                         {
                             if (btnStart.Enabled) MessageBox.Show("The difference between YMin and YMax must be atleast 0.20", "Value Out of Range");
-                            Temp_YMaxYMin = nYMax.Value - (decimal)0.20;
+                            Temp_YMaxYMin = nYMax.Value - 0.2m;
                         }
 
                         bInternallyModified = true;
