@@ -88,7 +88,7 @@ public partial class BMA255: CSensor
                     case (int)te_YAxisUnits.LSB:
 
                         // In LSB units the step is 16, so -40 becomes -32.
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)16);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 16m);
                         CalcDifference = Convert.ToDouble(nYMax.Value - Temp_YMaxYMin);
                         if (CalcDifference <= 0 || CalcDifference < 16)
                         {
