@@ -391,9 +391,9 @@ namespace DevelopmentDesktop
                                 // Maximum is set before Value and Minimum before Value. Setting
                                 // Value first could fall outside the old bounds, and NumericUpDown
                                 // throws when Value is out of range.
-                                nYMax.Maximum = Convert.ToDecimal(20.00);
-                                nYMax.Minimum = Convert.ToDecimal(-19.80);
-                                nYMax.Value = Convert.ToDecimal(20.00);
+                                nYMax.Maximum = 20m;
+                                nYMax.Minimum = -19.8m;
+                                nYMax.Value = 20m;
                                 nYMax.DecimalPlaces = 2;
                                 nYMax.Increment = Convert.ToDecimal(0.20);
 
