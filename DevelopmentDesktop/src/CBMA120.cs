@@ -643,7 +643,7 @@ namespace DevelopmentDesktop
 
             // Interrupt channel shows 1 when bit 7 of status byte 2 is set, else 0, with fMin
             // still 0 from above.
-            if ((s_S_ACCXYZ.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_S_ACCXYZ.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
@@ -691,7 +691,7 @@ namespace DevelopmentDesktop
             stPtMinMax.fMax = Calc3;
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
-            if ((s_S_ACCXYZ_Analog.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_S_ACCXYZ_Analog.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
@@ -722,7 +722,7 @@ namespace DevelopmentDesktop
             stPtMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax.v_sbyACCZ_Min);
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
-            if ((s_BMA120SampleMinMax.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_BMA120SampleMinMax.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
@@ -782,7 +782,7 @@ namespace DevelopmentDesktop
             stPtMinMax.fMin = Calc6;
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
-            if ((s_BMA120SampleMinMax_Analog.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_BMA120SampleMinMax_Analog.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
@@ -816,7 +816,7 @@ namespace DevelopmentDesktop
             stPtMinMax.fMin = Convert.ToSingle(s_BMA120SampleMinMax_HigherTimePerDiv.v_sbyACCZ_Min);
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
-            if ((s_BMA120SampleMinMax_HigherTimePerDiv.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_BMA120SampleMinMax_HigherTimePerDiv.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
@@ -875,7 +875,7 @@ namespace DevelopmentDesktop
             stPtMinMax.fMin = Calc6;
             BMA120_Plotter.Channels[2].s_PtMinMax = stPtMinMax;
 
-            if ((s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_IntStatus2_u8r & Convert.ToByte(1 << 7)) == (1 << 7))
+            if ((s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_IntStatus2_u8r & (1 << 7)) == (1 << 7))
             {
                 stPtMinMax.fMax = 1;
             }
