@@ -662,9 +662,9 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_Analog(ts_BMA120Sample_Analog s_S_ACCXYZ_Analog)
         {
-            float Calc1 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCX_u16r * 0.000050354f);
-            float Calc2 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCY_u16r * 0.000050354f);
-            float Calc3 = Convert.ToSingle(s_S_ACCXYZ_Analog.v_ACCZ_u16r * 0.000050354f);
+            float Calc1 = s_S_ACCXYZ_Analog.v_ACCX_u16r * 0.000050354f;
+            float Calc2 = s_S_ACCXYZ_Analog.v_ACCY_u16r * 0.000050354f;
+            float Calc3 = s_S_ACCXYZ_Analog.v_ACCZ_u16r * 0.000050354f;
 
             #region bounds
             // Values below 0.3 are pinned to 0.3. Values above 1.3 are pinned just under 1.3, so
@@ -744,13 +744,13 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax_Analog(ts_BMA120SampleMinMax_Analog s_BMA120SampleMinMax_Analog)
         {
-            float Calc1 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCX_Max * 0.000050354f);
-            float Calc2 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCY_Max * 0.000050354f);
-            float Calc3 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCZ_Max * 0.000050354f);
+            float Calc1 = s_BMA120SampleMinMax_Analog.v_usACCX_Max * 0.000050354f;
+            float Calc2 = s_BMA120SampleMinMax_Analog.v_usACCY_Max * 0.000050354f;
+            float Calc3 = s_BMA120SampleMinMax_Analog.v_usACCZ_Max * 0.000050354f;
 
-            float Calc4 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCX_Min * 0.000050354f);
-            float Calc5 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCY_Min * 0.000050354f);
-            float Calc6 = Convert.ToSingle(s_BMA120SampleMinMax_Analog.v_usACCZ_Min * 0.000050354f);
+            float Calc4 = s_BMA120SampleMinMax_Analog.v_usACCX_Min * 0.000050354f;
+            float Calc5 = s_BMA120SampleMinMax_Analog.v_usACCY_Min * 0.000050354f;
+            float Calc6 = s_BMA120SampleMinMax_Analog.v_usACCZ_Min * 0.000050354f;
 
             #region bounds
             if (Calc1 < 0.3f) Calc1 = 0.3f;
@@ -837,13 +837,13 @@ namespace DevelopmentDesktop
         /// </summary>
         private void UpdateGraph_MinMax_Analog_HigherTimePerDiv(ts_BMA120SampleMinMax_Analog_HigherTimePerDiv s_BMA120SampleMinMax_Analog_HigherTimePerDiv)
         {
-            float Calc1 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCX_Max * 0.000050354f);
-            float Calc2 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCY_Max * 0.000050354f);
-            float Calc3 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCZ_Max * 0.000050354f);
+            float Calc1 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCX_Max * 0.000050354f;
+            float Calc2 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCY_Max * 0.000050354f;
+            float Calc3 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCZ_Max * 0.000050354f;
 
-            float Calc4 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCX_Min * 0.000050354f);
-            float Calc5 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCY_Min * 0.000050354f);
-            float Calc6 = Convert.ToSingle(s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCZ_Min * 0.000050354f);
+            float Calc4 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCX_Min * 0.000050354f;
+            float Calc5 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCY_Min * 0.000050354f;
+            float Calc6 = s_BMA120SampleMinMax_Analog_HigherTimePerDiv.v_usACCZ_Min * 0.000050354f;
 
             #region bounds
             if (Calc1 < 0.3f) Calc1 = 0.3f;
