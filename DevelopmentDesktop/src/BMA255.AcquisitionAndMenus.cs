@@ -942,7 +942,7 @@ namespace DevelopmentDesktop
                     {
                         // 683 is the plot width used for scrolling. PixelOffAxis is one grid
                         // division, for example 683 / 10 = 68.3 pixels.
-                        float PixelOffAxis = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMA250_Plotter.GraduationsX));
+                        float PixelOffAxis = 683f / Convert.ToSingle(BMA250_Plotter.GraduationsX);
                         // The offset advances by the plot width scaled by the refresh period over
                         // the visible range, less the plot rate.
                         GraphComponents_BMA250.Gridline.V_stInitialOffset += (Convert.ToSingle(683) / (GraphComponents_BMA250.Plotter.MyXRangeInMs - BMA250_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs));
