@@ -454,7 +454,7 @@ namespace GraphComponents_BMA250
             }
             // Example: limit 1000, newest sample in slot 499, width 274: 499/999*274 = 136.9, so
             // the line sits at Left + 136.
-            float ifrac = (float)((float)v_iRingBufWritePtr / (float)(limit - 1)); //Calculation of the inverse x axis percentage value
+            float ifrac = (float)v_iRingBufWritePtr / (float)(limit - 1); //Calculation of the inverse x axis percentage value
             WritePointerPos_X = GraphArea.Left + (int)(ifrac * GraphArea.Width);
 
         }
