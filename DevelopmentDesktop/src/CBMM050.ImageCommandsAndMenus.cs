@@ -522,8 +522,7 @@ namespace DevelopmentDesktop
         public bool BMM050_WriteEEPROM(
                        byte[] A_EEPROM_U8R)
         {
-            bool l_bResult = true;
-            return l_bResult;
+            return true;
         }
 
         /// <summary>
