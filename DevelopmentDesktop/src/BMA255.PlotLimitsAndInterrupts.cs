@@ -93,7 +93,7 @@ public partial class BMA255: CSensor
                         if (CalcDifference <= 0 || CalcDifference < 16)
                         {
                             if (btnStart.Enabled) MessageBox.Show("YMin must be atleast 16 LSB lesser than YMax", "Value Out of Range");
-                            Temp_YMaxYMin = nYMax.Value - (decimal)16;
+                            Temp_YMaxYMin = nYMax.Value - 16m;
                         }
                         bInternallyModified = true;
                         nYMin.Value = Temp_YMaxYMin;
@@ -156,12 +156,12 @@ public partial class BMA255: CSensor
                     case (int)te_YAxisUnits.g: // 4mg/div
                         // The value is rounded up to the next multiple of 0.02 before the gap to
                         // YMin is checked.
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 0.02m);
                         CalcDifference = Convert.ToDouble(Temp_YMaxYMin - nYMin.Value);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
                         {
                             if (btnStart.Enabled) MessageBox.Show("The difference between YMin and YMax must be atleast 0.20", "Value Out of Range");
-                            Temp_YMaxYMin = nYMin.Value + (decimal)0.20;
+                            Temp_YMaxYMin = nYMin.Value + 0.2m;
                         }
                         bInternallyModified = true;
                         nYMax.Value = Temp_YMaxYMin;
@@ -171,12 +171,12 @@ public partial class BMA255: CSensor
                         BMA250_Plotter.GraduationsY = 20;
                         break;
                     case (int)te_YAxisUnits.MeterPerSec2: // 8mg/div
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)0.02);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 0.02m);
                         CalcDifference = Convert.ToDouble(Temp_YMaxYMin - nYMin.Value);
                         if (CalcDifference <= 0 || CalcDifference < 0.2)
                         {
                             if (btnStart.Enabled) MessageBox.Show("The difference between YMin and YMax must be atleast 0.20", "Value Out of Range");
-                            Temp_YMaxYMin = nYMin.Value + (decimal)0.20;
+                            Temp_YMaxYMin = nYMin.Value + 0.2m;
                         }
                         bInternallyModified = true;
                         nYMax.Value = Temp_YMaxYMin;
@@ -186,12 +186,12 @@ public partial class BMA255: CSensor
                         break;
                     case (int)te_YAxisUnits.LSB:
                         // In LSB units a YMax of 40 becomes 48.
-                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, (decimal)16);
+                        Temp_YMaxYMin = MakePerfectMultiple(Temp_YMaxYMin, 16m);
                         CalcDifference = Convert.ToDouble(Temp_YMaxYMin - nYMin.Value);
                         if (CalcDifference <= 0 || CalcDifference < 16)
                         {
                             if (btnStart.Enabled) MessageBox.Show("YMax must be atleast 16 LSB greater than YMin", "Value Out of Range");
-                            Temp_YMaxYMin = nYMin.Value + (decimal)16;
+                            Temp_YMaxYMin = nYMin.Value + 16m;
                         }
                         bInternallyModified = true;
                         nYMax.Value = Temp_YMaxYMin;
