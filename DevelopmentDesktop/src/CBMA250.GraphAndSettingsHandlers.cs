@@ -688,7 +688,7 @@ namespace DevelopmentDesktop
                         e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW3125;
                         Global.TempAccBw = 31.25;
                        
-                        this.ReadOutRateInHz = (double)(8000) / 128.0;
+                        this.ReadOutRateInHz = 8000 / 128.0;
                         this.ReadOutRateInHundredsOfus = 1600 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW3125;
                         break;
@@ -699,7 +699,7 @@ namespace DevelopmentDesktop
                         e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                         Global.TempAccBw = 62.50;
                         
-                        this.ReadOutRateInHz = (double)(16000) / 128.0;
+                        this.ReadOutRateInHz = 16000 / 128.0;
                         this.ReadOutRateInHundredsOfus = 800 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         break;
@@ -713,7 +713,7 @@ namespace DevelopmentDesktop
                         {
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 125;
-                            this.ReadOutRateInHz = (double)(16000) / 128.0;
+                            this.ReadOutRateInHz = 16000 / 128.0;
                             this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
@@ -722,7 +722,7 @@ namespace DevelopmentDesktop
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW125;
                             Global.TempAccBw = 125;
                             // 32000/128 = 250 Hz, and the period is 40 units, which is 4 ms.
-                            this.ReadOutRateInHz = (double)(32000) / 128.0;
+                            this.ReadOutRateInHz = 32000 / 128.0;
                             this.ReadOutRateInHundredsOfus = 400 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW125;
                         }
@@ -734,7 +734,7 @@ namespace DevelopmentDesktop
                         {
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 250;
-                            this.ReadOutRateInHz = (double)(16000) / 128.0;
+                            this.ReadOutRateInHz = 16000 / 128.0;
                             this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
@@ -755,8 +755,8 @@ namespace DevelopmentDesktop
                         {
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 500;
-                            this.ReadOutRateInHz = (double)(16000) / 128.0;
-                            this.ReadOutRateInHundredsOfus = (double)800 / 10.0;
+                            this.ReadOutRateInHz = 16000 / 128.0;
+                            this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
                         else
@@ -765,7 +765,7 @@ namespace DevelopmentDesktop
                             Global.TempAccBw = 500;
                             // 2000/2 = 1000 Hz, and the period is 10 units, which is 1 ms.
                             this.ReadOutRateInHz = (double)(2000) / 2;
-                            this.ReadOutRateInHundredsOfus = (double)100 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 100 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW500;
                         }
                         break;
@@ -778,8 +778,8 @@ namespace DevelopmentDesktop
                         {
                             e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW625;
                             Global.TempAccBw = 1000;
-                            this.ReadOutRateInHz = (double)(16000) / 128.0;
-                            this.ReadOutRateInHundredsOfus = (double)800 / 10.0;
+                            this.ReadOutRateInHz = 16000 / 128.0;
+                            this.ReadOutRateInHundredsOfus = 800 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW625;
                         }
                         else
@@ -788,7 +788,7 @@ namespace DevelopmentDesktop
                             Global.TempAccBw = 1000;
                             // 2000 Hz, and the period is 5 units, which is 0.5 ms.
                             this.ReadOutRateInHz = (double)(2000) * 1;
-                            this.ReadOutRateInHundredsOfus = (double)50 / 10.0;
+                            this.ReadOutRateInHundredsOfus = 50 / 10.0;
                             e_ActualBandwidth = te_BMA250Bandwidth.BW1000;
                         }
                         break;
@@ -799,7 +799,7 @@ namespace DevelopmentDesktop
                         // so that keeps its earlier value.
                         e_Bandwidth_sxr = te_SetBMA250Bandwidth.BW781;
                         this.ReadOutRateInHz = 15.63;
-                        this.ReadOutRateInHundredsOfus = (double)6400 / 10.0;
+                        this.ReadOutRateInHundredsOfus = 6400 / 10.0;
                         e_ActualBandwidth = te_BMA250Bandwidth.BW781;
                         break;
                     }
