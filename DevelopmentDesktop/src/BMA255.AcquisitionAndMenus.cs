@@ -1166,7 +1166,7 @@ namespace DevelopmentDesktop
                         {
                             // Same scroll handling as the higher time/div path. 683 / GraduationsX
                             // is one grid division in pixels.
-                            float PixelOffAxis = Convert.ToSingle(Convert.ToSingle(683) / Convert.ToSingle(BMA250_Plotter.GraduationsX));
+                            float PixelOffAxis = 683f / Convert.ToSingle(BMA250_Plotter.GraduationsX);
                             GraphComponents_BMA250.Gridline.V_stInitialOffset += (Convert.ToSingle(683) / (GraphComponents_BMA250.Plotter.MyXRangeInMs - BMA250_Plotter.PlotRate) * Convert.ToSingle(RefreshRateInMs));
                             if (GraphComponents_BMA250.Plotter.MyXRangeInMs <= 1000)
                             {
