@@ -483,7 +483,7 @@ namespace GraphComponents_BMA250
         {
             // Spreads indices 0..limit-1 so the first lands on Left and the last on Right. With
             // limit 1000 and width 274, index 999 gives Left + 274.
-            float v_fPosition = (float)((float)v_iPointIndex / (float)(limit - 1)); 
+            float v_fPosition = (float)v_iPointIndex / (float)(limit - 1); 
             int v_iXPixel;
             v_iXPixel = GraphArea.Left + (int)(v_fPosition * GraphArea.Width);
 
