@@ -898,13 +898,13 @@ namespace DevelopmentDesktop
         /// </summary>
         private void CBMI055_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Process ExcelProcess;
+            Process thisProcess;
             Process[] prcs = Process.GetProcesses();
             for (int i = 0; i < prcs.Length; i++)
             {
-                ExcelProcess = prcs[i];
-                if (ExcelProcess.ProcessName.StartsWith("Development") && ExcelProcess.Id == Process.GetCurrentProcess().Id)
-                { ExcelProcess.Kill(); }
+                thisProcess = prcs[i];
+                if (thisProcess.ProcessName.StartsWith("Development") && thisProcess.Id == Process.GetCurrentProcess().Id)
+                { thisProcess.Kill(); }
             }
         }
 
