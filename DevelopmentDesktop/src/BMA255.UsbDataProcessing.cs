@@ -217,9 +217,10 @@ namespace DevelopmentDesktop
                 {
                     if (PacketsReceived[n].Contains("BOARD"))
                     {
-                        // If the prefix is the last token, this index goes past the array and the
-                        // indexing below throws.
+                        // If the prefix is the last token, there is nothing more to read and the
+                        // loop ends.
                         n++;
+                        if (n >= PacketsReceived.Length) break;
 
                         // A reply is taken only while its command is pending. Clearing
                         // b_CommandSent, the timeout counter and the timeout flag marks that
@@ -409,6 +410,7 @@ namespace DevelopmentDesktop
                     else if (PacketsReceived[n].Contains("BMA255"))
                     {
                         n++;
+                        if (n >= PacketsReceived.Length) break;
                         // The keyword right after the device prefix selects the reply. Its value
                         // follows as the next token.
                         if (PacketsReceived[n] == "FIFOFRAMECOUNT" && S_BMA255GetFIFOFramecntCmd.b_CommandSent)
