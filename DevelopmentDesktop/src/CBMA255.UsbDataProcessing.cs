@@ -273,8 +273,8 @@ namespace DevelopmentDesktop
 
 
             // i steps through the tokens. Each handled reply moves i past the tokens it uses, and
-            // any unknown token moves it on by one. Reading strNERx[i] after an increment can go
-            // past the end of the array and throw, because only some branches sit inside a try.
+            // any unknown token moves it on by one. A reply that ends right after its prefix ends
+            // the loop.
             int i = 0;
             while (i < strNERx.Length)
             {
@@ -283,6 +283,7 @@ namespace DevelopmentDesktop
                 if (strNERx[i].Contains("BOARD"))
                 {
                     i++;
+                    if (i >= strNERx.Length) break;
                     if (strNERx[i] == "VDD")
                     {
                         // A reply is taken only while its command is flagged as sent. Clearing the
@@ -338,9 +339,18 @@ namespace DevelopmentDesktop
                 {
 
                     i++;
-                    axis = Convert.ToByte(strNERx[i], 10);
-                    i++;
-                    by_FIFO_PacketNo = Convert.ToByte(strNERx[i], 10);
+                    // A missing or malformed field skips the reply; scanning goes on with the
+                    // next token.
+                    try
+                    {
+                        axis = Convert.ToByte(strNERx[i], 10);
+                        i++;
+                        by_FIFO_PacketNo = Convert.ToByte(strNERx[i], 10);
+                    }
+                    catch
+                    {
+                        continue;
+                    }
                     // The axis code and the FIFO mode together set how many packets to expect and
                     // how many bytes the current packet holds. Full packets hold 25 bytes.
                     // Unmatched combinations keep the previous values of by_Packets_toCome and
@@ -465,6 +475,7 @@ namespace DevelopmentDesktop
                 else if (strNERx[i].Contains("BMA255"))
                 {
                     i++;
+                    if (i >= strNERx.Length) break;
 
                     if (strNERx[i] == "FIFOFRAMECOUNT")
                     {
