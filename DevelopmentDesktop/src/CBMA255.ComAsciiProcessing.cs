@@ -76,11 +76,18 @@ namespace DevelopmentDesktop
                 else if (Response_StringArray[V_Index_u16].CompareTo("255") == 0)
                 {
                     V_Index_u16++;
-                    // The axis and the packet number are parsed without a try block. A non-numeric
-                    // token, or a reply that ends early, throws out of this method.
-                    axis = Convert.ToByte(Response_StringArray[V_Index_u16], 10);
-                    V_Index_u16++;
-                    by_FIFO_PacketNo = Convert.ToByte(Response_StringArray[V_Index_u16], 10);
+                    // A missing or malformed axis or packet number skips the reply; scanning goes
+                    // on with the next token.
+                    try
+                    {
+                        axis = Convert.ToByte(Response_StringArray[V_Index_u16], 10);
+                        V_Index_u16++;
+                        by_FIFO_PacketNo = Convert.ToByte(Response_StringArray[V_Index_u16], 10);
+                    }
+                    catch
+                    {
+                        continue;
+                    }
                     // The axis value and the FIFO mode together set how many packets make up one
                     // read and how many bytes each packet holds. For an axis value outside 0 to 3,
                     // both counts keep the values from the previous reply.
