@@ -407,9 +407,10 @@ public partial class BMA255: CSensor
                 // A short 50 ms pause gives the sensor time to come out of reset before its
                 // settings are reread.
                 System.Threading.Thread.Sleep(intr_wait_time);
-                // bFlagWrite is raised and lowered straight away, so it only matters to code that
-                // observes it during the set.
+                // bFlagWrite stays raised while the register image is read back, and is lowered
+                // before the register data is converted.
                 cRegisterVariable_BMA255.bFlagWrite = true;
+                bool bttest = SendGetImageCommand();
                 cRegisterVariable_BMA255.bFlagWrite = false;
                 ConvertRegData2Interpreted();
                 // bResetSensorFlag must be set before InitializeParameters runs.
