@@ -111,6 +111,8 @@ namespace DevelopmentDesktop
                 byte[] BMA255PackArray = ConvertStringToByteArray(BMA255_OP_MODE);
                 // Set the flag before transmitting so a fast reply that clears it is not
                 // overwritten.
+                S_BMA255GetMode.b_TimeOut = false;
+                S_BMA255GetMode.V_TimeOutCounter_byte = 0;
                 S_BMA255GetMode.b_CommandSent = true;
                 bTransmitResult = ProtocolHandler.M_TransmitCommandToBoard(BMA255PackArray);
                 // Poll in 10 ms steps until the reply handler clears b_CommandSent or about 30
@@ -126,9 +128,9 @@ namespace DevelopmentDesktop
                     }
                 }
 
-                // STMode is compared with the requested mode after the wait, so a timed-out read
-                // also reports failure here.
-                if (STMode != (byte)e_OpMode)
+                // A failed transmit or a timed-out read reports failure, since STMode then holds
+                // an older value.
+                if (!bTransmitResult || S_BMA255GetMode.b_TimeOut || STMode != (byte)e_OpMode)
                 {
                     MessageBox.Show("Setting of Operation Mode Failed", "Development Desktop");
                 }
