@@ -600,7 +600,10 @@ namespace DevelopmentDesktop
             // are restored from the snapshot taken at load.
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
+            {
                 currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+            }
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
             if (prevAccYSelected != curAccYSelected)
@@ -1271,7 +1274,10 @@ namespace DevelopmentDesktop
             {
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
+                {
                     currentFileWriteMode = prevFileWriteMode;
+                    eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+                }
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected)
