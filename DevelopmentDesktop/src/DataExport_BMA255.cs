@@ -187,7 +187,7 @@ namespace DevelopmentDesktop
         /// 0.1 ms. ReadOutRateInHz is only printed in the header and does not affect the
         /// timestamps.
         /// </summary>
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
         
         /// <summary>
         /// strSID denotes the sensor in use.
@@ -378,8 +378,8 @@ namespace DevelopmentDesktop
             lock (BMA255LogProtect)
             {
                 // TimeSpan counts 100 ns ticks, so each sample adds ReadOutRateInHundredsOfus *
-                // 1000 ticks. With the default of 10 that is 10 000 ticks, or 1 ms per sample, and
-                // a DataCount of 500 gives 500 ms after FirstDataTime. The stop stamp is derived
+                // 1000 ticks. With the default of 100 that is 100 000 ticks, or 10 ms per sample,
+                // and a DataCount of 500 gives 5 s after FirstDataTime. The stop stamp is derived
                 // from the sample count, not read from the clock.
                 StopTime = new TimeSpan(Convert.ToInt64(DataCount * this.ReadOutRateInHundredsOfus * 1000));
                 PresentDataTime = FirstDataTime.Add(StopTime);
