@@ -28,7 +28,7 @@ namespace DevelopmentDesktop
         /// <summary>
         /// Time between two samples in units of 100 us; it stamps the rows.
         /// </summary>
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
 
         private static readonly object LogProtect = new object();
         private BackgroundWorker bgwDataExport;
