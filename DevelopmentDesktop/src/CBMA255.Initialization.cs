@@ -543,7 +543,7 @@ namespace DevelopmentDesktop
         /// <summary>
         /// Creates the protocol handler, the register descriptions, the export dialog and the
         /// connection-status timer. The timer is created disabled with a 1 s interval. Its Elapsed
-        /// event runs on a thread-pool thread, not the UI thread.
+        /// event is raised on this form's UI thread.
         /// </summary>
         private void InitializeChildDialogSettings()
         {
@@ -556,6 +556,7 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 1000.0;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
 
             DataExportDlg.Owner = this;
