@@ -891,7 +891,7 @@ namespace DevelopmentDesktop
         /// <param name="e"></param>
         private void ConnectedStatusTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // Runs on the timer thread and only updates the connection LED and grid flag from the
+            // Runs on the UI thread and only updates the connection LED and grid flag from the
             // board status.
             if (ProtocolHandler.GetBoardConnStatus())
             {
