@@ -646,9 +646,8 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Creates the register description, the export dialog and the connection timer. The timer
-        /// is created disabled with a 1 s interval. System.Timers raises Elapsed on a thread-pool
-        /// thread unless a SynchronizingObject is set, so the handler cannot touch controls
-        /// directly.
+        /// is created disabled with a 1 s interval. Its SynchronizingObject is this form, so
+        /// Elapsed is raised on the UI thread and the handler can touch controls directly.
         /// </summary>
         private void InitializeChildDialogSettings()
         {
@@ -660,6 +659,7 @@ namespace DevelopmentDesktop
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 1000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
 
             DataExportDlg.Owner = this;
