@@ -18,8 +18,8 @@ namespace DevelopmentDesktop
         private int intRes;
         private int NoOfSamplesToPlot;
         /// <summary>
-        /// A System.Timers.Timer raises Elapsed on a thread-pool thread. Any handler that updates
-        /// controls such as LED_ConnStatus must marshal to the UI thread.
+        /// Its SynchronizingObject is this form, so Elapsed is raised on the UI thread and the
+        /// handler may update controls such as LED_ConnStatus.
         /// </summary>
         private System.Timers.Timer ConnectedStatusTimer;
         /// <summary>
