@@ -86,14 +86,14 @@ namespace DevelopmentDesktop
         }
 
         /// <summary>
-        /// bool does not implement IFormattable, so the "D" format is ignored for the second
-        /// argument and it is sent as "True" or "False". The first argument goes out in decimal.
+        /// bool does not implement IFormattable, so the second argument is mapped to 1 or 0 and
+        /// sent as that digit. The first argument goes out in decimal.
         /// </summary>
         public bool BMA255_SetAnyInterrupt(int intInterrupt, bool bAnyIntrEnabled)
         {
             bool b_Status = true;
             string strCMD = ts_BMA255SetAnyInterrupt;  
-            strCMD += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled);
+            strCMD += string.Format("{0:D},{1:D})\r\n", intInterrupt, bAnyIntrEnabled ? 1 : 0);
             byte[] tranbuffer = ConvertStringToByteArray(strCMD);
             b_Status = ProtocolHandler.M_TransmitCommandToBoard(tranbuffer);
             return b_Status;
