@@ -313,6 +313,7 @@ namespace DevelopmentDesktop
 			// with the offset code.
 			byte byBandwidthSelectedIndex = (byte)(Convert.ToByte(cmbBandWidth255.SelectedIndex) + 8);
 			cRegisterVariable_BMA255.Bandwidth = RegVariable.SetParamValue(cRegisterVariable_BMA255.Bandwidth, RegVariable.P_Bandwidth, byBandwidthSelectedIndex);
+			byPrevBandwidth = (byte) cmbBandWidth255.SelectedIndex;
 		}
 	}
 	private void cmbRange255_SelectionChangeCommitted(object sender, EventArgs e)
@@ -352,6 +353,7 @@ namespace DevelopmentDesktop
 			// RangeSel is read back from the register variable, so it holds what the field
 			// actually stored after SetParamValue masked it, not the value requested.
 			RangeSel = RegVariable.GetParamValue(cRegisterVariable_BMA255.Range_Selection, RegVariable.P_RangeSel);
+			byPrevRange = (byte) cmbRange255.SelectedIndex;
 		}
 	}
 
