@@ -357,6 +357,7 @@ namespace DevelopmentDesktop
                 byte Temp = (byte)(Convert.ToByte(cmbBandWidth255.SelectedIndex) + 8);
                 //Updating the reg variable with the value to be written to device
                 RegisterVariable_BMA255.Bandwidth = RegVariable.SetParamValue(RegisterVariable_BMA255.Bandwidth, RegVariable.P_Bandwidth, Temp);
+                byPrevBandwidth = (byte)cmbBandWidth255.SelectedIndex;
             }
 
         }
@@ -396,6 +397,7 @@ namespace DevelopmentDesktop
                 // RangeSel is read back from the register copy so it holds what the field actually
                 // kept after SetParamValue, not the raw code chosen above.
                 RangeSel = RegVariable.GetParamValue(RegisterVariable_BMA255.Range_Selection, RegVariable.P_RangeSel);
+                byPrevRange = (byte)cmbRange255.SelectedIndex;
 
             }
         }
