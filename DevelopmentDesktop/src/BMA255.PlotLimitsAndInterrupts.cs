@@ -124,6 +124,9 @@ public partial class BMA255: CSensor
             }
             catch (Exception)
             {
+                bInternallyModified = false;
+                nYMin.Enabled = true;
+                MessageBox.Show("Please enter a valid YMin value", "Invalid value");
             }
         }
 
@@ -215,6 +218,9 @@ public partial class BMA255: CSensor
             }
             catch (Exception)
             {
+                bInternallyModified = false;
+                nYMax.Enabled = true;
+                MessageBox.Show("Please enter a valid YMax value", "Invalid value");
             }
         }
         /// <summary>
