@@ -722,8 +722,7 @@ namespace DevelopmentDesktop
                     return;
                 }
                 // The box stays disabled while the new value is processed. The early return after
-                // the invalid-value message leaves it disabled, and so does any exception
-                // swallowed by the outer catch.
+                // the invalid-value message leaves it disabled; the outer catch enables it again.
                 nYMin.Enabled = false;
                 decimal temp_decimal;
                 try
@@ -812,7 +811,9 @@ namespace DevelopmentDesktop
             }
             catch (Exception)
             {
-                //Suppress Exception
+                bInternallyModified = false;
+                nYMin.Enabled = true;
+                MessageBox.Show("Please enter a valid YMin value", "Invalid value");
             }
         }
 
@@ -909,7 +910,9 @@ namespace DevelopmentDesktop
             }
             catch (Exception)
             {
-                //Suppress Exception
+                bInternallyModified = false;
+                nYMax.Enabled = true;
+                MessageBox.Show("Please enter a valid YMax value", "Invalid value");
             }
         }
 
