@@ -864,10 +864,14 @@ namespace DevelopmentDesktop
             string s = ts_BMA280GetResolution.CommandPortion;
             byte[] TxArry = ConvertStringToByteArray(s);
 
-            bRetValue = ProtocolHandler.M_TransmitCommandToBoard(TxArry);
-            // The flags are set after the transmit, whatever its result. b_TimeOut and the counter
-            // are not reset here before the loop.
+            s_BMA280GetResolution.b_TimeOut = false;
+            s_BMA280GetResolution.V_TimeOutCounter_byte = 0;
             s_BMA280GetResolution.b_CommandSent = true;
+            bRetValue = ProtocolHandler.M_TransmitCommandToBoard(TxArry);
+            if (!bRetValue)
+            {
+                s_BMA280GetResolution.b_TimeOut = true;
+            }
 
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
