@@ -636,7 +636,10 @@ namespace DevelopmentDesktop
         {
             txtDestination.Undo();
             if (prevFileWriteMode != currentFileWriteMode)
+            {
                 currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+            }
 
             if (prevAccXSelected != curAccXSelected)
                 curAccXSelected = prevAccXSelected;
@@ -1086,7 +1089,10 @@ namespace DevelopmentDesktop
             {
                 txtDestination.Undo();
                 if (prevFileWriteMode != currentFileWriteMode)
+                {
                     currentFileWriteMode = prevFileWriteMode;
+                    eWriteMode = prevFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
+                }
 
                 if (prevAccXSelected != curAccXSelected)
                     curAccXSelected = prevAccXSelected;
