@@ -156,9 +156,9 @@ namespace DevelopmentDesktop
         public double ReadOutRateInHz = 100;
         /// <summary>
         /// Sample step in units of 100 µs. Each unit is turned into 1000 ticks of 100 ns when rows
-        /// are stamped, so the default of 10 gives a 1 ms step.
+        /// are stamped, so the default of 100 gives a 10 ms step.
         /// </summary>
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
 
         public string strSID = "";
 
@@ -867,10 +867,9 @@ namespace DevelopmentDesktop
                             {
                                 // Sample timestamps come from the sample count, not the wall
                                 // clock. One count step is ReadOutRateInHundredsOfus * 1000 ticks
-                                // of 100 ns. With the default of 10, that is 10 * 1000 = 10000
-                                // ticks, which is 1 ms per sample. At the default 100 Hz readout,
-                                // though, samples arrive 10 ms apart, so the stamps only track
-                                // real time when this field is set to match ReadOutRateInHz.
+                                // of 100 ns. With the default of 100, that is 100 * 1000 = 100000
+                                // ticks, which is 10 ms per sample, matching the default 100 Hz
+                                // readout.
                                 TimeSpan dirtyCountNumnberToTimeSpan_FromReadRate = new TimeSpan(Convert.ToInt64(DataCount * ReadOutRateInHundredsOfus * 1000));
                                 PresentDataTime = FirstDataTime.Add(dirtyCountNumnberToTimeSpan_FromReadRate);
                                 DateTimeString = PresentDataTime.ToString("MMM-dd-yyyy", CultureInfo.InvariantCulture) + " ; " + PresentDataTime.ToString("HH:mm:ss.fffffff", CultureInfo.InvariantCulture);
