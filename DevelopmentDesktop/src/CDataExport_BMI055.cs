@@ -215,12 +215,12 @@ namespace DevelopmentDesktop
         private bool bDataExpClose = true;
 
 		// Stores the read out rate
-        public double GyroReadOutRateInHundredsOfus = 10;
+        public double GyroReadOutRateInHundredsOfus = 100;
         /// <summary>
-        /// Sample period in units of 100 µs, so 10 means 1 ms. The worker turns it into ticks for
+        /// Sample period in units of 100 µs, so 100 means 10 ms. The worker turns it into ticks for
         /// the row timestamps.
         /// </summary>
-        public double AccelReadOutRateInHundredsOfus = 10;
+        public double AccelReadOutRateInHundredsOfus = 100;
 
 		public OpMode eOpMode = OpMode.NormalPower;
 		public PowMode gOpMode = PowMode.NormalPower;
@@ -236,7 +236,7 @@ namespace DevelopmentDesktop
 		public String sGyroBandwidth = "523";
 		public double ReadOutRateInHz = 100;
 		public double dGyroReadOutRateInHz = 100;
-		public double ReadOutRateInHundredsOfus = 10;
+		public double ReadOutRateInHundredsOfus = 100;
 		public string strSID = "";
 		
         /// <summary>
