@@ -655,11 +655,12 @@ namespace DevelopmentDesktop
            RegVariable = new cRegisterVariable_BMA280();
            RegVariable.AssignBitDesc();
            DataExportDlg = new CDataExport_BMA255();
-           // Created disabled with a 1000 ms interval. System.Timers.Timer raises Elapsed on a
-           // thread-pool thread, not on the UI thread.
+           // Created disabled with a 1000 ms interval. Elapsed is raised on the UI thread
+           // through the timer's synchronizing object.
            ConnectedStatusTimer = new System.Timers.Timer();
            ConnectedStatusTimer.Enabled = false;
            ConnectedStatusTimer.Interval = 1000;
+           ConnectedStatusTimer.SynchronizingObject = this;
            ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.ConnectedStatusTimer_Elapsed);
            DataExportDlg.Owner = this;
         }
