@@ -566,12 +566,13 @@ namespace DevelopmentDesktop
 
             DataExportDlg = new CDataExport_BMG160();
 
-            // This is a System.Timers.Timer, so Elapsed is raised on a thread-pool thread. Work in
-            // the handler that touches controls must be marshalled to the UI thread. The timer
-            // starts disabled and fires every 2000 ms once enabled.
+            // Elapsed is raised on the UI thread through the timer's synchronizing object, so the
+            // handler may touch controls. The timer starts disabled and fires every 2000 ms once
+            // enabled.
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(ConnectedStatusTimer_Elapsed);
             
             // Setting the owner keeps the export dialog tied to this form, so it minimises and
