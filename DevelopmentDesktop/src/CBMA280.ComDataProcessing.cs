@@ -199,6 +199,7 @@ namespace DevelopmentDesktop {
                 if (splitedMessageContainer[i].Contains("BOARD"))
                 {
                     i++;
+                    if (i >= splitedMessageContainer.Length) break;
                     // A reply is taken only if its request is still flagged as sent. Unrequested
                     // or repeated replies are ignored.
                     if (splitedMessageContainer[i] == "VDD" && s_BoardGetVDD.b_CommandSent)
@@ -353,6 +354,7 @@ namespace DevelopmentDesktop {
 
                 else if (splitedMessageContainer[i].Contains("BMA255")){
                     i++;
+                    if (i >= splitedMessageContainer.Length) break;
                     // The FIFO setting replies below all write into one shared response byte, so
                     // the meaning of that byte depends on which request was open.
                     if (splitedMessageContainer[i] == "FIFOFRAMECOUNT" && S_BMA280GetFIFOFramecntCmd.b_CommandSent){
