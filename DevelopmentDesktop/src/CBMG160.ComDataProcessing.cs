@@ -350,6 +350,7 @@ namespace DevelopmentDesktop
                 if (v_sResponse_byte[resp_index].Contains("BOARD"))
                 {
                     resp_index++;
+                    if (resp_index >= v_sResponse_byte.Length) break;
                     // The board IO reply has two numeric fields. Both are parsed into the same
                     // byte, so the second value is the one kept.
                     if (v_sResponse_byte[resp_index] == "IO" && S_BOARDGetIO.b_CommandSent)
@@ -408,6 +409,7 @@ namespace DevelopmentDesktop
                 else if (v_sResponse_byte[resp_index].CompareTo("G160") == 0)
                 {
                     resp_index++;
+                    if (resp_index >= v_sResponse_byte.Length) break;
                     // One-axis FIFO dump. Each reply gives 25 bytes (50 hex characters), and 8
                     // replies fill 200 bytes.
                     if (v_sResponse_byte[resp_index] == "X" || v_sResponse_byte[resp_index] == "Y" || v_sResponse_byte[resp_index] == "Z")
@@ -523,6 +525,7 @@ namespace DevelopmentDesktop
                 else if (v_sResponse_byte[resp_index].Contains("BMG160"))
                 {
                     resp_index++;
+                    if (resp_index >= v_sResponse_byte.Length) break;
                     if (v_sResponse_byte[resp_index] == "FIFOOVERRUN" && S_BMG160FIFOOverrun.b_CommandSent)
                     {
                         resp_index++;
