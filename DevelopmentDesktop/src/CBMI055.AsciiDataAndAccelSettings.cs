@@ -29,6 +29,7 @@ namespace DevelopmentDesktop
                     // The keyword after "BOARD" picks the supply. Its numeric fields follow as the
                     // next tokens.
                     iIndex++;
+                    if (iIndex >= astrTokens.Length) break;
 
                     // The value goes to V_Vdd_short and the state to V_VddState_byte. Both are
                     // parsed in decimal.
@@ -89,6 +90,7 @@ namespace DevelopmentDesktop
                 else if (astrTokens[iIndex].Contains("BMA255"))
                 {
                     iIndex++;
+                    if (iIndex >= astrTokens.Length) break;
                     if (astrTokens[iIndex] == "RANGE" && S_BMA255GetRange.b_CommandSent)
                     {
                         iIndex++;
@@ -255,6 +257,7 @@ namespace DevelopmentDesktop
                 else if (astrTokens[iIndex].Contains("BMG160"))
                 {
                     iIndex++;
+                    if (iIndex >= astrTokens.Length) break;
                     // All gyroscope fields (bandwidth, range, register and mode) are parsed as
                     // hexadecimal.
                     if (astrTokens[iIndex] == "BANDWIDTH" && S_BMG160GetBandWidth.b_CommandSent)
