@@ -951,6 +951,7 @@ namespace DevelopmentDesktop
             txtDestination.Undo();
 
             if (prevFileWriteMode != currentFileWriteMode) currentFileWriteMode = prevFileWriteMode;
+            eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
             if (prevAccXSelected != curAccXSelected) curAccXSelected = prevAccXSelected;
             if (prevAccYSelected != curAccYSelected) curAccYSelected = prevAccYSelected;
@@ -1405,6 +1406,7 @@ namespace DevelopmentDesktop
                 txtDestination.Undo();
 
                 if (prevFileWriteMode != currentFileWriteMode) currentFileWriteMode = prevFileWriteMode;
+                eWriteMode = currentFileWriteMode.Equals("Overwrite") ? eFileWriteMode.Overwrite : eFileWriteMode.Append;
 
                 if (prevAccXSelected != curAccXSelected) curAccXSelected = prevAccXSelected;
                 if (prevAccYSelected != curAccYSelected) curAccYSelected = prevAccYSelected;
