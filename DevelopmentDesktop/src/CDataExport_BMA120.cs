@@ -539,14 +539,14 @@ namespace DevelopmentDesktop
                 }
 
                 // The steps are ordered: the path has already been proven writable, so a name
-                // without an extension can be deleted and changed to .txt. The validation above
-                // created that empty file.
+                // without an extension is changed to .txt, and its file is deleted if empty (the
+                // validation above created it).
                 if (bException == false)
                 {
                     Filepath = Path.GetFullPath(fileName);
                     if (!Path.HasExtension(Filepath))
                     {
-                        File.Delete(Filepath);
+                        if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                         fileName = Path.ChangeExtension(Filepath, ".txt");
                         Filepath = Path.GetFullPath(fileName);
                     }
