@@ -915,13 +915,13 @@ namespace DevelopmentDesktop
 
                             try
                             {
-                                // A path without an extension is switched to ".txt". The empty
-                                // file that the test open just created under the old name is
-                                // deleted first, so no stray file is left behind. For example,
+                                // A path without an extension is switched to ".txt". The file
+                                // under the old name is deleted first if empty (the test open just
+                                // created it), so no stray file is left behind. For example,
                                 // "C:\\logs\\run1" becomes "C:\\logs\\run1.txt".
                                 if (!Path.HasExtension(Filepath))
                                 {
-                                    File.Delete(Filepath);
+                                    if (new FileInfo(Filepath).Length == 0) File.Delete(Filepath);
                                     fileName = Path.ChangeExtension(Filepath, ".txt");
                                     Filepath = Path.GetFullPath(fileName);
                                 }
