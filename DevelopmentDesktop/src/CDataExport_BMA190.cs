@@ -52,9 +52,9 @@ namespace DevelopmentDesktop
         public int ReadOutRateInHz = 100;
         /// <summary>
         /// This is the step used to extrapolate sample timestamps. One unit is 100 µs, that is 1000
-        /// ticks, so 10 gives a step of 1 ms per row.
+        /// ticks, so 100 gives a step of 10 ms per row, matching the default 100 Hz.
         /// </summary>
-        public int ReadOutRateInHundredsOfus = 10;
+        public int ReadOutRateInHundredsOfus = 100;
 
         public String fileName = null;
         private String Filepath = "";
@@ -677,8 +677,8 @@ namespace DevelopmentDesktop
             {
                 // The stop time is computed from the sample count, not read from the clock.
                 // TimeSpan counts in 100 ns ticks, so each sample adds ReadOutRateInHundredsOfus *
-                // 1000 ticks. With the default of 10 that is 10,000 ticks, or 1 ms per sample, so
-                // DataCount = 500 gives a stop time 0.5 s after FirstDataTime.
+                // 1000 ticks. With the default of 100 that is 100,000 ticks, or 10 ms per sample, so
+                // DataCount = 500 gives a stop time 5 s after FirstDataTime.
                 TimeSpan ElapsedTime = new TimeSpan(DataCount * ReadOutRateInHundredsOfus * 1000);
                 PresentDataTime = FirstDataTime.Add(ElapsedTime);
                 StopDateTimeString = PresentDataTime.ToString("MMM-dd-yyyy", System.Globalization.CultureInfo.InvariantCulture)
@@ -1283,8 +1283,8 @@ namespace DevelopmentDesktop
                                 // Same tick arithmetic as in StopDataExport. Row N is stamped
                                 // FirstDataTime plus DataCount steps. Because DataCount starts at
                                 // 1 after the header, the first row is already one step after the
-                                // start time. With the default of 10, row 1 is Start + 1 ms and
-                                // row 2 is Start + 2 ms.
+                                // start time. With the default of 100, row 1 is Start + 10 ms and
+                                // row 2 is Start + 20 ms.
                                 TimeSpan ElapsedTime = new TimeSpan(DataCount * ReadOutRateInHundredsOfus * 1000);
                                 PresentDataTime = FirstDataTime.Add(ElapsedTime);
                                 DateTimeString = PresentDataTime.ToString("MMM-dd-yyyy", System.Globalization.CultureInfo.InvariantCulture)
