@@ -124,7 +124,7 @@ namespace DevelopmentDesktop
         public int ReadOutRateInHz = 100;
 
         //readout interval in hundreds of micro seconds.
-        public int ReadOutRateInHundredsOfus = 10;
+        public int ReadOutRateInHundredsOfus = 100;
 
         //to store the sensor name in the header
         private string SensorName = "BMA150";
@@ -318,8 +318,8 @@ namespace DevelopmentDesktop
             lock (SMB380LogProtect)
             {               
                 // TimeSpan counts 100 ns ticks, so one unit of ReadOutRateInHundredsOfus is 1000
-                // ticks. With the default of 10 and DataCount = 250, that is 250 * 10 * 1000 =
-                // 2,500,000 ticks, or 0.25 s after FirstDataTime. The stop time is therefore
+                // ticks. With the default of 100 and DataCount = 250, that is 250 * 100 * 1000 =
+                // 25,000,000 ticks, or 2.5 s after FirstDataTime. The stop time is therefore
                 // derived from the sample count, not read from the clock.
                 TimeSpan dataTimeChange = new TimeSpan(DataCount * ReadOutRateInHundredsOfus * 1000);
 
