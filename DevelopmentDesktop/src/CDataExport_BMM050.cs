@@ -141,7 +141,7 @@ namespace DevelopmentDesktop
         public byte DEChipID = 18;
         public string strBandwidth = "7.81";
         public double ReadOutRateInHz = 100;
-        public double ReadOutRateInHundredsOfus = 10;
+        public double ReadOutRateInHundredsOfus = 100;
 
         private enum te_AccelChipId
         {
@@ -727,8 +727,8 @@ namespace DevelopmentDesktop
             lock (BMM050LogProtect)
             {
                 // DataCount times ReadOutRateInHundredsOfus times 1000 gives 100 ns ticks. The
-                // default of 10 times 1000 is 10,000 ticks, or 1 ms per sample, so 250 samples
-                // land 250 ms after FirstDataTime. Stop times are computed from the sample count,
+                // default of 100 times 1000 is 100,000 ticks, or 10 ms per sample, so 250 samples
+                // land 2.5 s after FirstDataTime. Stop times are computed from the sample count,
                 // not read from the clock.
                 TimeSpan offset = new TimeSpan(System.Convert.ToInt64(DataCount * ReadOutRateInHundredsOfus * 1e3));
                 PresentDataTime = FirstDataTime.Add(offset);
