@@ -650,11 +650,12 @@ namespace DevelopmentDesktop
 
             // Connected status timer
             this.ConnectedStatusTimer = new System.Timers.Timer();
-            // The timer starts disabled. Elapsed fires on a thread-pool thread, not on the UI
-            // thread.
+            // The timer starts disabled. Elapsed is marshalled onto the UI thread through the
+            // form as synchronizing object.
             this.ConnectedStatusTimer.Enabled = false;
             // Time in ms.
             this.ConnectedStatusTimer.Interval = 2000;
+            this.ConnectedStatusTimer.SynchronizingObject = this;
             this.ConnectedStatusTimer.Elapsed += new ElapsedEventHandler(this.ConnectedStatusTimer_Elapsed);
 
             //this setting will allow child windows to respect ALT+TAB and not vanish when the sensor window 
