@@ -64,10 +64,11 @@ namespace DevelopmentDesktop
 			this.RegVariable.AssignBitDesc();
 			this.DataExportDlg = new CDataExport_BMA250();
 			// The connection-status timer is created disabled with a 2 s period. Something else
-			// must start it.
+			// must start it. Elapsed is marshalled onto the UI thread through the form.
 			this.ConnectedStatusTimer = new System.Timers.Timer();
 			this.ConnectedStatusTimer.Enabled = false;
 			this.ConnectedStatusTimer.Interval = 2000.0;
+			this.ConnectedStatusTimer.SynchronizingObject = this;
 			this.ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.ConnectedStatusTimer_Elapsed);
 			this.DataExportDlg.Owner = this;
 		}
