@@ -493,10 +493,11 @@ namespace DevelopmentDesktop
             this.RegVariable.AssignBitDesc();
             this.DataExportDlg = new CDataExport_BMM050();
             // The status timer is created disabled with a 2000 ms interval and must be enabled
-            // elsewhere. Its Elapsed handler runs on a thread pool thread, not the UI thread.
+            // elsewhere. Its Elapsed handler is marshalled onto the UI thread through the form.
             ConnectedStatusTimer = new System.Timers.Timer();
             ConnectedStatusTimer.Enabled = false;
             ConnectedStatusTimer.Interval = 2000;
+            ConnectedStatusTimer.SynchronizingObject = this;
             ConnectedStatusTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.ConnectedStatusTimer_Elapsed);
             DataExportDlg.Owner = this;
         }
