@@ -540,6 +540,8 @@ namespace DevelopmentDesktop
                     if (words[ind].Contains("BOARD"))
                     {
                         ind++;
+                        if (ind >= words.Length)
+                            break;
                         /* Read VDD */
                         if (words[ind] == "VDD" && s_BoardGetVDD.b_CommandSent)
                         {
@@ -586,6 +588,8 @@ namespace DevelopmentDesktop
                     else if (words[ind].Contains("BMA222"))
                     {
                         ind++;
+                        if (ind >= words.Length)
+                            break;
                         if (words[ind] == "REG" && S_BMA222GetREGCommand.b_CommandSent)
                         {
                             ind++;
