@@ -176,9 +176,10 @@ namespace DevelopmentDesktop
                 // First word was found
                 if (V_Buffer[V_Idx].Contains("BOARD") == true)
                 {
-                    // The next token is indexed without a bounds check. A report ending right
-                    // after BOARD or BMA250 throws IndexOutOfRangeException, and it is not caught.
+                    // A report ending right after BOARD or BMA250 ends the parsing.
                     V_Idx++;
+                    if (V_Idx >= V_Buffer.Length)
+                        break;
                     // A reply is accepted only while its request is pending. Unsolicited or
                     // duplicate replies are skipped token by token.
                     if ((V_Buffer[V_Idx] == "VDD") && (s_BoardGetVDD.b_CommandSent == true))
@@ -221,6 +222,8 @@ namespace DevelopmentDesktop
                 else if (V_Buffer[V_Idx].Contains("BMA250") == true)
                 {
                     V_Idx++;
+                    if (V_Idx >= V_Buffer.Length)
+                        break;
                     if ((V_Buffer[V_Idx] == "REG") && (S_BMA250GetREGCommand.b_CommandSent == true))
                     {
                         V_Idx++;
@@ -674,9 +677,10 @@ namespace DevelopmentDesktop
                 // First word was found
                 if (V_Buffer[V_Idx].Contains("BOARD") == true)
                 {
-                    // As in the USB path, a keyword as the last token makes the next index run
-                    // past the array and throw.
+                    // As in the USB path, a keyword as the last token ends the parsing.
                     V_Idx++;
+                    if (V_Idx >= V_Buffer.Length)
+                        break;
                     if ((V_Buffer[V_Idx] == "VDD") && (s_BoardGetVDD.b_CommandSent == true))
                     {
                         V_Idx++;
@@ -714,6 +718,8 @@ namespace DevelopmentDesktop
                 else if (V_Buffer[V_Idx].Contains("BMA250") == true)
                 {
                     V_Idx++;
+                    if (V_Idx >= V_Buffer.Length)
+                        break;
                     if ((V_Buffer[V_Idx] == "REG") && (S_BMA250GetREGCommand.b_CommandSent == true))
                     {
                         V_Idx++;
