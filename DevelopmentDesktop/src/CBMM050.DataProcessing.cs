@@ -314,6 +314,8 @@ namespace DevelopmentDesktop
                         // The index moves past the header before the sub-command is tested. If no
                         // sub-command matches, scanning resumes at that token.
                         splitRecieveStringArrayIndex++;
+                        if (splitRecieveStringArrayIndex >= splitRecieveStringArray.Length)
+                            break;
                         if ((splitRecieveStringArray[splitRecieveStringArrayIndex] == "VDD") &&
                             (s_BoardGetVDD.b_CommandSent == true))
                         {
@@ -364,6 +366,8 @@ namespace DevelopmentDesktop
                              splitRecieveStringArray[splitRecieveStringArrayIndex].Contains("BMA255"))
                     {
                         splitRecieveStringArrayIndex++;
+                        if (splitRecieveStringArrayIndex >= splitRecieveStringArray.Length)
+                            break;
                         // Every sensor-family header listed above leads into the same set of
                         // sub-commands. The header only marks where the sub-command token begins.
                         if ((splitRecieveStringArray[splitRecieveStringArrayIndex] == "REG") &&
