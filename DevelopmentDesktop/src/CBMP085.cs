@@ -3716,6 +3716,8 @@ namespace DevelopmentDesktop
                 if (words[i].Contains("BOARD"))
                 {
                     i++;
+                    if (i >= words.Length)
+                        break;
                     // A reply is accepted only while its request is pending. Clearing
                     // b_CommandSent here is what ends the requester's wait loop.
                     if (words[i] == "VDD" && s_BoardGetVDD.b_CommandSent)
@@ -3760,6 +3762,8 @@ namespace DevelopmentDesktop
                 else if (words[i].Contains("BMP085"))
                 {
                     i++;
+                    if (i >= words.Length)
+                        break;
                     if (words[i] == "EEPROM1" && S_BMP085GetEEPROM1.b_CommandSent)
                     {
                         i++;
@@ -3962,6 +3966,8 @@ namespace DevelopmentDesktop
                 if (words[i].Contains("BOARD"))
                 {
                     i++;
+                    if (i >= words.Length)
+                        break;
                     if (words[i] == "VDD" && s_BoardGetVDD.b_CommandSent)
                     {
                         i++;
@@ -4004,6 +4010,8 @@ namespace DevelopmentDesktop
                 else if (words[i].Contains("BMP085"))
                 {
                     i++;
+                    if (i >= words.Length)
+                        break;
                     if (words[i] == "EEPROM1" && S_BMP085GetEEPROM1.b_CommandSent)
                     {
                         i++;
