@@ -503,7 +503,7 @@ namespace DevelopmentDesktop
 
         /// <summary>
         /// Text replies over COM are parsed with the same token layout as the USB text path. A
-        /// token after the last keyword is still read without a bounds check.
+        /// reply that ends in "BOARD" or "SMB380" has nothing more to read.
         /// </summary>
         public override void M_ProcessData_COM_ASCII(string v_abyResponse)
         {
