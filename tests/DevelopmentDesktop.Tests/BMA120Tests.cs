@@ -257,6 +257,28 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportAppendToAnExistingFileWithoutExtensionKeepsIt()
+        {
+            string file = "dd_bma120_log";
+            File.WriteAllText(file, "earlier export\n");
+            CBMA120 window = Harness.Open<CBMA120>("13");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMA120>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem").PerformClick();
+            }
+            finally { Harness.Close(window); }
+            bool kept = File.Exists(file) && File.ReadAllText(file).StartsWith("earlier export");
+            File.Delete(file);
+            File.Delete(file + ".txt");
+            Assert.True(kept);
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMA120 window = Harness.Open<CBMA120>("13");

@@ -248,6 +248,28 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportAppendToAnExistingFileWithoutExtensionKeepsIt()
+        {
+            string file = "dd_bma190_log";
+            File.WriteAllText(file, "earlier export\n");
+            CBMA190 window = Harness.Open<CBMA190>("12");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMA190>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu<ToolStripMenuItem>(window, "dataExportToolStripMenuItem").PerformClick();
+            }
+            finally { Harness.Close(window); }
+            bool kept = File.Exists(file) && File.ReadAllText(file).StartsWith("earlier export");
+            File.Delete(file);
+            File.Delete(file + ".txt");
+            Assert.True(kept);
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMA190 window = Harness.Open<CBMA190>("12");

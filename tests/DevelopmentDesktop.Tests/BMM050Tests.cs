@@ -369,6 +369,39 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void DataExportCancelledOverwriteStillAppends()
+        {
+            string file = "dd_bmm050_cancel.txt";
+            File.WriteAllText(file, "# earlier session" + Environment.NewLine);
+            CBMM050 window = Open("18");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                // Overwrite is picked, then the dialog is cancelled: Append must stay.
+                Harness.WhenShown<CDataExport_BMM050>(dialog =>
+                {
+                    Harness.Raise(dialog, "tgAppendOverwrite_Click");
+                    Harness.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Click(window, "btnStart");
+                Harness.Pump(1000);
+                Click(window, "btnStop");
+            }
+            finally { Close(window); }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal("# earlier session", lines[0]);
+            Assert.Contains(lines, l => l.StartsWith("# Date; Time;"));
+        }
+
+        [Fact]
         public void SetVddVddIOReadsTheBoardAndWritesNewValues()
         {
             CBMM050 window = Open("18");
