@@ -431,7 +431,7 @@ namespace DevelopmentDesktop
             bool bRetValue = true;
             string s = ts_BMA280SetImage0;
 
-            // The image goes out in four commands of 13, 20, 21 and 11 bytes, read from offsets 0,
+            // The image goes out in four commands of 13, 20, 20 and 11 bytes, read from offsets 0,
             // 13, 33 and 53. The last byte read is index 63, so the array must hold at least 64
             // bytes or an IndexOutOfRangeException is thrown partway through sending.
             for (int b_indexer = 0; b_indexer < 13; b_indexer++)
@@ -465,7 +465,7 @@ namespace DevelopmentDesktop
                     System.Threading.Thread.Sleep(200);
                     s = ts_BMA280SetImage2;
 
-                    for (int b_indexer = 0; b_indexer < 21; b_indexer++)
+                    for (int b_indexer = 0; b_indexer < 20; b_indexer++)
                     {
                         s = s + String.Format("{0:X2}", A_ImageRegister_U8R[b_indexer + 33]);
                     }
