@@ -611,7 +611,7 @@ namespace DevelopmentDesktop
                 Thread.Sleep(200);
                 //second set the image from 0x42 - 0x56(21h)
                 szSetString = ts_BMA255SetImage1;
-                for (int i = 0; i < 21; i++)
+                for (int i = 0; i < 20; i++)
                 {
                     // The second chunk takes bytes from offset 13.
                     szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 13]);
@@ -623,7 +623,7 @@ namespace DevelopmentDesktop
                     Thread.Sleep(200);
                     //3rd Write  0x59 - 0x6D(21h)
                     szSetString = ts_BMA255SetImage2;
-                    for (int i = 0; i < 21; i++)
+                    for (int i = 0; i < 20; i++)
                     {
                         // The third chunk takes bytes from offset 33.
                         szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 33]);
@@ -635,9 +635,9 @@ namespace DevelopmentDesktop
                         Thread.Sleep(200);
                         //4th Write  From 0x70 - 7A(0Bh)
                         szSetString = ts_BMA255SetImage3;
-                        for (int i = 0; i < 12; i++)
+                        for (int i = 0; i < 11; i++)
                         {
-                            // The fourth chunk takes 12 bytes from offset 53.
+                            // The fourth chunk takes 11 bytes from offset 53.
                             szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 53]);
                         }
                         szSetString += ")\r\n";
@@ -647,7 +647,7 @@ namespace DevelopmentDesktop
                             Thread.Sleep(200);
                             //5th Write  From 0x7e - 0x92(21h)
                             szSetString = ts_BMA255SetImage4;
-                            for (int i = 0; i < 21; i++)
+                            for (int i = 0; i < 20; i++)
                             {
                                 // The fifth chunk takes bytes from offset 64.
                                 szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 64]);
@@ -659,7 +659,7 @@ namespace DevelopmentDesktop
                                 Thread.Sleep(200);
                                 //6th Write  From 0x9C - 0xAF(20h)
                                 szSetString = ts_BMA255SetImage5;
-                                for (int i = 0; i < 21; i++)
+                                for (int i = 0; i < 20; i++)
                                 {
                                     // The sixth chunk takes bytes from offset 84.
                                     szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 84]);
@@ -671,7 +671,7 @@ namespace DevelopmentDesktop
                                     Thread.Sleep(200);
                                     //7th Write  From 0xA8 - 0xBC
                                     szSetString = ts_BMA255SetImage6;
-                                    for (int i = 0; i < 21; i++)
+                                    for (int i = 0; i < 20; i++)
                                     {
                                         // The seventh chunk takes bytes from offset 104.
                                         szSetString += String.Format("{0:X2}", A_ImageRegister_U8R[i + 104]);
