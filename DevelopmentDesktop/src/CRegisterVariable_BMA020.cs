@@ -284,6 +284,9 @@ namespace DevelopmentDesktop
             P_alVersion.BitMask = 0xF0;
             P_alVersion.BitPosition = 4;
 
+            P_EE_W.BitMask = 0x10;
+            P_EE_W.BitPosition = 4;
+
             P_Sleep.BitMask = 0x01;
             P_Sleep.BitPosition = 0;
 
