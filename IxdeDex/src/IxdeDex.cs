@@ -162,7 +162,7 @@ namespace IxdeDex
 
         public bool ShouldSerializeBackColor()
         {
-            return backColor.Equals(Color.Empty);
+            return !backColor.Equals(Color.Empty);
         }
 
         public override void ResetBackColor()
