@@ -775,9 +775,9 @@ namespace DevelopmentDesktop
             ACCZ = s_S_ACCXYZ.v_ACCZ_s8r;
             ACCZInLSBStr = "" + String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F0}", ACCZ);
 
-            // The digital reading is a signed 8-bit count, and 32 counts equal GRange g. Example:
-            // ACCX = 16 with GRange = 2 gives 16/32 times 2 = 1.00 g. The full range from -128 to
-            // 127 maps to about plus or minus 4 times GRange.
+            // The digital reading is a signed 6-bit count, and 32 counts equal GRange g. Example:
+            // ACCX = 16 with GRange = 2 gives 16/32 times 2 = 1.00 g. The full range from -32 to
+            // 31 maps to about plus or minus GRange.
             ACCXInG = (float)((Convert.ToSingle(ACCX) / 32.0) * GRange);
             ACCXInGStr = "" + String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", ACCXInG);
 
