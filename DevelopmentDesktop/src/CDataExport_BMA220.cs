@@ -662,8 +662,8 @@ namespace DevelopmentDesktop
             ACCZ = s_S_ACCXYZ.v_ACCZ_s8r;
             ACCZInLSBStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F0}", ACCZ);
 
-            // Raw counts are signed 8-bit values scaled by GRange/32. With the 2 g range, a raw 16
-            // gives 16 / 32 * 2 = 1.00 g, and a raw -128 gives -8.00 g.
+            // Raw counts are signed 6-bit values scaled by GRange/32. With the 2 g range, a raw 16
+            // gives 16 / 32 * 2 = 1.00 g, and a raw -32 gives -2.00 g.
             ACCXInG = (float)((Convert.ToSingle(ACCX) / 32.0) * GRange);
             ACCXInGStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", ACCXInG);
 
