@@ -341,12 +341,11 @@ namespace DevelopmentDesktop
         /// </summary>
         private void button13_Click(object sender, System.EventArgs e)
         {
-            if (MemorySaveDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (MemorySaveDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
-                MemoryMapfileName = MemorySaveDialog.FileName;
+                return;
             }
-            // If the dialog was cancelled, a name from an earlier save is still set and gets
-            // reused.
+            MemoryMapfileName = MemorySaveDialog.FileName;
             if (MemoryMapfileName != null)
             {
                 try

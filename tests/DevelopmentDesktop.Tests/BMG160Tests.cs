@@ -27,11 +27,12 @@ namespace DevelopmentDesktop.Tests
 
         /// <summary>
         /// Answers the toolkit's own modal dialogs while alive: a file dialog gets FileName and its
-        /// Open/Save button, a message box is closed.
+        /// Open/Save button (or Cancel while Cancel is set), a message box is closed.
         /// </summary>
         sealed class SystemDialogs : IDisposable
         {
             public string FileName;
+            public bool Cancel;
             readonly Timer timer = new Timer { Interval = 100 };
 
             public SystemDialogs()
@@ -44,7 +45,7 @@ namespace DevelopmentDesktop.Tests
                         if (name != null)
                         {
                             name.Text = FileName;
-                            f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                            f.Controls.OfType<Button>().First(b => Cancel ? b.Text == "Cancel" : b.Text == "Open" || b.Text == "Save").PerformClick();
                         }
                         else
                             f.Close();
@@ -226,6 +227,9 @@ namespace DevelopmentDesktop.Tests
                         Assert.Equal(3m, Harness.Find<NumericUpDown>(dialog, "n10h").Value);
                         Harness.Find<NumericUpDown>(dialog, "n10h").Value = 0x05;
                         Harness.Find<Button>(dialog, "btnWriteImage").PerformClick();
+                        dialogs.Cancel = true;     // a second save, cancelled, leaves the file alone
+                        Harness.Find<Button>(dialog, "button13").PerformClick();
+                        dialogs.Cancel = false;
                         Harness.Find<Button>(dialog, "button14").PerformClick();
                         Assert.Equal(3m, Harness.Find<NumericUpDown>(dialog, "n10h").Value);
 
