@@ -723,16 +723,13 @@ namespace DevelopmentDesktop
             Enabled = true;
         }
 
-        /// <summary>
-        /// If the save dialog is cancelled, MemoryMapfileName keeps its earlier value, so a second
-        /// save can rewrite the previous file without asking again.
-        /// </summary>
         private void btnSaveMemoryMap_Click(object sender, EventArgs e)
         {
-            if (ExtMemMapSavedialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (ExtMemMapSavedialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
-                MemoryMapfileName = ExtMemMapSavedialog.FileName;
+                return;
             }
+            MemoryMapfileName = ExtMemMapSavedialog.FileName;
             if (MemoryMapfileName != null)
             {
                 try
