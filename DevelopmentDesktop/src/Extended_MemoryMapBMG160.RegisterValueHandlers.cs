@@ -45,7 +45,7 @@ namespace DevelopmentDesktop
             cREGVal_BMG160.Temp_Tst_QuadZ_Hv_Addr = cREGVal_BMG160.TST_QuadZ_Hv_Addr;
             cREGVal_BMG160.Temp_Tst_Amp_Pi_Addr = cREGVal_BMG160.TST_Amp_Pi_Addr;
             cREGVal_BMG160.Temp_Tst_Adc_Dr_Addr = cREGVal_BMG160.TST_Adc_Dr_Addr;
-            cREGVal_BMG160.Temp_Tst_Drv_State_Addr = cREGVal_BMG160.TST_Adc_Dr_Addr;
+            cREGVal_BMG160.Temp_Tst_Drv_State_Addr = cREGVal_BMG160.TST_drv_State_Addr;
             cREGVal_BMG160.Temp_Readonly4 = cREGVal_BMG160.Readonly4;
             cREGVal_BMG160.Temp_Readonly5 = cREGVal_BMG160.Readonly5;
             cREGVal_BMG160.Temp_Readonly6 = cREGVal_BMG160.Readonly6;
