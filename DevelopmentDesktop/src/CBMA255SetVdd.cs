@@ -798,8 +798,9 @@ namespace DevelopmentDesktop {
                                 bReturn = true;
                         break;
 				    case SensorType.BMG160:
-                             // BMG160 limits are VDD 2400 to 3600 mV and VDDIO 1200 to 3600 mV.
-                             // BMI055 has no case here, so its values pass with no range check.
+				    case SensorType.BMI055:
+                             // BMG160 and BMI055 share these limits: VDD 2400 to 3600 mV, VDDIO
+                             // 1200 to 3600 mV.
                              if (((ModifiedVdd < 2400) || (ModifiedVdd > 3600)) && ((ModifiedVddIo < 1200) || (ModifiedVddIo > 3600))) {
                                 MessageBox.Show("Please enter a value in the range of 2400 mV to 3600 mV for VDD & in the range of 1200 mV to 3600 mV for VDDIO", "Out of Range");
                                 txtVDD.Text = Convert.ToString(CurrentVdd);
