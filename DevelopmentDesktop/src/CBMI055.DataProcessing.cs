@@ -728,11 +728,13 @@ namespace DevelopmentDesktop
                                             S_BMG160SampleForHigherTimePerDiv.v_IntStatus6_u8r = ST_GyroData.v_IntStatus6_u8r;
                                         }
                                     }
-                                    // Only the accelerometer window counter is advanced on this
-                                    // path.
                                     lock (BMA255HigherTimePerDivProtect)
                                     {
                                         CountUsedForHigherTimePerDiv++;
+                                    }
+                                    lock (BMG160HigherTimePerDivProtect)
+                                    {
+                                        iCountUsedForGyroHigherTimePerDiv++;
                                     }
                                     // If the response contains any reading then it is the sign of connected device
                                     CProtocol.b_ConnectedStatus = true;

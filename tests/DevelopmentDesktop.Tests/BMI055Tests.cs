@@ -93,6 +93,26 @@ namespace DevelopmentDesktop.Tests
             finally { Close(window); }
         }
 
+        // A record read over the serial interface counts in the gyro's slow time-base window as well
+        // as in the accelerometer's.
+        [Fact]
+        public void SerialRecordCountsInBothSlowTimeBaseWindows()
+        {
+            CBMI055 window = Open();
+            try
+            {
+                window.BMI055_StartReadingData(640, 640);
+                byte[] record = new byte[24];
+                record[0] = 0x06;
+                record[1] = 0x03;
+                window.M_ProcessData_COM_Streaming(record);
+                window.BMI055_StopReadingData();
+                Assert.Equal(1, Harness.Field<int>(window, "CountUsedForHigherTimePerDiv"));
+                Assert.Equal(1, Harness.Field<int>(window, "iCountUsedForGyroHigherTimePerDiv"));
+            }
+            finally { Close(window); }
+        }
+
         [Fact]
         public void AccelerometerAndGyroSettingsAreSentAndReadBack()
         {
