@@ -371,6 +371,7 @@ namespace DevelopmentDesktop
                 {
                     System.Windows.Forms.MessageBox.Show("Please select the File from File Menu -> Data Export option to proceed", "Select file first");
                     chkDataExport.Checked = false;
+                    btnStop_Click(sender, e);
                     return;
                 }
                 ODataExpBMI.dGyroReadOutRateInHz = dGyroReadOutRateInHz;
@@ -490,6 +491,7 @@ namespace DevelopmentDesktop
                 {
                     System.Windows.Forms.MessageBox.Show("Please select the File from File Menu -> Data Export option to proceed", "Select file first");
                     chkDataExport.Checked = false;
+                    btnStop_Click(sender, e);
                     return;
                 }
             }

@@ -207,6 +207,46 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void StartRefusedForWantOfAnExportFile_LeavesTheWindowStopped()
+        {
+            string file = "dd_bmi055_x.txt";
+            CBMI055 window = Open();
+            Timer messages = new Timer { Interval = 100 };
+            messages.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                    f.Close();
+            };
+            try
+            {
+                messages.Start();
+                Harness.WhenShown<CDataExport_BMI055>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "DataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                Harness.WhenShown<CDataExport_BMI055>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = "";
+                    Harness.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Menu(window, "DataExportToolStripMenuItem");
+                Harness.Find<Button>(window, "btnStart").PerformClick();
+                Assert.False(window.GetDataStreamingStatus());
+                Assert.True(Harness.Find<Button>(window, "btnStart").Enabled);
+                Assert.False(Harness.Find<Button>(window, "btnStop").Enabled);
+            }
+            finally
+            {
+                messages.Stop();
+                Close(window);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void SetVddVddIODialogReadsTheBoardAndWritesNewValues()
         {
             CBMI055 window = Open();
