@@ -202,7 +202,7 @@ namespace DevelopmentDesktop
                     break;
                 case 27:
                     eSensor = SensorType.BMG160;
-                    Note = "The Current VDD and VDDIO Values and their respective states are shown here. To change them, enter valid VDD (in the range of 1620 mV to 1980 mV) and/or VDDIO (in the range of 1620 mV to 3600 mV) values and click the \"Apply\" button";
+                    Note = "The Current VDD and VDDIO Values and their respective states are shown here. To change them, enter valid VDD (in the range of 2400 mV to 3600 mV) and/or VDDIO (in the range of 1200 mV to 3600 mV) values and click the \"Apply\" button";
                     break;
 
                 default:
@@ -999,6 +999,47 @@ namespace DevelopmentDesktop
                                 if (ModifiedVddIo < 1620 || ModifiedVddIo > 3600)
                                 {
                                     MessageBox.Show("Please enter a value in the range of 1620 mV to 3600 mV for VDDIO", "Out of Range");
+                                    txtVDDIO.Text = Convert.ToString(CurrentVddIo);
+                                    txtVDDIO.Focus();
+                                    ModifiedVddIo = CurrentVddIo;
+                                    bProceed = false;
+                                }
+                                else
+                                {
+                                    bProceed = true;
+                                }
+                            }
+                        }
+                        break;
+                    case SensorType.BMG160:
+                        // VDD is limited to 2400 to 3600 mV, VDDIO to 1200 to 3600 mV.
+                        if (((ModifiedVdd < 2400) || (ModifiedVdd > 3600)) && ((ModifiedVddIo < 1200) || (ModifiedVddIo > 3600)))
+                        {
+                            MessageBox.Show("Please enter a value in the range of 2400 mV to 3600 mV for VDD & in the range of 1200 mV to 3600 mV for VDDIO", "Out of Range");
+                            txtVDD.Text = Convert.ToString(CurrentVdd);
+                            txtVDDIO.Text = Convert.ToString(CurrentVddIo);
+                            txtVDD.Focus();
+                            ModifiedVdd = CurrentVdd;
+                            ModifiedVddIo = CurrentVddIo;
+                            bProceed = false;
+                        }
+                        else
+                        {
+                            bProceed = true;
+                            if (ModifiedVdd < 2400 || ModifiedVdd > 3600)
+                            {
+                                MessageBox.Show("Please enter a value in the range of 2400 mV to 3600 mV for VDD", "Out of Range");
+                                txtVDD.Text = Convert.ToString(CurrentVdd);
+                                txtVDD.Focus();
+                                ModifiedVdd = CurrentVdd;
+                                bProceed = false;
+                            }
+                            else
+                            {
+                                bProceed = true;
+                                if (ModifiedVddIo < 1200 || ModifiedVddIo > 3600)
+                                {
+                                    MessageBox.Show("Please enter a value in the range of 1200 mV to 3600 mV for VDDIO", "Out of Range");
                                     txtVDDIO.Text = Convert.ToString(CurrentVddIo);
                                     txtVDDIO.Focus();
                                     ModifiedVddIo = CurrentVddIo;
