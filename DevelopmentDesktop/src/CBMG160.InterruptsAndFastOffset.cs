@@ -567,11 +567,12 @@ namespace DevelopmentDesktop
             if (chkDataExport.Checked)
             {
                 // Export needs a file chosen through the Data Export menu first; without one the
-                // start is abandoned and streaming never begins, although bStart is already true.
+                // start is abandoned and streaming never begins.
                 if (DataExportDlg.fileName == null)
                 {
                     MessageBox.Show("Please select the File from File Menu -> Data Export option to proceed", "Select file first");
                     chkDataExport.Checked = false;
+                    bStart = false;
                     return;
                 }
 
@@ -640,6 +641,7 @@ namespace DevelopmentDesktop
                 {                    
                     MessageBox.Show("Please select the File from File Menu -> Data Export option to proceed", "Select file first");
                     chkDataExport.Checked = false;
+                    bStart = false;
                     return;
                 }                
             }

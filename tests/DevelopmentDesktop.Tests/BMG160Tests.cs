@@ -202,6 +202,38 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void StartRefusedWhenTheExportCannotOpenItsFile_ResetSensorDoesNotStartStreaming()
+        {
+            string file = "dd_bmg160_refused.txt";
+            CBMG160 window = Harness.Open<CBMG160>("27");
+            try
+            {
+                Harness.WhenShown<CDataExport_BMG160>(dialog =>
+                {
+                    Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
+                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Menu(window, "dataExportToolStripMenuItem");
+                Harness.Find<CheckBox>(window, "chkDataExport").Checked = true;
+                // The chosen file can no longer be written when Start opens it.
+                File.Delete(file);
+                Directory.CreateDirectory(file);
+                using (new SystemDialogs())
+                {
+                    Harness.Find<Button>(window, "btnStart").PerformClick();
+                    Harness.Find<Button>(window, "btnResetSensor").PerformClick();
+                }
+                Assert.False(window.GetDataStreamingStatus());
+                Assert.True(Harness.Find<Button>(window, "btnStart").Enabled);
+            }
+            finally
+            {
+                Close(window);
+                Directory.Delete(file);
+            }
+        }
+
+        [Fact]
         public void MemoryMapReadsChangesWritesSavesAndLoadsTheImage()
         {
             string file = Path.GetFullPath("dd_bmg160_map.txt");
