@@ -25,22 +25,19 @@ namespace DevelopmentDesktop
 
             // local variable declaration
             bool bReturnValue = true;
-            // Each of the five reads follows the same order: transmit, wait mc_dev_100, mark the
-            // link as connected, set b_CommandSent, then poll. The switch that follows reads the
+            // Each of the five reads follows the same order: set b_CommandSent, transmit, wait
+            // mc_dev_100, mark the link as connected, then poll. The switch that follows reads the
             // ST* field, which must have been filled in by the response before the poll ends. On a
             // timeout the field keeps its earlier value.
             string strCommand = CBMA222.ts_BMA222GetRange.CommandPortion;
             byte[] byteProtocolCommand = ConvertStringToByteArray(strCommand);
+            //Setting command bit
+            S_BMA222GetRange.b_CommandSent = true;
             bReturnValue = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand);
 
-            // b_CommandSent is set only after the transmit and this sleep. A response that arrives
-            // before the flag is set would find it still clear.
             Thread.Sleep(mc_dev_100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-
-            //Setting command bit
-            S_BMA222GetRange.b_CommandSent = true;
 
             // The loop ends when the response handler clears b_CommandSent or when the counter
             // passes mc_dev_100 / 10. This blocks the calling thread in steps of mc_dev_100 / 2
@@ -163,14 +160,13 @@ namespace DevelopmentDesktop
             bool bReturnValue1 = true;
             string strCommand1 = CBMA222.ts_BMA222GetSleepDuration.CommandPortion;
             byte[] byteProtocolCommand1 = ConvertStringToByteArray(strCommand1);
+            //Setting command flag
+            s_BMA222GetSleepDuration.b_CommandSent = true;
             bReturnValue1 = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand1);
 
             Thread.Sleep(mc_dev_100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-
-            //Setting command flag
-            s_BMA222GetSleepDuration.b_CommandSent = true;
 
             while (!s_BMA222GetSleepDuration.b_TimeOut && s_BMA222GetSleepDuration.b_CommandSent)
             {
@@ -296,14 +292,13 @@ namespace DevelopmentDesktop
             bool bReturnValue2 = true;
             string strCommand2 = CBMA222.ts_BMA222GetLatchDuration.CommandPortion;
             byte[] byteProtocolCommand2 = ConvertStringToByteArray(strCommand2);
+            //Setting command flag
+            s_BMA222GetLatchDuration.b_CommandSent = true;
             bReturnValue2 = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand2);
 
             Thread.Sleep(mc_dev_100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-
-            //Setting command flag
-            s_BMA222GetLatchDuration.b_CommandSent = true;
 
             while (!s_BMA222GetLatchDuration.b_TimeOut && s_BMA222GetLatchDuration.b_CommandSent)
             {
@@ -358,14 +353,13 @@ namespace DevelopmentDesktop
             bool bReturnValue3 = true;
             string strCommand3 = CBMA222.ts_BMA222GetBandWidth.CommandPortion;
             byte[] byteProtocolCommand3 = ConvertStringToByteArray(strCommand3);
+            // Set command flag
+            S_BMA222GetBandWidth.b_CommandSent = true;
             bReturnValue3 = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand3);
 
             Thread.Sleep(mc_dev_100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-
-            // Set command flag
-            S_BMA222GetBandWidth.b_CommandSent = true;
 
             while (!S_BMA222GetBandWidth.b_TimeOut && S_BMA222GetBandWidth.b_CommandSent)
             {
@@ -503,14 +497,13 @@ namespace DevelopmentDesktop
             bool bReturnValue4 = true;
             string strCommand4 = CBMA222.ts_BMA222GetOperationMode.CommandPortion;
             byte[] byteProtocolCommand4 = ConvertStringToByteArray(strCommand4);
+            // Set command flag
+            S_BMA222GetMode.b_CommandSent = true;
             bReturnValue4 = ProtocolHandler.M_TransmitCommandToBoard(byteProtocolCommand4);
 
             Thread.Sleep(mc_dev_100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-
-            // Set command flag
-            S_BMA222GetMode.b_CommandSent = true;
 
             while (!S_BMA222GetMode.b_TimeOut && S_BMA222GetMode.b_CommandSent)
             {

@@ -136,6 +136,22 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void OpeningReadsEachSettingWithoutRunningToItsTimeout()
+        {
+            CBMA222 window = Harness.Open<CBMA222>(SID);
+            try
+            {
+                // The board answers at once: the reply must find its read still pending.
+                foreach (string read in new[] { "S_BMA222GetRange", "s_BMA222GetSleepDuration", "s_BMA222GetLatchDuration", "S_BMA222GetBandWidth", "S_BMA222GetMode" })
+                {
+                    object state = typeof(CBMA222).GetField(read, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                    Assert.False((bool)state.GetType().GetField("b_TimeOut").GetValue(state), read);
+                }
+            }
+            finally { Harness.Close(window); }
+        }
+
+        [Fact]
         public void ResetInterruptClearsTheLamps_ResetSensorIsSent()
         {
             CBMA222 window = Harness.Open<CBMA222>(SID);
