@@ -527,12 +527,12 @@ namespace DevelopmentDesktop
 
             byte[] ReturnBuffer0 = ConvertStringToByteArray(hex_string0);
 
+            S_BMA250GetRange.b_CommandSent = true;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(ReturnBuffer0);
 
             System.Threading.Thread.Sleep(100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-            S_BMA250GetRange.b_CommandSent = true;
             while (!(S_BMA250GetRange.b_TimeOut || !S_BMA250GetRange.b_CommandSent))
             {
                 System.Threading.Thread.Sleep(50);
@@ -613,12 +613,12 @@ namespace DevelopmentDesktop
             string hex_string1 = ts_BMA250GetSleepDuration.CommandPortion;
             byte[] ReturnBuffer1 = ConvertStringToByteArray(hex_string1);
 
+            s_BMA250GetSleepDuration.b_CommandSent = true;
             bStatus1 = ProtocolHandler.M_TransmitCommandToBoard(ReturnBuffer1);
 
             System.Threading.Thread.Sleep(100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-            s_BMA250GetSleepDuration.b_CommandSent = true;
             while (!(s_BMA250GetSleepDuration.b_TimeOut || !s_BMA250GetSleepDuration.b_CommandSent))
             {
                 System.Threading.Thread.Sleep(50);
@@ -689,12 +689,12 @@ namespace DevelopmentDesktop
             string hex_string2 = ts_BMA250GetLatchDuration.CommandPortion;
             byte[] ReturnBuffer2 = ConvertStringToByteArray(hex_string2);
 
+            s_BMA250GetLatchDuration.b_CommandSent = true;
             bStatus = ProtocolHandler.M_TransmitCommandToBoard(ReturnBuffer2);
 
             System.Threading.Thread.Sleep(100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-            s_BMA250GetLatchDuration.b_CommandSent = true;
             while (!(s_BMA250GetLatchDuration.b_TimeOut || !s_BMA250GetLatchDuration.b_CommandSent))
             {
                 System.Threading.Thread.Sleep(50);
@@ -728,10 +728,10 @@ namespace DevelopmentDesktop
             string hex_string4 = ts_BMA250GetBandWidth.CommandPortion;
             byte[] ReturnBuffer4 = ConvertStringToByteArray(hex_string4);
 
+            S_BMA250GetBandWidth.b_CommandSent = true;
             bStatus4 = ProtocolHandler.M_TransmitCommandToBoard(ReturnBuffer4);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-            S_BMA250GetBandWidth.b_CommandSent = true;
             System.Threading.Thread.Sleep(100);
             while (!(S_BMA250GetBandWidth.b_TimeOut || !S_BMA250GetBandWidth.b_CommandSent))
             {
@@ -833,12 +833,12 @@ namespace DevelopmentDesktop
             string hex_string5 = ts_BMA250GetOperationMode.CommandPortion;
             byte[] ReturnBuffer5 = ConvertStringToByteArray(hex_string5);
 
+            S_BMA250GetMode.b_CommandSent = true;
             bStatus4 = ProtocolHandler.M_TransmitCommandToBoard(ReturnBuffer5);
 
             System.Threading.Thread.Sleep(100);
             CProtocol.b_ConnStatusTogglingFlag = true;
             CProtocol.b_ConnectedStatus = true;
-            S_BMA250GetMode.b_CommandSent = true;
             while (!(S_BMA250GetMode.b_TimeOut || !S_BMA250GetMode.b_CommandSent))
             {
                 System.Threading.Thread.Sleep(50);

@@ -166,6 +166,22 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void OpeningReadsEachSettingWithoutRunningToItsTimeout()
+        {
+            CBMA250 window = Open();
+            try
+            {
+                // The board answers at once: the reply must find its read still pending.
+                foreach (string read in new[] { "S_BMA250GetRange", "s_BMA250GetSleepDuration", "s_BMA250GetLatchDuration", "S_BMA250GetBandWidth", "S_BMA250GetMode" })
+                {
+                    object state = typeof(CBMA250).GetField(read, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                    Assert.False((bool)state.GetType().GetField("b_TimeOut").GetValue(state), read);
+                }
+            }
+            finally { Close(window); }
+        }
+
+        [Fact]
         public void StreamingReportWithAFrameStartingAtByte54IsReadWithoutError()
         {
             CBMA250 window = Open();
