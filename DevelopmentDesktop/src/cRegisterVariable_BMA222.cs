@@ -1179,10 +1179,6 @@ namespace DevelopmentDesktop
       A_Image_U8r[51] = Temp_EEPROM_Ctrl;
       A_Image_U8r[52] = Temp_Serial_Ctrl;
       A_Image_U8r[53] = Temp_Ctrl_Unlock;
-      // Index 54 is copied before the check below runs. Any change the check makes to
-      // Temp_Offset_Ctrl appears only in the array from a later call, as the comment below
-      // describes.
-      A_Image_U8r[54] = Temp_Offset_Ctrl;
       // ###################################################################################
       if( ( Temp_Offset_Ctrl & 0x10 ) == 0x10 ) {
         // Don't need to do anything here. Just leaving the bit whatever it is.
@@ -1197,6 +1193,7 @@ namespace DevelopmentDesktop
         }
       }
       // ###################################################################################
+      A_Image_U8r[54] = Temp_Offset_Ctrl;
 
       A_Image_U8r[55] = Temp_Offset_Params;
       A_Image_U8r[56] = Temp_Offset_Filt_X;

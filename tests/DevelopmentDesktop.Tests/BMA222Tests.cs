@@ -194,6 +194,26 @@ namespace DevelopmentDesktop.Tests
         }
 
         [Fact]
+        public void MemoryMapWriteAfterAFailedCalibrationTrigger_ClearsTheTriggerBits()
+        {
+            CBMA222 window = Harness.Open<CBMA222>(SID);
+            try
+            {
+                window.BMA222_WriteRegister(0x36, 0x20);   // x-axis trigger set, calibration not ready
+                DismissMessages();
+                int written = -1;
+                Harness.WhenShown<CMemoryMap_BMA222>(map =>
+                {
+                    Harness.Find<Button>(map, "btnWriteImageBinary").PerformClick();
+                    written = Register(window, 0x36);
+                });
+                Harness.Field<ToolStripMenuItem>(window, "memoryMapToolStripMenuItem").PerformClick();
+                Assert.Equal(0x00, written);
+            }
+            finally { dismisser?.Dispose(); Harness.Close(window); }
+        }
+
+        [Fact]
         public void RegisterAccessWritesAndReadsARegister_AndTheWindowShowsItAfterClosing()
         {
             CBMA222 window = Harness.Open<CBMA222>(SID);
