@@ -904,8 +904,8 @@ namespace DevelopmentDesktop
                 AssignGraphParam();
                 m_AssignBandwidth();
                 m_AssignGyroBandwidth();
-                // Both plot calls receive the same e_ActualBandwidth, which holds whatever the
-                // last of the two bandwidth calls above left in it.
+                // Both plot calls receive the accelerometer's e_ActualBandwidth;
+                // m_AssignGyroBandwidth sets only e_GyroActualBandwidth.
                 SetPlotSettings(e_ActualBandwidth, e_TimePerDiv);
                 SetGyroPlotSettings(e_ActualBandwidth, e_TimePerDiv);
             }
