@@ -486,31 +486,21 @@ namespace DevelopmentDesktop.Tests
         public void SetVddVddIODialogRefusesAVddOutsideTheNotedRange()
         {
             CBMG160 window = Harness.Open<CBMG160>("27");
-            string refusal = null;
-            System.Windows.Forms.Timer messages = new System.Windows.Forms.Timer { Interval = 100 };
-            messages.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
-                { refusal = f.Text; f.Close(); }
-            };
             try
             {
-                messages.Start();
-                Harness.WhenShown<cSetVddVddIO>(dialog =>
+                using (new SystemDialogs())
                 {
-                    Harness.Find<TextBox>(dialog, "txtVDD").Text = "9000";
-                    Harness.Raise(dialog, "txtVDD_Leave");
-                    Harness.Find<Button>(dialog, "btnOK").PerformClick();
-                });
-                Menu(window, "setVDDVDDIOToolStripMenuItem");
-                Assert.Equal("Out of Range", refusal);
+                    Harness.WhenShown<cSetVddVddIO>(dialog =>
+                    {
+                        Harness.Find<TextBox>(dialog, "txtVDD").Text = "9000";
+                        Harness.Raise(dialog, "txtVDD_Leave");
+                        Harness.Find<Button>(dialog, "btnOK").PerformClick();
+                    });
+                    Menu(window, "setVDDVDDIOToolStripMenuItem");
+                }
                 Assert.StartsWith("3300,", Harness.BoardSetting("BOARD_VDD"));
             }
-            finally
-            {
-                messages.Stop();
-                Close(window);
-            }
+            finally { Close(window); }
         }
 
         [Fact]

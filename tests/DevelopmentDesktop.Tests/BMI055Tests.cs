@@ -50,6 +50,22 @@ namespace DevelopmentDesktop.Tests
             Harness.Field<ToolStripMenuItem>(window, name).PerformClick();
         }
 
+        static string lastMessage;
+
+        /// <summary>Closes the program's message boxes as they come up, keeping the last one's title.</summary>
+        static Timer CloseMessages()
+        {
+            lastMessage = null;
+            Timer messages = new Timer { Interval = 100 };
+            messages.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                { lastMessage = f.Text; f.Close(); }
+            };
+            messages.Start();
+            return messages;
+        }
+
         static int Count(object plotter, int channel)
         {
             dynamic p = plotter;
@@ -211,15 +227,9 @@ namespace DevelopmentDesktop.Tests
         {
             string file = "dd_bmi055_x.txt";
             CBMI055 window = Open();
-            Timer messages = new Timer { Interval = 100 };
-            messages.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
-                    f.Close();
-            };
+            Timer messages = CloseMessages();
             try
             {
-                messages.Start();
                 Harness.WhenShown<CDataExport_BMI055>(dialog =>
                 {
                     Harness.Find<TextBox>(dialog, "txtDestination").Text = file;
@@ -271,16 +281,9 @@ namespace DevelopmentDesktop.Tests
         public void SetVddVddIODialogRefusesAVddOutsideTheNotedRange()
         {
             CBMI055 window = Open();
-            string refusal = null;
-            Timer messages = new Timer { Interval = 100 };
-            messages.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
-                { refusal = f.Text; f.Close(); }
-            };
+            Timer messages = CloseMessages();
             try
             {
-                messages.Start();
                 Harness.WhenShown<CBMA255SetVdd>(dialog =>
                 {
                     Harness.Find<TextBox>(dialog, "txtVDD").Text = "9000";
@@ -288,7 +291,7 @@ namespace DevelopmentDesktop.Tests
                     Harness.Find<Button>(dialog, "btnOK").PerformClick();
                 });
                 Menu(window, "setVDDVDDIOSettingsToolStripMenuItem");
-                Assert.Equal("Out of Range", refusal);
+                Assert.Equal("Out of Range", lastMessage);
                 Assert.StartsWith("3300,", Harness.BoardSetting("BOARD_VDD"));
             }
             finally
